@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DTGDlg;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
-using DTGCtrlItemHandler;
-using DTGSVItemManager;
 
 namespace FEX300PA
 {

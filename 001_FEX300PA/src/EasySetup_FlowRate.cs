@@ -337,14 +337,14 @@ namespace FEX300PA
         {
             if (objAlwaysView == null)
                 return null;
-            return objAlwaysView.LoadResIcon(ResourceId);
+            return (System.Drawing.Icon)objAlwaysView.LoadResIcon(ResourceId);
         }
 
         Image IResource.GetImageFromResource(string ResourceId)
         {
             if (objAlwaysView == null)
                 return null;
-            return objAlwaysView.LoadResImage(ResourceId);
+            return (System.Drawing.Image)objAlwaysView.LoadResImage(ResourceId);
         }
 
         void IResource.IsLaunchedFromEasySetUp()

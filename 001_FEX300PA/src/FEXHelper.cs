@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Globalization;
 using Telerik.WinControls.UI;
 using System.Drawing;

@@ -1,8 +1,8 @@
 namespace FEX300PA {
-  using ABB.DTM500.Library;
+  using DRAVEVIO.DTM500.Library;
   
   
-  public sealed partial class Parameterize_Diagnostics : System.Windows.Forms.UserControl, ABB.DTM500.Library.IView, ABB.DTM500.Library.IResource {
+  public sealed partial class Parameterize_Diagnostics : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IView, DRAVEVIO.DTM500.Library.IResource {
     
     internal void ApplyResources(IAlwaysView objAlwaysView) {
         if((objAlwaysView != null)) {
@@ -121,30 +121,30 @@ namespace FEX300PA {
         }
     }
     
-    string ABB.DTM500.Library.IResource.GetTextFromResource(string ResourceId) {
+    string DRAVEVIO.DTM500.Library.IResource.GetTextFromResource(string ResourceId) {
         if((this.objAlwaysView == null)) {
             return null;
         }
         else {
-            return ((ABB.DTM500.Library.IResource)(this.objAlwaysView)).GetTextFromResource(ResourceId);
+            return ((DRAVEVIO.DTM500.Library.IResource)(this.objAlwaysView)).GetTextFromResource(ResourceId);
         }
     }
     
-    bool ABB.DTM500.Library.IResource.IsLaunchedfromMDI {
+    bool DRAVEVIO.DTM500.Library.IResource.IsLaunchedfromMDI {
         set {
         }
     }
     
-    void ABB.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError) {
+    void DRAVEVIO.DTM500.Library.IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError) {
     }
     
-    void ABB.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo) {
+    void DRAVEVIO.DTM500.Library.IResource.PerformAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo) {
     }
     
-    void ABB.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, ABB.DTM500.Library.DataState ParameterState) {
+    void DRAVEVIO.DTM500.Library.IResource.UpdateParameterDataState(string ObjectName, DRAVEVIO.DTM500.Library.DataState ParameterState) {
     }
     
-    System.Drawing.Icon ABB.DTM500.Library.IResource.GetIconFromResource(string ResourceId) {
+    System.Drawing.Icon DRAVEVIO.DTM500.Library.IResource.GetIconFromResource(string ResourceId) {
         if((this.objAlwaysView == null)) {
             return null;
         }
@@ -153,7 +153,7 @@ namespace FEX300PA {
         }
     }
     
-    System.Drawing.Image ABB.DTM500.Library.IResource.GetImageFromResource(string ResourceId) {
+    System.Drawing.Image DRAVEVIO.DTM500.Library.IResource.GetImageFromResource(string ResourceId) {
         if((this.objAlwaysView == null)) {
             return null;
         }
@@ -162,7 +162,7 @@ namespace FEX300PA {
         }
     }
     
-    void ABB.DTM500.Library.IResource.IsLaunchedFromEasySetUp() {
+    void DRAVEVIO.DTM500.Library.IResource.IsLaunchedFromEasySetUp() {
     }
     
     protected override void Dispose(bool disposing) {

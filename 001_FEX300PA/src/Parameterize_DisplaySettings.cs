@@ -281,7 +281,7 @@ namespace FEX300PA
                 grpOperatePage3.Text = objAlwaysView.LoadResString("FEX_OperatePage3");
                 grpOperatePage4.Text = objAlwaysView.LoadResString("FEX_OperatePage4");
 
-                picDisplay.Image = objAlwaysView.LoadResImage("FEX_DISPLAY_IMAGE");
+                picDisplay.Image = (System.Drawing.Image)objAlwaysView.LoadResImage("FEX_DISPLAY_IMAGE");
                 dtgLCUDSetLangauge.CaptionLabel = objAlwaysView.LoadResString("FEX_Lang");
                 dtgLTUDSetContrast.CaptionLabel = objAlwaysView.LoadResString("FEX_Contrast");
                 dtgLCUDSetAutoscroll.CaptionLabel = objAlwaysView.LoadResString("FEX_Autoscroll");

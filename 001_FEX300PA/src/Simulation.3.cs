@@ -93,15 +93,15 @@ namespace FEX300PA
             // request; a failed write is only logged and the later writes still run.
             GeneralCodes enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_InvokeId", strInvokeID, DataType.STRING);
             if (enmReturnCode != GeneralCodes.OK)
-                Diagnosis.objDebugger.DTGDebugMessage( this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTINVOKEID FAILED") ;
+                objDebugger.DTGDebugMessage( this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTINVOKEID FAILED") ;
 
             enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout", DataType.STRING);
             if (enmReturnCode != GeneralCodes.OK)
-                Diagnosis.objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_ACTIVEXVIEWNAME FAILED");
+                objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_ACTIVEXVIEWNAME FAILED");
 
             enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_Operation", "IFdtActiveX::OpenActiveXControlRequest", DataType.STRING);
             if (enmReturnCode != GeneralCodes.OK)
-                Diagnosis.objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTOPERATION FAILED");
+                objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTOPERATION FAILED");
         }
 
         private void NavigationToolStripMenuItem_Click(object sender, EventArgs e)

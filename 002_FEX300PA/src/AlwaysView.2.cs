@@ -783,7 +783,7 @@ namespace FEX300PA
         /// <param name="objectName">Object Name</param>
         /// <param name="shadow">Shadow</param>
         /// <returns></returns>
-        private int GetUIntObjectValue(string objectName, bool shadow)
+        private int GetUIntObjectValue(string objectName, bool shadow = false)
         {
             // The value stays -1 when the handle lookup or the read fails, so callers cannot tell
             // a failure from a stored -1.
@@ -806,7 +806,7 @@ namespace FEX300PA
         /// <param name="objectName">Object Name</param>
         /// <param name="shadow">Shadow</param>
         /// <returns></returns>
-        private float GetFloatObjectValue(string objectName, bool shadow)
+        private float GetFloatObjectValue(string objectName, bool shadow = false)
         {
             int intValue = -1;
             // The value stays -1.0 when the lookup or the read fails.
@@ -853,7 +853,7 @@ namespace FEX300PA
         /// <param name="objectName">Object Name</param>
         /// <param name="shadow">Shadow</param>
         /// <returns></returns>
-        private string GetStringObjectValue(string objectName, bool shadow)
+        private string GetStringObjectValue(string objectName, bool shadow = false)
         {
             int intValue = -1;
             // The value stays empty on failure, so an empty result cannot be told apart from a
@@ -878,7 +878,7 @@ namespace FEX300PA
         /// <param name="objectName">Object Name</param>
         /// <param name="shadow">Shadow</param>
         /// <returns></returns>
-        private string GetPCAObjectValue(string objectName, bool shadow)
+        private string GetPCAObjectValue(string objectName, bool shadow = false)
         {
             int intValue = -1;
             int[] value = new int[16];

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DTGInterfaces;
 
 namespace FEX300PA
 {

@@ -3,17 +3,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 //-- For DataDictionary
 //--
-using DRAVEVIO.OPCClassic;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.UI;
-using DRAVEVIO.DTM500.Library.SVItemManager.Data;
-using DRAVEVIO.DTM500.Library.Menu;
-using DRAVEVIO.DTM500.Library.Report;
-using DRAVEVIO.DTM500.Library.DTGDataTable;
-using DRAVEVIO.DTM500.Library.DTGToolTipData;
-using DRAVEVIO.DTM500.Library.UI.Data;
-using DRAVEVIO.DTM500.Library.Helper;
-using DRAVEVIO.DTM500.Library.UI.UserControls;
 
 namespace FEX300PA
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.Component;
 using DRAVEVIO.DTM500.Library;
 
 

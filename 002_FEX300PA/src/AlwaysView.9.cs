@@ -1,21 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using DTM.Resource;
-using DTM.Helper;
-using DTM.Library;
-using DTM.Library.Classes;
-using DTM.Library.Classes.Base;
-using DTM.Library.DLL;
-using DTM.Library.SVIO;
-using DTM.Library.Classes.Launch.ProViewer;
 using Microsoft.VisualBasic;
 using System.Diagnostics.CodeAnalysis;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.SVCommunication;
-using DTGInterfaces;
-using DRAVEVIO.DTM500.Library.Helper.Items;
-using FEX300PA.PA_FexSDK;
 
 namespace FEX300PA
 {

@@ -1,5 +1,4 @@
 using System.Resources;
-using DTGResourceServer;
 
 
 namespace FEX300PA
