@@ -1,42 +1,164 @@
-// Stand-in for the DTM500 framework's enumerations.
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
-
+// Stand-in for the DTM500 framework's enumerations. The views spell one value several ways:
+// each spelling is given the value that its callers' logic implies.
 namespace DRAVEVIO.DTM500.Library
 {
-    public enum ViewResult { DTG_FAIL,DTG_OK,E_FAIL,E_SUCCESS,Error,Errors,FDI_VR_NOT_OK,FDI_VR_OK,Failed,Failure,GenericError,No_Error,NotImplemented,OK,Ok,ResultError,ResultFailed,ResultNormal,ResultSuccess,S_FALSE,S_OK,Success,Successful,VIEWRTN_ERROR,VIEWRTN_OK,VIEW_OK,VIEW_WRONG,ViewFailed,ViewSuccess,lViewIFHError,lViewOK }
-    public enum GeneralCodes { APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING,APPLET_E_FEX_SEQUENCE_RUNNING,DTG_E_FAIL,DTG_S_FALSE,DTG_S_OK,ERROR,ERR_FAIL,ERR_SUCCESS,E_INTERNAL,FALSE,FDT_FAIL,FDT_OK,Failure,GC_BUSY,GC_FAIL,GC_OBJECT_NAME_DOESNOT_EXIST,GC_OK,NVbOk,OK,OT_CODE_FALSE,OT_CODE_PARAMETER_EXEC,OT_CODE_SUCCESS,OT_CODE_UPLOAD_INFO_NEEDED,Running,SUCCESS,SVA_E_FAIL,SVA_OK,SequenceisnotNeeded,Success,TRUE,UNKNOWN_RETURN_CODE,ab_c_AppItemMgr_GeneralCodes_EnumSuccess,ab_c_AppItemMgr_GeneralCodes_EnumuiFailure,fncRetcOK }
-    public enum DTGGeneralCodes { DTM_FAILED,DTM_PROCESSED }
-    public enum DataState { Committed,DATA_MODIFIED,DATA_NOT_PROCESSED,DSTATE_INTERMEDIATE,DSTATE_INVALID,DSTATE_MODIFIED,ICONNECTED,ILOC,INVALID,LOADED,Modified }
-    public enum SV4USER { APPLICATION_DEVELOPER,DATABASE_SUPERVISOR,MAINTENANCE_SV4,Maintenance,OPERATOR_SV4,SV4USER_PROTECTED,SV4USER_SERVICE,Service,User }
-    public enum DataTypeId { AppDT_ENUM,BIT,BOOLEAN,Bool,Boolean,CS_boolean,DATE,DT_BOOLEAN,DT_BYTE,DT_VISIBLE_STRING,Enum,Enumerated,FLOAT,FLOAT_POINT32,Int32,Integer,OCTETSTRING,PCA,STRING,String,StringUTF8,T_Ascii,T_Float,T_UNSIGNED_8,T_Unsigned32,T_Unsigned8,T_VisibleString,UINT,UINT32,UNSIGNED32,UNSIGNED8,Undefined,VISIBLE_STRING,VT_STRING,VT_UINT32,bool8,eBoolean,eDec32bits_unsigned,iecBoolean,lData_Unsigned_Short }
-    public enum DTGSVItemType { DEFAULT,DEVICE_DPV1_CLASS_1_ITEM,DTG_READ,EVENT,Item,MMI_PRIVATE,Outgoing,PRIVATE,Private,PrivateItem,Read,ReadOnly,Record,RemoteUIEventItem,SVD,SVITEM_Input,SVI_BOTH,Sequence,Variable,enSVTYPE_NON_DTM_PARAM }
-    public enum Severity { Critical,DTG_ERROR,DTG_GEN_INFO,DTG_LOG_ERROR,DTG_LOG_FATAL_ERROR,ERROR,Error,Exception,FATAL,Failure,Fatal,INFORMATIONAL,Info,Info1,Informational,SEVERE,SEVERITY_DEBUG,SEVERITY_ERROR,SEVERITY_FATAL,SEV_ERROR,SEV_INFO,SvFail,WARNING,Warning }
-    public enum ParameterIcon { DEFAULT,Default,DifferentThanDevice,Invalid,KeyedInProtected,None,Normal,Ok,OnlineMode,Parameter,Pending,ReadWrite,Status,UserSet,Write }
-    public enum ComboParameterIcon { Default,DifferentThanDevice,Invalid,KeyedInProtected,NotStarted,Parameter,ReadWrite,Standard,UserSet }
-    public enum ChkParameterIcon { NotStarted,UserSet,Write }
+    #region Results
+
+    /// <summary>Result of a view call: every "ok" spelling is 0, every failure 1.</summary>
+    public enum ViewResult
+    {
+        Success = 0, DTG_OK = 0, E_SUCCESS = 0, FDI_VR_OK = 0, No_Error = 0, OK = 0, Ok = 0, ResultNormal = 0,
+        ResultSuccess = 0, S_OK = 0, Successful = 0, VIEWRTN_OK = 0, VIEW_OK = 0, ViewSuccess = 0, lViewOK = 0,
+        Failure = 1, DTG_FAIL = 1, E_FAIL = 1, Error = 1, Errors = 1, FDI_VR_NOT_OK = 1, Failed = 1, GenericError = 1,
+        ResultError = 1, ResultFailed = 1, VIEWRTN_ERROR = 1, VIEW_WRONG = 1, ViewFailed = 1, lViewIFHError = 1,
+        S_FALSE = 2, NotImplemented = 3
+    }
+
+    /// <summary>
+    /// Result of a framework call: every success spelling is 0 and every failure spelling is E_FAIL.
+    /// A sequence that is still running, and one that has nothing to do, have codes of their own.
+    /// </summary>
+    public enum GeneralCodes
+    {
+        SUCCESS = 0, Success = 0, OK = 0, ERR_SUCCESS = 0, DTG_S_OK = 0, FDT_OK = 0, GC_OK = 0, NVbOk = 0,
+        OT_CODE_SUCCESS = 0, SVA_OK = 0, TRUE = 0, ab_c_AppItemMgr_GeneralCodes_EnumSuccess = 0, fncRetcOK = 0,
+        DTG_S_FALSE = 1,
+        Running = 2, GC_BUSY = 2, OT_CODE_PARAMETER_EXEC = 2, APPLET_E_FEX_SEQUENCE_RUNNING = 2,
+        SequenceisnotNeeded = 3, OT_CODE_UPLOAD_INFO_NEEDED = 3, APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING = 3,
+        GC_OBJECT_NAME_DOESNOT_EXIST = 4,
+        ERR_FAIL = unchecked((int)0x80004005), E_INTERNAL = ERR_FAIL, DTG_E_FAIL = ERR_FAIL, ERROR = ERR_FAIL,
+        FDT_FAIL = ERR_FAIL, Failure = ERR_FAIL, GC_FAIL = ERR_FAIL, SVA_E_FAIL = ERR_FAIL, FALSE = ERR_FAIL,
+        OT_CODE_FALSE = ERR_FAIL, UNKNOWN_RETURN_CODE = ERR_FAIL, ab_c_AppItemMgr_GeneralCodes_EnumuiFailure = ERR_FAIL
+    }
+
+    public enum DTGGeneralCodes { DTM_PROCESSED, DTM_FAILED }
+
+    #endregion
+
+    #region Items
+
+    /// <summary>
+    /// Data state of the controls under an item handler: unchanged, modified with valid values, or
+    /// holding an invalid value (the state that keeps an Easy Setup page on screen).
+    /// </summary>
+    public enum DataState
+    {
+        ICONNECTED = 0, DSTATE_INTERMEDIATE = 0,
+        DSTATE_MODIFIED = 1, ILOC = 1, LOADED = 1, Committed = 1, DATA_MODIFIED = 1,
+        DSTATE_INVALID = 2, INVALID = 2, Modified = 2, DATA_NOT_PROCESSED = 2
+    }
+
+    /// <summary>Data type of an applet item.</summary>
+    public enum DataTypeId
+    {
+        Undefined = 0,
+        UINT = 1, UINT32 = 1, UNSIGNED32 = 1, UNSIGNED8 = 1, T_UNSIGNED_8 = 1, T_Unsigned32 = 1, T_Unsigned8 = 1,
+        Int32 = 1, Integer = 1, VT_UINT32 = 1, eDec32bits_unsigned = 1, lData_Unsigned_Short = 1, DT_BYTE = 1,
+        FLOAT = 2, FLOAT_POINT32 = 2, T_Float = 2,
+        STRING = 3, String = 3, StringUTF8 = 3, T_Ascii = 3, T_VisibleString = 3, VISIBLE_STRING = 3,
+        VT_STRING = 3, DT_VISIBLE_STRING = 3,
+        BOOLEAN = 4, Bool = 4, Boolean = 4, CS_boolean = 4, DT_BOOLEAN = 4, bool8 = 4, eBoolean = 4,
+        iecBoolean = 4, BIT = 4,
+        AppDT_ENUM = 5, Enum = 5, Enumerated = 5,
+        OCTETSTRING = 6, PCA = 6,
+        DATE = 7
+    }
+
+    /// <summary>Kind of an applet item; Sequence and Record items carry a sequence's or a record's state.</summary>
+    public enum DTGSVItemType
+    {
+        Item = 0, DEFAULT = 0, DEVICE_DPV1_CLASS_1_ITEM = 0, DTG_READ = 0, EVENT = 0, MMI_PRIVATE = 0, Outgoing = 0,
+        PRIVATE = 0, Private = 0, PrivateItem = 0, Read = 0, ReadOnly = 0, RemoteUIEventItem = 0, SVD = 0,
+        SVITEM_Input = 0, SVI_BOTH = 0, Variable = 0, enSVTYPE_NON_DTM_PARAM = 0,
+        Sequence = 1,
+        Record = 2
+    }
+
+    /// <summary>State bits of a change notification (lStateInfo); 0 carries no change.</summary>
+    public enum NotificationStateInfo { DEFAULT_VALUE = 0 }
+    public enum NotifyChange { NCF_BY_ITEM_CLEANUP = 0 }
+    public enum NotifyChanges { AI_NOINFO = 0 }
+
+    #endregion
+
+    #region Trace and dialogs
+
+    public enum Severity
+    {
+        Info = 0, DTG_GEN_INFO = 0, INFORMATIONAL = 0, Info1 = 0, Informational = 0, SEVERITY_DEBUG = 0, SEV_INFO = 0,
+        Warning = 1, WARNING = 1,
+        Error = 2, DTG_ERROR = 2, DTG_LOG_ERROR = 2, ERROR = 2, Exception = 2, Failure = 2, SEVERITY_ERROR = 2,
+        SEV_ERROR = 2, SvFail = 2,
+        Fatal = 3, Critical = 3, DTG_LOG_FATAL_ERROR = 3, FATAL = 3, SEVERE = 3, SEVERITY_FATAL = 3
+    }
+
+    public enum SeverityLevel
+    {
+        Information = 0, Debug = 0, FDTMsgOk = 0, SEV_MESSAGE = 0,
+        Warning = 1,
+        Error = 2, enumError = 2, DTG_INTERNALERROR = 2,
+        DTG_FATALERROR = 3
+    }
+
+    #endregion
+
+    #region Users, connection, menus
+
+    /// <summary>FDT user level, as the frame writes it into &amp;&amp;private&amp;&amp;UserLevel.</summary>
+    public enum SV4USER
+    {
+        User = 0, OPERATOR_SV4 = 0,
+        Maintenance = 1, MAINTENANCE_SV4 = 1,
+        Service = 2, SV4USER_SERVICE = 2,
+        SV4USER_PROTECTED = 3,
+        DATABASE_SUPERVISOR = 4,
+        APPLICATION_DEVELOPER = 5
+    }
+
+    /// <summary>Connection state, as the frame writes it into &amp;&amp;private&amp;&amp;Connect.</summary>
+    public enum ConnectState
+    {
+        Disconnected = 0, PORT_CLOSE = 0,
+        Connected = 1, CONNECT = 1, CONNECTED = 1, CS_CONNECTED = 1
+    }
+
     public enum ConnectionState { NotInitialized }
-    public enum ConnectState { CONNECT,CONNECTED,CS_CONNECTED,Connected,Disconnected,PORT_CLOSE }
+    public enum MenuType { NONE, CONNECT, DISCONNECT }
+    public enum Screens { MDIView }
+
+    #endregion
+
+    #region Sequences and records
+
+    /// <summary>State of a sequence, the value of its sequence item.</summary>
+    public enum Sequence { SEQ_INACTIVE = 0, SEQ_READING_STARTED = 1, SEQ_READING_STOPPED = 2, SEQ_ADJUSTMODE = 3 }
+    public enum SequenceAction { SEQ_CHANGED, SEQ_ABORT }
+    public enum RecordState { REC_INACTIVE = 0, MSG_PENDING = 1, REC_ABORTING = 2, TTC_ERROR = 3 }
+    public enum RecordAction { GO, RESET }
+
+    #endregion
+
+    #region FDT data calls
+
+    public enum SingleDataAccessType { DEFAULT, PARAMETER_CHANGE, PARAMETER_CHANGE_POLL, GOTO_ONLINE_PARAMETER_POLL, ParameterServer, FileWrite }
+    public enum DeviceStatusFlag { Ok, Error }
+    public enum DatasetComparisonStatusFlag { Match, Mismatch }
+    public enum ItemListtype { SmallContent, MainContent }
+
+    #endregion
+
+    #region Controls
+
+    public enum ParameterIcon { Default = 0, DEFAULT = 0, None, Normal, Ok, OnlineMode, Parameter, Pending, ReadWrite, Status, UserSet, Write, DifferentThanDevice, Invalid, KeyedInProtected }
+    public enum ComboParameterIcon { Default, DifferentThanDevice, Invalid, KeyedInProtected, NotStarted, Parameter, ReadWrite, Standard, UserSet }
+    public enum ChkParameterIcon { NotStarted, UserSet, Write }
     public enum DataSource { Database }
     public enum DeviceDiagnosisStatus { DeviceInSlaveFaultList }
     public enum EnumLegendPosition { TopLeft }
     public enum enmStatusType { Parameterization }
-    public enum SingleDataAccessType { DEFAULT,FileWrite,GOTO_ONLINE_PARAMETER_POLL,PARAMETER_CHANGE,PARAMETER_CHANGE_POLL,ParameterServer }
-    public enum DeviceStatusFlag { Error,Ok }
-    public enum DatasetComparisonStatusFlag { Match,Mismatch }
-    public enum ItemListtype { MainContent,SmallContent }
     public enum InstanceDataSet { GuiChange }
-    public enum MenuType { CONNECT,DISCONNECT,NONE }
-    public enum RecordAction { GO,RESET }
-    public enum RecordState { MSG_PENDING,REC_ABORTING,REC_INACTIVE,TTC_ERROR }
-    public enum Sequence { SEQ_ADJUSTMODE,SEQ_INACTIVE,SEQ_READING_STARTED,SEQ_READING_STOPPED }
-    public enum SequenceAction { SEQ_ABORT,SEQ_CHANGED }
-    public enum SeverityLevel { DTG_FATALERROR,DTG_INTERNALERROR,Debug,Error,FDTMsgOk,Information,SEV_MESSAGE,Warning,enumError }
-    public enum NotificationStateInfo { DEFAULT_VALUE }
-    public enum NotifyChange { NCF_BY_ITEM_CLEANUP }
-    public enum NotifyChanges { AI_NOINFO }
-    public enum Screens { MDIView }
+
+    #endregion
+
     public static partial class ApplicationVDI { public enum EV_RESULT { OK, EV_ERR_GENERAL } }
 }

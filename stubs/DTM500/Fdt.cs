@@ -86,7 +86,7 @@ namespace DRAVEVIO.DTM500.Library
         global::DRAVEVIO.DTM500.Library.GeneralCodes GetItemName(int p0, out string p1);  
         global::DRAVEVIO.DTM500.Library.GeneralCodes GetUInt(int p0, ref int p1, bool p2);  
         global::DRAVEVIO.DTM500.Library.GeneralCodes GetUIntValue(int p0, ref int p1);  
-        global::DRAVEVIO.DTM500.Library.GeneralCodes PutFloatValue(int p0, int p1, bool p2);  
+        global::DRAVEVIO.DTM500.Library.GeneralCodes PutFloatValue(int p0, float p1, bool p2);  
         global::DRAVEVIO.DTM500.Library.GeneralCodes PutHartDateValue(int p0, byte[] p1, bool p2);  
         global::DRAVEVIO.DTM500.Library.GeneralCodes PutPCAValue(int p0, byte[] p1, bool p2);  
         global::DRAVEVIO.DTM500.Library.GeneralCodes PutStringValue(int p0, string p1, bool p2);  
