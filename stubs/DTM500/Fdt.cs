@@ -44,8 +44,8 @@ namespace DRAVEVIO.DTM500.Library
         bool VerifyDatasetandUpdateforSingleDataAccess(ref DatasetItem[] Dataset, ref StatusInformation[] StatusInfo, SingleDataAccessType Type);
     }
     public partial interface IRegUnregister { }
-    public partial class DatasetItem { }
-    public partial class StatusInformation { }
+    public partial struct DatasetItem { }
+    public partial struct StatusInformation { }
     public partial interface IRegUnregister
     {
         GeneralCodes Register(IAppletItemManager appletItemManager, IResource resource);
@@ -56,7 +56,7 @@ namespace DRAVEVIO.DTM500.Library
         DDManager DDManagInst { get; }
         void fncUnRegisterView(IView view);
     }
-    public partial class DatasetItem
+    public partial struct DatasetItem
     {
         public string Parameter { get; set; }  
         public string Value { get; set; }  
@@ -102,7 +102,7 @@ namespace DRAVEVIO.DTM500.Library
         void ProcessAuditTrailVariableEvent(string p0, string p1, string p2);  
         void ReleaseStartAlwaysViewRef();  
     }
-    public partial class StatusInformation
+    public partial struct StatusInformation
     {
         public string description { get; set; }  
         public int index { get; set; }  
