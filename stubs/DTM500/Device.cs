@@ -79,6 +79,54 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         private void Execute(string strName, object objValue)
         {
+            switch (strName)
+            {
+                case "FWD_TOTALIZER_RESET":
+                    Write("FWD_TOTALIZER", 0.0f);
+                    Write("NET_TOTALIZER", Total("FWD_TOTALIZER") - Total("REV_TOTALIZER"));
+                    break;
+                case "REV_TOTALIZER_RESET":
+                    Write("REV_TOTALIZER", 0.0f);
+                    Write("NET_TOTALIZER", Total("FWD_TOTALIZER") - Total("REV_TOTALIZER"));
+                    break;
+                case "NET_TOTALIZER_RESET":
+                    Write("NET_TOTALIZER", 0.0f);
+                    break;
+                case "ALL_TOTALIZER_RESET":
+                    Write("FWD_TOTALIZER", 0.0f);
+                    Write("REV_TOTALIZER", 0.0f);
+                    Write("NET_TOTALIZER", 0.0f);
+                    break;
+                case "TOTALIZER_BATCH_COUNTER_RESET":
+                    Write("TOTALIZER_BATCH_COUNTER", 0.0);
+                    break;
+                case "TOTALIZER_BATCH_START":
+                    Write("TOTALIZER_BATCH_ACTUAL", 0.0f);
+                    break;
+                case "TOTALIZER_BATCH_STOP":
+                    Write("TOTALIZER_BATCH_COUNTER", System.Convert.ToDouble(dicValues["TOTALIZER_BATCH_COUNTER"], CultureInfo.InvariantCulture) + 1);
+                    break;
+                case "UZA_ADJ_START":
+                    StartProgress("UZA_ADJ_PROGRESS");
+                    break;
+                case "EMPTY_PIPE_ADJ_START":
+                    StartProgress("EMPTY_PIPE_ADJ_PROGRESS");
+                    break;
+                case "TFE_ADJ_START":
+                    StartProgress("TFE_ADJ_PROGRESS");
+                    break;
+                case "GAS_BUBBLE_ADJ_START":
+                    StartProgress("GAS_BUBBLE_ADJ_PROGRESS");
+                    break;
+                case "GROUND_CHECK_START":
+                    StartProgress("GROUND_CHECK_PROGRESS");
+                    break;
+            }
+        }
+
+        private float Total(string strName)
+        {
+            return System.Convert.ToSingle(dicValues[strName], CultureInfo.InvariantCulture);
         }
 
         /// <summary>
