@@ -140,7 +140,7 @@ namespace DRAVEVIO.DTM500.Library
             object objStored;
             try
             {
-                objStored = Device.Convert(objItem.Kind, objValue);
+                objStored = Device.Fit(Device.Convert(objItem.Kind, objValue), objItem.objValue);
             }
             catch (Exception ex)
             {
@@ -304,8 +304,7 @@ namespace DRAVEVIO.DTM500.Library
                     }
                     if (blnRead)
                     {
-                        SetValue(objItem, objDevice.Read(strItem), false);
-                        Notify(objItem, true);
+                        ReadFromDevice(objItem);
                     }
                     else
                     {
@@ -320,6 +319,24 @@ namespace DRAVEVIO.DTM500.Library
             {
                 hshRunningSequences.Remove(strName);
             }
+        }
+
+        /// <summary>
+        /// Copies an item's value from the device into the dataset; the views registered on either
+        /// copy learn of the read even when the value stayed the same.
+        /// </summary>
+        private void ReadFromDevice(AppletItem objItem)
+        {
+            object objValue = objDevice.Read(objItem.Name);
+            if (Device.AreEqual(objItem.objValue, Device.Fit(Device.Convert(objItem.Kind, objValue), objItem.objValue)))
+            {
+                Notify(objItem, false);
+            }
+            else
+            {
+                SetValue(objItem, objValue, false);
+            }
+            Notify(objItem, true);
         }
 
         /// <summary>
@@ -518,7 +535,7 @@ namespace DRAVEVIO.DTM500.Library
             object objValue;
             try
             {
-                objValue = Device.Parse(objItem.Kind, p1);
+                objValue = objItem.Kind == "Octets" ? p1 : Device.Parse(objItem.Kind, p1);
             }
             catch (FormatException)
             {

@@ -58,7 +58,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return;
             }
-            object objStored = Convert(strKind, objValue);
+            object objStored = Fit(Convert(strKind, objValue), dicValues[strName]);
             if (!AreEqual(dicValues[strName], objStored))
             {
                 dicValues[strName] = objStored;
@@ -243,6 +243,20 @@ namespace DRAVEVIO.DTM500.Library
                 return new string(arrintValue.Select(intC => (char)intC).ToArray()).TrimEnd('\0');
             }
             return System.Convert.ToString(objValue, CultureInfo.InvariantCulture) ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Octets keep their length: a shorter array is padded with zeros.
+        /// </summary>
+        internal static object Fit(object objValue, object objCurrent)
+        {
+            int[] arrintValue = objValue as int[];
+            int[] arrintCurrent = objCurrent as int[];
+            if (arrintValue != null && arrintCurrent != null && arrintValue.Length < arrintCurrent.Length)
+            {
+                Array.Resize(ref arrintValue, arrintCurrent.Length);
+            }
+            return arrintValue ?? objValue;
         }
 
         internal static bool AreEqual(object objFirst, object objSecond)
