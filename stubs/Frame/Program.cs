@@ -11,11 +11,11 @@
 //   --locked              the frame locks the DTM
 //   --offline             do not connect
 //   --device NAME=VALUE   set a value in the device stand-in before connecting (repeatable)
-//   --dataset NAME=VALUE  set a value in the dataset before connecting (repeatable)
 //   --answer RESULT       queue a message box answer: OK, Cancel, Yes, No (repeatable)
 //   --auto-answer         unanswered message boxes take their default button
 //   --do VERB             run a verb (repeatable, in order): menus, connect, disconnect, upload,
 //                         download, sequence=NAME, language=CODE, user-level=LEVEL, lock, unlock,
+//                         set=NAME=VALUE (the dataset), device=NAME=VALUE (the device stand-in),
 //                         single-data-fetch, single-data-verify, compare, device-status,
 //                         verify-dataset, events
 //   --print NAME          print the item's dataset and device values after the verbs and after
@@ -52,7 +52,6 @@ namespace Frame
             int intCloseAfter = 0;
             string strFunction = null;
             List<KeyValuePair<string, string>> lstDevice = new List<KeyValuePair<string, string>>();
-            List<KeyValuePair<string, string>> lstDataset = new List<KeyValuePair<string, string>>();
             List<string> lstVerbs = new List<string>();
             for (int intArg = 0; intArg < args.Length; intArg++)
             {
@@ -64,11 +63,10 @@ namespace Frame
                     case "--locked": blnLocked = true; break;
                     case "--offline": blnConnect = false; break;
                     case "--device": lstDevice.Add(Split(args[++intArg])); break;
-                    case "--dataset": lstDataset.Add(Split(args[++intArg])); break;
                     case "--answer": Dlg.queAnswers.Enqueue((DialogResult)Enum.Parse(typeof(DialogResult), args[++intArg], true)); break;
                     case "--auto-answer": Dlg.blnAutoAnswer = true; break;
                     case "--do": lstVerbs.Add(args[++intArg]); break;
-                    case "--print": lstPrint.Add(args[++intArg]); break;
+                    case "--print": lstPrint.Add(args[++intArg]); lstVerbs.Add("print=" + args[intArg]); break;
                     case "--close-after": intCloseAfter = int.Parse(args[++intArg], CultureInfo.InvariantCulture); break;
                     default: strFunction = args[intArg]; break;
                 }
@@ -78,10 +76,6 @@ namespace Frame
             foreach (KeyValuePair<string, string> objPair in lstDevice)
             {
                 objDtm.objDevice.Write(objPair.Key, Device.Parse(Kind(objPair.Key), objPair.Value));
-            }
-            foreach (KeyValuePair<string, string> objPair in lstDataset)
-            {
-                objDtm.objManager.SetValue(objDtm.objManager.GetItem(objPair.Key), Device.Parse(Kind(objPair.Key), objPair.Value), false);
             }
             if (!objDtm.Initialize())
             {
@@ -100,7 +94,6 @@ namespace Frame
             {
                 Verb(strVerb);
             }
-            PrintItems();
             if (strFunction == null && lstVerbs.Count > 0)
             {
                 return 0;
@@ -150,7 +143,7 @@ namespace Frame
                     Console.WriteLine("Download: " + objDtm.NormalSequenceRequest(Guid.NewGuid().ToString(), "Download"));
                     break;
                 case "sequence":
-                    Console.WriteLine(strArgument + ": " + ((FEX300PA.IAlwaysView)objStartAlways).StartSequence(strArgument));
+                    Console.WriteLine(strArgument + ": " + Result(((FEX300PA.IAlwaysView)objStartAlways).StartSequence(strArgument)));
                     break;
                 case "language":
                     objDtm.SetLanguage(int.Parse(strArgument, CultureInfo.InvariantCulture));
@@ -201,6 +194,22 @@ namespace Frame
                 case "verify-dataset":
                     Console.WriteLine("VerifyDataset: " + objStartAlways.VerifyDataset());
                     break;
+                case "set":
+                case "device":
+                    KeyValuePair<string, string> objValue = Split(strArgument);
+                    if (arrstrVerb[0] == "set")
+                    {
+                        Console.WriteLine("set " + strArgument + ": " + Result(objDtm.objManager.SetValue(objDtm.objManager.GetItem(objValue.Key), Device.Parse(Kind(objValue.Key), objValue.Value), false)));
+                    }
+                    else
+                    {
+                        objDtm.objDevice.Write(objValue.Key, Device.Parse(Kind(objValue.Key), objValue.Value));
+                    }
+                    break;
+                case "print":
+                    AppletItem objItem = objDtm.objManager.GetItem(strArgument);
+                    Console.WriteLine(objItem == null ? strArgument + ": no such item" : strArgument + ": dataset " + objDtm.objManager.GetAsString(objItem, false) + ", device " + objDtm.objManager.GetAsString(objItem, true));
+                    break;
                 case "events":
                     objDtm.lstEvents.ForEach(Console.WriteLine);
                     break;
@@ -208,6 +217,11 @@ namespace Frame
                     Console.WriteLine("unknown verb " + strVerb);
                     break;
             }
+        }
+
+        private static string Result(GeneralCodes enmCode)
+        {
+            return enmCode == GeneralCodes.SUCCESS ? "Success" : (enmCode == GeneralCodes.ERR_FAIL ? "Failure" : enmCode.ToString());
         }
 
         internal static string Caption(DTGMenu objMenu)
@@ -235,8 +249,7 @@ namespace Frame
         {
             foreach (string strName in lstPrint)
             {
-                AppletItem objItem = objDtm.objManager.GetItem(strName);
-                Console.WriteLine(objItem == null ? strName + ": no such item" : strName + ": dataset " + objDtm.objManager.GetAsString(objItem, false) + ", device " + objDtm.objManager.GetAsString(objItem, true));
+                Verb("print=" + strName);
             }
         }
 
