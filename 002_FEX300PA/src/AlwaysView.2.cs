@@ -892,7 +892,7 @@ namespace FEX300PA
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
 
             }
-            return value.ToString();
+            return new string(Array.ConvertAll(value, intChar => (char)intChar)).TrimEnd('\0');
         }
 
         /// <summary>

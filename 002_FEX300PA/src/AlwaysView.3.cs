@@ -110,8 +110,10 @@ namespace FEX300PA
 
             if (itm != null)
             {
-                // index must be within dataset. The value is stored as a culture-formatted string.
-                string strvalue = Convert.ToString(objDtgItems.GetItemCurrentValue(objectName, shadow), objCurrentCulture);
+                // index must be within dataset. The value is stored as a culture-formatted string,
+                // octets as their PCA text.
+                object objValue = objDtgItems.GetItemCurrentValue(objectName, shadow);
+                string strvalue = objValue is int[] ? GetPCAObjectValue(objectName, shadow) : Convert.ToString(objValue, objCurrentCulture);
                 dataset[index].Parameter = objectName;
                 dataset[index].Value = strvalue;
             }
@@ -557,7 +559,7 @@ namespace FEX300PA
                             objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the float value for the local applet item
-                        enmRetCode = objAppItmMgr.PutFloatValue(intItmHdl, (int)floatval, false);
+                        enmRetCode = objAppItmMgr.PutFloatValue(intItmHdl, floatval, false);
                         if (enmRetCode != GeneralCodes.SUCCESS)
                         {
                             retValue = false;
@@ -636,7 +638,7 @@ namespace FEX300PA
 
         private byte[] IntArrayToByteArray(int[] intarry)
         {
-            byte[] bytearray = new byte[8];
+            byte[] bytearray = new byte[intarry.Length];
 
             for (int intcount = 0; intcount < intarry.Length; intcount++)
             {

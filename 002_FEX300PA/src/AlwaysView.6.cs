@@ -56,72 +56,72 @@ namespace FEX300PA
                 // order of these calls significant.
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_MAN_ID",
                                                                 DataTypeId.T_Unsigned8,//Physical Representation data type for Simple data
-                                                             DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                             DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_TYPE",
                     DataTypeId.T_Unsigned8,//Physical Representation data type for Simple data
-                    DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                    DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_SER_NUM",
                     DataTypeId.T_Unsigned8,//Physical Representation data type for Simple data
-                    DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                    DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 // The data type given with each name is passed through unchanged. Revision and
                 // address fields use T_Ascii, while tag and description fields use
                 // T_VisibleString.
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("HARDWARE_REVISION",
                                                                     DataTypeId.T_Ascii,
-                                                              DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                              DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SOFTWARE_REVISION",
                                                                    DataTypeId.T_Ascii,
-                                                             DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                             DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("HW_WRITE_PROTECTION",
                                                                       DataTypeId.T_Unsigned8,
-                                                              DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                              DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_INSTAL_DATE",
                                                                    DataTypeId.T_Unsigned32,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TAG",
                                                                  DataTypeId.T_VisibleString,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DESCRIPTOR",
                                                                  DataTypeId.T_VisibleString,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_MESSAGE",
                                                                  DataTypeId.T_VisibleString,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MAKER",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("STREET",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("CITY",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PHONE",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_SAP_ERP_NO",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_SAP_ERP_NO",
                                                                  DataTypeId.T_Ascii,
-                                                         DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Sensor Parameter Group
@@ -129,385 +129,385 @@ namespace FEX300PA
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_TYPE",
                                                                 DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_SIZE",
                                                                 DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SPECIAL_SENSOR_SIZE",
                                                                 DataTypeId.T_Float,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX_DN",
                                                                DataTypeId.T_Float,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX",
                                                                DataTypeId.T_Float,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_SPAN",
                                                                DataTypeId.T_Float,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MAINS_FREQUENCY",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("EXCITATION_FREQUENCY",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_CURRENT",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PRE_AMPLIFIER",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_ID",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TERM_BOARD_SW",
                                                                DataTypeId.T_Ascii,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_FIRST_CAL_DATE",
                                                                DataTypeId.T_Ascii,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_LAST_CAL_DATE",
                                                                DataTypeId.T_Ascii,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_CAL_CERT_NO",
                                                                DataTypeId.T_Ascii,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_FIRST_CAL_LOCATION",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_LAST_CAL_LOCATION",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_CAL_MODUS",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_CAL_STATUS",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELECTRODE_MATERIAL",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LINING_MATERIAL",
                                                                DataTypeId.T_Unsigned8,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_RUN_HOURS",
                                                                DataTypeId.T_Ascii,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Transmitter Parameter Group
                //*************************************************************************************
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_SPAN",
                                                                DataTypeId.T_Float,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_ZERO",
                                                                DataTypeId.T_Float,
-                                                      DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                      DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                // These names also appear in the device group above. Each call passes its own type
                // and is chained like the rest.
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DEVICE_SER_NUM",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_SAP_ERP_NO",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SOFTWARE_REVISION",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_ID",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SOM_FIRMWARE_VERSION",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("BOOTLOADER_VERSION",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_RUN_HOURS",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_FIRST_CAL_DATE",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_LAST_CAL_DATE",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_CAL_CERT_NO",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_FIRST_CAL_LOCATION",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_LAST_CAL_LOCATION",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 // Q_MAX_DN and Q_MAX are requested in the sensor group as well. They are repeated
                 // here with the same type.
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX_DN",
                                                             DataTypeId.T_Float,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX",
                                                             DataTypeId.T_Float,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_LOCATION_TAG",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_TAG",
                                                             DataTypeId.T_Ascii,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TOTALIZER_PULSE_UNIT",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("FLOW_VELOCITY_UNIT",
                                                             DataTypeId.T_Unsigned8,
-                                                        DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                                                        DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DAMPING",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOW_FLOW_CUTOFF",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOW_FLOW_CUTOFF_HYSTERESIS",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_LOCATION_TAG",
-                            DataTypeId.T_Ascii, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Ascii, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_TAG",
-                            DataTypeId.T_Ascii, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Ascii, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Output Parameter Group
                //*************************************************************************************
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("METER_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("FLOW_DIRECTION",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DIGITAL_OUTPUT_FUNCTION",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PULSE_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PULSES_PER_UNIT",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("FULLSCALE_FREQUENCY",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PULSE_WIDTH",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LIMIT_FREQUENCY",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_SIGNAL_SOURCE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_ACTION",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_GENERAL_ALARM",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_MIN_ALARM",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_MAX_ALARM",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_EMPTY_PIPE_ALARM",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Auxiliary Parameter Group
                //*************************************************************************************
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("EMPTY_PIPE_ON_OFF",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_MEASURE_ON_OFF",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Diagnosis Parameter Group
                //*************************************************************************************
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("REFERENCE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SIGNAL_RATIO",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SIGNAL_MAX",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SIGNAL_MIN",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SIGNAL_ERROR",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("NV_RESETS",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("AMPLIFICATION_INTERNAL",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_E1_GND",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_E2_GND",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_MAX_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_MIN_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR_MAX_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR_MIN_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MAX_FLOWRATE_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MIN_FLOWRATE_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("OUTPUT_FREQ",
-                            DataTypeId.T_Float, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("OUTPUT_LOGIC",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                //*************************************************************************************
                //Pulling Display Parameter Group
                //*************************************************************************************
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LANGUAGE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("CONTRAST",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_1_DISPLAY_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_1_LINE_1",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_1_LINE_2",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_1_LINE_3",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_1_BARGRAPH",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_2_DISPLAY_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_2_LINE_1",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_2_LINE_2",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_2_LINE_3",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_2_BARGRAPH",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_3_DISPLAY_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_3_LINE_1",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_3_LINE_2",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_3_LINE_3",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_3_BARGRAPH",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_4_DISPLAY_MODE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_4_LINE_1",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_4_LINE_2",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_4_LINE_3",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("VIEW_4_BARGRAPH",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("AUTOSCROLL",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DECIMAL_PLACES_FLOWRATE",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DECIMAL_PLACES_VOLUME",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DATE_FORMAT",
-                            DataTypeId.T_Unsigned8, DEVCHANNEL, i, ref Dataset, blnVarStatus);
+                            DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 #endregion
 
@@ -569,7 +569,7 @@ namespace FEX300PA
             bool blnStatus = true;
             // Reused for both diagnosis words. It holds the extension value once the second block
             // has run.
-            uint uintDiagValue = 0;
+            ulong uintDiagValue = 0;
             try
             {
                 //For Status Method [Status Bar Construct Modifed To Support Multiple Errors]
@@ -647,7 +647,7 @@ namespace FEX300PA
                         enmStr = objDtgItems.FncEnumFromDdm2String("Diagnosis");
                         // The new value is stored before decoding, so an unchanged value on the
                         // next call skips the loop.
-                        lDiagValue = uintDiagValue;
+                        lDiagValue = (long)uintDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // ulErrValue walks through the masks 1, 2, 4, … 2^31. Bit i is tested
@@ -690,13 +690,13 @@ namespace FEX300PA
                     true, DTGSVItemType.Read) != null)
                 {
                     // Read and convert the same way as DIAGNOSIS: element by element into bytes,
-                    // then into one 32-bit value.
+                    // then into one 64-bit value holding all 48 bits.
                     intarrDiagExtTmp = (int[])(objDtgItems.GetItemCurrentValue("DIAGNOSIS_EXTENSION"));
                     for (int i = 0; i < intarrDiagExtTmp.Length; i++)
                     {
                         bytarrDiagExtbytes[i] = Convert.ToByte(intarrDiagExtTmp[i]);
                     }
-                    uintDiagValue = BitConverter.ToUInt32(bytarrDiagExtbytes, 0);
+                    uintDiagValue = BitConverter.ToUInt64(bytarrDiagExtbytes, 0);
                     // lDiagValue is the same field the DIAGNOSIS block compares against and
                     // updates. At this point it holds whatever that block last stored.
                     if (lDiagValue != (long)uintDiagValue)
@@ -704,7 +704,7 @@ namespace FEX300PA
                         // Extension bits are named from the "DiagnosisSimulation" enum rather than
                         // from "Diagnosis".
                         enmStr = objDtgItems.FncEnumFromDdm2String("DiagnosisSimulation");
-                        lDiagValue = uintDiagValue;
+                        lDiagValue = (long)uintDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // The mask again starts at 1 and doubles each pass. Bit i maps to entry i

@@ -256,10 +256,10 @@ namespace FEX300PA
                             }
                             break;
                         case "DEVICE_INSTAL_DATE" :
-                            // DEVICE_INSTAL_DATE is the only parameter checked as UNSIGNED32. The
-                            // other date-named parameters are checked as VISIBLE_STRING or
-                            // UNSIGNED8.
-                            bValid = SingleDataAccessCheckValidity(DataTypeId.UNSIGNED32, ContentItem.Parameter, nIndex, ref StatusInfo);
+                            // DEVICE_INSTAL_DATE holds its date as octets, so it is checked as PCA,
+                            // as the diagnosis dataset reads it. The other date-named parameters
+                            // are checked as VISIBLE_STRING or UNSIGNED8.
+                            bValid = SingleDataAccessCheckValidity(DataTypeId.PCA, ContentItem.Parameter, nIndex, ref StatusInfo);
                             if (!bValid)
                             {
                                 bDatasetValid &= bValid;
@@ -453,7 +453,7 @@ namespace FEX300PA
                             }
                             break;
                         case "FULLSCALE_FREQUENCY" :
-                            bValid = SingleDataAccessCheckValidity(DataTypeId.UNSIGNED8, ContentItem.Parameter, nIndex, ref StatusInfo);
+                            bValid = SingleDataAccessCheckValidity(DataTypeId.FLOAT_POINT32, ContentItem.Parameter, nIndex, ref StatusInfo);
                             if (!bValid)
                             {
                                 bDatasetValid &= bValid;
@@ -1127,7 +1127,7 @@ namespace FEX300PA
                             }
                             break;
                         case "TX_LAST_CAL_DATE" :
-                            bValid = SingleDataAccessCheckValidity(DataTypeId.UNSIGNED8, ContentItem.Parameter, nIndex, ref StatusInfo);
+                            bValid = SingleDataAccessCheckValidity(DataTypeId.VISIBLE_STRING, ContentItem.Parameter, nIndex, ref StatusInfo);
                             if (!bValid)
                             {
                                 bDatasetValid &= bValid;
@@ -1213,11 +1213,13 @@ namespace FEX300PA
                     // The display mode is set even when the dataset is invalid, because it depends
                     // only on Type.
                     enmType = ItemListtype.MainContent;
+                    blnFDTOnItemChangeCall = true;
                 }
                 else if (Type == SingleDataAccessType.DEFAULT || Type == SingleDataAccessType.PARAMETER_CHANGE)
                 {
                     // A Type matching neither pair leaves enmType at its previous value.
                     enmType = ItemListtype.SmallContent;
+                    blnFDTOnItemChangeCall = true;
                 }
 
                 // True means that no recognised parameter failed its type check, not that every

@@ -893,7 +893,7 @@ namespace FEX300PA
         private int[] intarrDiagTmp = new int[4];
         private int[] intarrDiagExtTmp = new int[6];
         private byte[] bytarrDiagbytes = new byte[4];
-        private byte[] bytarrDiagExtbytes = new byte[6];
+        private byte[] bytarrDiagExtbytes = new byte[8];
         private ItemListtype enmType;
         private string enmStr = string.Empty;
         private string strRecordName = string.Empty;
