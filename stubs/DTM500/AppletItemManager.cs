@@ -611,7 +611,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes PutFloatValue(int p0, float p1, bool p2)
         {
-            return SetValue(GetItem(p0), p1, p2);
+            return PutInLimits(GetItem(p0), p1, p2);
         }
 
         public GeneralCodes PutHartDateValue(int p0, byte[] p1, bool p2)
@@ -631,7 +631,35 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes PutUIntValue(int p0, int p1, bool p2)
         {
-            return SetValue(GetItem(p0), p1, p2);
+            return PutInLimits(GetItem(p0), p1, p2);
+        }
+
+        /// <summary>
+        /// Writes a number the DTM puts; a value outside the item's Min and Max of DTM.XML (numbers,
+        /// or names of the items holding them) is refused.
+        /// </summary>
+        private GeneralCodes PutInLimits(AppletItem objItem, double dblValue, bool blnShadow)
+        {
+            if (objItem != null && (dblValue < Limit(objItem.objDefinition.strMin, double.MinValue) || dblValue > Limit(objItem.objDefinition.strMax, double.MaxValue)))
+            {
+                DebugTrace.LogError("AppletItemManager", objItem.Name + " = " + dblValue.ToString(CultureInfo.InvariantCulture) + " is out of its limits");
+                return GeneralCodes.ERR_FAIL;
+            }
+            return SetValue(objItem, dblValue, blnShadow);
+        }
+
+        /// <summary>
+        /// A limit of DTM.XML: a number, or the dataset value of the item it names; dblNone when none.
+        /// </summary>
+        private double Limit(string strLimit, double dblNone)
+        {
+            double dblLimit;
+            if (double.TryParse(strLimit, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit))
+            {
+                return dblLimit;
+            }
+            AppletItem objLimit = GetItem(strLimit);
+            return objLimit == null ? dblNone : System.Convert.ToDouble(objLimit.objValue, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
