@@ -867,7 +867,7 @@ namespace FEX300PA
             this.dtgLcuTotalizer1.MaxDropDownItems = 8;
             this.dtgLcuTotalizer1.MaxLength = 0;
             this.dtgLcuTotalizer1.Name = "dtgLcuTotalizer1";
-            this.dtgLcuTotalizer1.ObjectNameCombo = " TOT1.TOTAL_status_read";
+            this.dtgLcuTotalizer1.ObjectNameCombo = "TOT1.TOTAL_status_read";
             this.dtgLcuTotalizer1.ObjectNameUnit = "";
             this.dtgLcuTotalizer1.RegisterStatusCombo = false;
             this.dtgLcuTotalizer1.RegisterStatusUnit = false;

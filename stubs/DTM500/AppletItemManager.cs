@@ -104,10 +104,14 @@ namespace DRAVEVIO.DTM500.Library
             dicItems[objDefinition.strName] = objItem;
         }
 
+        /// <summary>
+        /// The item of that exact name (as the device's directory knows it, spaces included); null
+        /// when there is none.
+        /// </summary>
         internal AppletItem GetItem(string strName)
         {
             AppletItem objItem;
-            return (strName != null && dicItems.TryGetValue(strName.Trim(), out objItem)) ? objItem : null;
+            return (strName != null && dicItems.TryGetValue(strName, out objItem)) ? objItem : null;
         }
 
         internal AppletItem GetItem(int intHandle)
