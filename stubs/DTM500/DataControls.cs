@@ -41,6 +41,10 @@ namespace DRAVEVIO.DTM500.Library
         internal AppletItem objUnit;
         internal bool blnOnline;
         internal string[] arrstrLimits = new string[0];
+        /// <summary>
+        /// The item's dataset value when it was bound or last committed.
+        /// </summary>
+        private object objCommitted;
 
         #endregion
 
@@ -69,6 +73,7 @@ namespace DRAVEVIO.DTM500.Library
             objItem = objManager.GetItem(strItem);
             objUnit = objManager.GetItem(strUnit);
             objManager.ValueChanged += Manager_ValueChanged;
+            Commit();
             if (objItem == null && !string.IsNullOrEmpty(strItem))
             {
                 DebugTrace.LogError("DataControls", objOwner.Name + ": no item " + strItem);
@@ -95,6 +100,31 @@ namespace DRAVEVIO.DTM500.Library
         internal object Value
         {
             get { return objManager.GetValue(objItem, blnOnline); }
+        }
+
+        /// <summary>
+        /// Modified when the view's code changed the item's dataset value since it was bound or last
+        /// committed, to a value the device does not hold; else unchanged.
+        /// </summary>
+        internal DataState ChangedState
+        {
+            get
+            {
+                if (objItem == null || blnOnline)
+                {
+                    return DataState.ICONNECTED;
+                }
+                object objValue = objManager.GetValue(objItem, false);
+                return Device.AreEqual(objValue, objCommitted) || Device.AreEqual(objValue, objManager.GetValue(objItem, true)) ? DataState.ICONNECTED : DataState.DSTATE_MODIFIED;
+            }
+        }
+
+        /// <summary>
+        /// Takes the item's dataset value as committed.
+        /// </summary>
+        internal void Commit()
+        {
+            objCommitted = objItem == null ? null : objManager.GetValue(objItem, false);
         }
 
         /// <summary>
@@ -173,7 +203,8 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Writes an edit into the dataset (offline) and reports it to the audit trail.
+        /// Writes an edit into the dataset (offline), reports it to the audit trail and takes it as
+        /// committed.
         /// </summary>
         internal void Write(object objValue)
         {
@@ -182,6 +213,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 objResource.PerformAuditTrailVariableEvent(objItem.Name, strOld, objManager.GetAsString(objItem, false));
             }
+            Commit();
         }
 
         /// <summary>
@@ -294,13 +326,14 @@ namespace DRAVEVIO.DTM500.Library
             get
             {
                 object objValue;
-                return strEdit == null ? DataState.ICONNECTED : TryConvert(strEdit, out objValue) ? DataState.DSTATE_MODIFIED : DataState.DSTATE_INVALID;
+                return strEdit == null ? objBinding.ChangedState : TryConvert(strEdit, out objValue) ? DataState.DSTATE_MODIFIED : DataState.DSTATE_INVALID;
             }
         }
 
         void IDataControl.CommitEdit()
         {
             object objValue;
+            objBinding.Commit();
             if (strEdit != null && TryConvert(strEdit, out objValue))
             {
                 strEdit = null;
@@ -617,11 +650,12 @@ namespace DRAVEVIO.DTM500.Library
 
         DataState IDataControl.EditState
         {
-            get { return intEdit == null ? DataState.ICONNECTED : DataState.DSTATE_MODIFIED; }
+            get { return intEdit == null ? objBinding.ChangedState : DataState.DSTATE_MODIFIED; }
         }
 
         void IDataControl.CommitEdit()
         {
+            objBinding.Commit();
             if (intEdit != null)
             {
                 double dblValue = intEdit.Value;
@@ -823,11 +857,12 @@ namespace DRAVEVIO.DTM500.Library
 
         DataState IDataControl.EditState
         {
-            get { return blnEdit == null ? DataState.ICONNECTED : DataState.DSTATE_MODIFIED; }
+            get { return blnEdit == null ? objBinding.ChangedState : DataState.DSTATE_MODIFIED; }
         }
 
         void IDataControl.CommitEdit()
         {
+            objBinding.Commit();
             if (blnEdit != null)
             {
                 bool blnValue = blnEdit.Value;
@@ -973,7 +1008,7 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Invalid when a control holds an invalid edit, modified when one holds a valid pending
-        /// edit, else unchanged.
+        /// edit or its item was changed by code and not yet committed, else unchanged.
         /// </summary>
         public DataState ControlDataModifiedStatus()
         {
@@ -991,7 +1026,8 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Writes every valid pending edit into the dataset; invalid edits stay.
+        /// Writes every valid pending edit into the dataset and takes the items' values as committed;
+        /// invalid edits stay.
         /// </summary>
         public void CommitDataChanges()
         {
