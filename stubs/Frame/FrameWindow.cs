@@ -20,6 +20,7 @@ namespace Frame
             Text = "FDT frame - " + (strFunction ?? "FEX300PA");
             Size = new Size(1000, 720);
             objDtm.ViewClosed += delegate { Close(); };
+            FormClosing += new FormClosingEventHandler(FrameWindow_FormClosing);
             if (strFunction != null)
             {
                 Control objView = Open(strFunction);
@@ -49,6 +50,18 @@ namespace Frame
                 Console.WriteLine(strFunction + " did not open.");
             }
             return objView;
+        }
+
+        /// <summary>
+        /// Before the window closes the frame asks each view to prepare for release; a view that
+        /// refuses keeps the window open.
+        /// </summary>
+        private void FrameWindow_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            foreach (Jigfdt.Fdt100.IDtmActiveXControl objView in Controls.OfType<Jigfdt.Fdt100.IDtmActiveXControl>())
+            {
+                e.Cancel |= !objView.PrepareToRelease();
+            }
         }
 
         private void FillMenus()
