@@ -383,9 +383,9 @@ namespace FEX300PA
                 if (intActiveFlag == 1)
                 {
                     blnMovedToNextScreen = true;
-                    // The following page depends on Do1Val: 8 gives index 10, any other value
+                    // The following page depends on Do1Val: 3 (logic) gives index 10, any other value
                     // gives 6.
-                    if (objAlwaysView.Do1Val == 8)
+                    if (objAlwaysView.Do1Val == 3)
                         NextControlIndex = 10;
                     else
                         NextControlIndex = 6;

@@ -533,6 +533,7 @@ namespace FEX300PA
                 // Only the callback reference is stored here. No call is made on it, so a null
                 // argument is stored as null.
                 objFDTManagerCallback = fDTManagerCallback;
+                FEXHelper.objAlwaysView = this;
                 return true;
             }
             catch (NullReferenceException nullCtch)
