@@ -34,7 +34,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Control objOwner;
         private readonly Action actShowValue;
         private readonly Action actShowUnit;
-        private DataState enmReported = DataState.ICONNECTED;
+        private DataState enmReported = DataState.DSTATE_INTERMEDIATE;
         internal AppletItemManager objManager;
         internal IResource objResource;
         internal AppletItem objItem;
@@ -86,7 +86,7 @@ namespace DRAVEVIO.DTM500.Library
             objManager = null;
             objItem = null;
             objUnit = null;
-            enmReported = DataState.ICONNECTED;
+            enmReported = DataState.DSTATE_INTERMEDIATE;
         }
 
         /// <summary>
@@ -217,7 +217,8 @@ namespace DRAVEVIO.DTM500.Library
     /// A label, a text box showing the item ObjectNameText (or ObjectNameDispVal) names and a unit:
     /// CaptionUnit, or the text of the unit item ObjectNameUnit names. An edit stays pending until
     /// the item handler commits it; it must parse in the item's type and lie within MinLimt and
-    /// MaxLimt, else the box turns red and its state is invalid.
+    /// MaxLimt (the item's own limits where they name none), else the box turns red and its state is
+    /// invalid.
     /// </summary>
     public partial class DTGLabelTextUnit : UserControl, IDataControl
     {
@@ -294,7 +295,7 @@ namespace DRAVEVIO.DTM500.Library
             get
             {
                 object objValue;
-                return strEdit == null ? DataState.ICONNECTED : TryConvert(strEdit, out objValue) ? DataState.DSTATE_MODIFIED : DataState.DSTATE_INVALID;
+                return strEdit == null ? DataState.DSTATE_INTERMEDIATE : TryConvert(strEdit, out objValue) ? DataState.DSTATE_MODIFIED : DataState.DSTATE_INVALID;
             }
         }
 
@@ -436,8 +437,9 @@ namespace DRAVEVIO.DTM500.Library
                 default:
                     return true;
             }
-            double? dblMin = objBinding.GetLimit(MinLimt);
-            double? dblMax = objBinding.GetLimit(MaxLimt);
+            // A line that names no limit item checks the item's own limits.
+            double? dblMin = objBinding.GetLimit(string.IsNullOrEmpty(MinLimt) ? objBinding.objItem.objDefinition.strMin : MinLimt);
+            double? dblMax = objBinding.GetLimit(string.IsNullOrEmpty(MaxLimt) ? objBinding.objItem.objDefinition.strMax : MaxLimt);
             return (dblMin == null || dblValue >= dblMin) && (dblMax == null || dblValue <= dblMax);
         }
 
@@ -617,7 +619,7 @@ namespace DRAVEVIO.DTM500.Library
 
         DataState IDataControl.EditState
         {
-            get { return intEdit == null ? DataState.ICONNECTED : DataState.DSTATE_MODIFIED; }
+            get { return intEdit == null ? DataState.DSTATE_INTERMEDIATE : DataState.DSTATE_MODIFIED; }
         }
 
         void IDataControl.CommitEdit()
@@ -823,7 +825,7 @@ namespace DRAVEVIO.DTM500.Library
 
         DataState IDataControl.EditState
         {
-            get { return blnEdit == null ? DataState.ICONNECTED : DataState.DSTATE_MODIFIED; }
+            get { return blnEdit == null ? DataState.DSTATE_INTERMEDIATE : DataState.DSTATE_MODIFIED; }
         }
 
         void IDataControl.CommitEdit()
@@ -977,7 +979,7 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         public DataState ControlDataModifiedStatus()
         {
-            DataState enmState = DataState.ICONNECTED;
+            DataState enmState = DataState.DSTATE_INTERMEDIATE;
             foreach (IDataControl objControl in lstControls)
             {
                 DataState enmControl = objControl.EditState;

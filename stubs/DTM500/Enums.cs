@@ -43,9 +43,9 @@ namespace DRAVEVIO.DTM500.Library
     /// </summary>
     public enum DataState
     {
-        ICONNECTED = 0, DSTATE_INTERMEDIATE = 0,
+        DSTATE_INTERMEDIATE = 0,
         DSTATE_MODIFIED = 1, ILOC = 1, LOADED = 1, Committed = 1, DATA_MODIFIED = 1,
-        DSTATE_INVALID = 2, INVALID = 2, Modified = 2, DATA_NOT_PROCESSED = 2
+        DSTATE_INVALID = 2, INVALID = 2, Modified = 2, DATA_NOT_PROCESSED = 2, ICONNECTED = 2
     }
 
     /// <summary>Data type of an applet item.</summary>
