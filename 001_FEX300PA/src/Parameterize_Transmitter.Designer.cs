@@ -248,7 +248,7 @@ namespace FEX300PA
             this.dtgLTUTransId.Multiline = false;
             this.dtgLTUTransId.Name = "dtgLTUTransId";
             this.dtgLTUTransId.ObjectNameDispVal = "";
-            this.dtgLTUTransId.ObjectNameText = "TX_ID";
+            this.dtgLTUTransId.ObjectNameText = "DEVICE_SER_NUM";
             this.dtgLTUTransId.ObjectNameUnit = "";
             this.dtgLTUTransId.PasswordChar = '\0';
             this.dtgLTUTransId.ReadOnly = true;
@@ -477,7 +477,7 @@ namespace FEX300PA
             this.dtgLTUTxHardwareVer.Multiline = false;
             this.dtgLTUTxHardwareVer.Name = "dtgLTUTxHardwareVer";
             this.dtgLTUTxHardwareVer.ObjectNameDispVal = "";
-            this.dtgLTUTxHardwareVer.ObjectNameText = "";
+            this.dtgLTUTxHardwareVer.ObjectNameText = "TX_ID";
             this.dtgLTUTxHardwareVer.ObjectNameUnit = "";
             this.dtgLTUTxHardwareVer.PasswordChar = '\0';
             this.dtgLTUTxHardwareVer.ReadOnly = true;
