@@ -271,7 +271,7 @@ namespace FEX300PA
                     objDiagnostics.SetIResource = this;
                     objDiagnostics.ApplyResources(objAlwaysView);
                     return objDiagnostics;
-                case DTMConstants.MENU_DIAGNOSIS:
+                case DTMConstants.RES_PARAMETERIZE_DIAGNOSTICS:
                     objDiagnosisConfiguration = new DiagnosisConfiguration();
                     objDiagnosisConfiguration.AlwaysViewObject = objAlwaysView;
                     objDiagnosisConfiguration.ApplyResources();

@@ -107,6 +107,7 @@ namespace FEX300PA.Tests
             Assert.False(Field<DTGLblCmbUnit>(objPage, "dtgLCUDSet1stLine_3").Enabled);
             objDtm.SetLocked(true);
             Assert.False(Field<DTGLblCmbUnit>(objPage, "dtgLCUDSetBargraph_2").Enabled);
+            Assert.False(Field<DTGButtonControl>(objView, "dtgButtonControl1").ShowButton3);
         }
 
         [Fact]
@@ -154,7 +155,7 @@ namespace FEX300PA.Tests
         [Fact]
         public void DiagnosisConfiguration_WritesTheMasksAndIsReadOnlyForMaintenance()
         {
-            Control objPage = Open(1, "Diagnosis", "DIAG_MASK_TFE", 0.0);
+            Control objPage = Open(1, "Diagnosis configuration", "DIAG_MASK_TFE", 0.0);
             DTGLblCmbUnit objTfe = Field<DTGLblCmbUnit>(objPage, "dtgLCUTFEAlarm");
             Assert.Equal(0, objTfe.SelectedValue);
             objTfe.SelectedValue = 1;
@@ -178,6 +179,16 @@ namespace FEX300PA.Tests
             Click("Cancel");
             Assert.Equal(3.0f, objDtm.objDevice.Read("DO.FSAFE_TIME"));
             Assert.Empty(objDtm.dicViews);
+        }
+
+        [Fact]
+        public void Apply_AsksAndDropsAnInvalidEntry()
+        {
+            Control objPage = Open(1, "Device Setup");
+            Type(objPage, "dtgLTUDamping", "fast");
+            Click("Apply");
+            Assert.EndsWith(objDtm.AlwaysView().LoadResString("MBOX_INVALID_DATA"), Dlg.lstShown.Last());
+            Assert.Equal("1.0000", Field<DTGLabelTextUnit>(objPage, "dtgLTUDamping").Text);
         }
     }
 }
