@@ -216,8 +216,6 @@ namespace DRAVEVIO.DTM500.Library
 
     public static class DebugTrace
     {
-        internal static readonly List<string> lstMessages = new List<string>();
-
         public static void LogError(string p0, string p1)
         {
             Write(p0, Severity.Error, p1);
@@ -230,18 +228,9 @@ namespace DRAVEVIO.DTM500.Library
 
         internal static void Write(string strComponent, object objSeverity, string strMessage)
         {
-            string strLine = DateTime.Now.ToString("HH:mm:ss.fff", CultureInfo.InvariantCulture) + " " + objSeverity + " [" + strComponent + "] " + strMessage;
-            lock (lstMessages)
-            {
-                if (lstMessages.Count >= 2000)
-                {
-                    lstMessages.RemoveAt(0);
-                }
-                lstMessages.Add(strLine);
-            }
             if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DTM500_TRACE")))
             {
-                Console.Error.WriteLine(strLine);
+                Console.Error.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff", CultureInfo.InvariantCulture) + " " + objSeverity + " [" + strComponent + "] " + strMessage);
             }
         }
     }
