@@ -38,10 +38,18 @@ namespace FEX300PA
         private const int STATE_VALUE = 1;
 
         /// <summary>
-        /// The frame's state that the pages follow: they learn it only from its changes, so each
-        /// page is handed the current one when it starts.
+        /// The frame's state that the pages follow, by page: a page learns it only from the changes
+        /// of the items it registered, so it is handed their current values, and only those, when
+        /// it starts.
         /// </summary>
-        private static readonly string[] arrstrFrameItems = { "&&private&&Connect", "&&private&&UserLevel", "&&private_Fdt&&Locked" };
+        private static readonly Dictionary<Type, string[]> dicFrameItems = new Dictionary<Type, string[]>
+        {
+            { typeof(Parameterize_Device), new[] { "&&private&&Connect" } },
+            { typeof(Parameterize_InputOutput), new[] { "&&private_Fdt&&Locked" } },
+            { typeof(Parameterize_Totalizer), new[] { "&&private_Fdt&&Locked", "&&private&&UserLevel" } },
+            { typeof(Parameterize_Diagnostics), new[] { "&&private_Fdt&&Locked" } },
+            { typeof(Parameterize_DisplaySettings), new[] { "&&private_Fdt&&Locked" } }
+        };
 
         //DTM Debugger reference;
         internal static DTGDebuggerHelper objDebugger;
@@ -311,8 +319,10 @@ namespace FEX300PA
             objAppletItemManager.fncRegisterView(objPage);
             if (objAppletItemManager.fncStartFormbyRef(ref objPage, objPage.GetType().FullName) != GeneralCodes.NVbOk)
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "Failed to start " + objPage.GetType().Name);
-            foreach (string strItem in arrstrFrameItems)
-                objPage.NotifyChanged(objSvItems.GetItemByName(strItem).ItemHandle, false, STATE_VALUE, 0);
+            string[] arrstrFrameItems;
+            if (dicFrameItems.TryGetValue(objPage.GetType(), out arrstrFrameItems))
+                foreach (string strItem in arrstrFrameItems)
+                    objPage.NotifyChanged(objSvItems.GetItemByName(strItem).ItemHandle, false, STATE_VALUE, 0);
             lstPages.Add(objPage);
         }
 

@@ -30,12 +30,19 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Raised with a view's invoke id when the DTM asks the frame to close it.</summary>
         internal event Action<string> ViewClosed;
 
+        /// <summary>
+        /// Raised with the operation, the view it names and the invoke id when the DTM writes a
+        /// request to the frame into its FDT operation item.
+        /// </summary>
+        internal event Action<string, string, string> FrameRequest;
+
         internal GenericDtm(string strDtmXmlPath)
         {
             objData = DtmData.Load(strDtmXmlPath);
             ResourceServer.strDirectory = objData.strDirectory;
             objDevice = new Device(objData);
             objManager = new AppletItemManager(objData, objDevice, this);
+            objManager.ValueChanged += Manager_ValueChanged;
         }
 
         #region Start
@@ -116,6 +123,25 @@ namespace DRAVEVIO.DTM500.Library
             {
                 ViewClosed(strInvokeId);
             }
+        }
+
+        /// <summary>
+        /// Hands a request written to the FDT operation item to the frame with the view and the
+        /// invoke id written beside it, then clears the item, so that the same request written
+        /// again is a new one.
+        /// </summary>
+        private void Manager_ValueChanged(AppletItem objItem, bool blnShadow)
+        {
+            string strOperation = objItem.objValue as string;
+            if (blnShadow || objItem.Name != "&&private_FDT&&FDT_Operation" || string.IsNullOrEmpty(strOperation))
+            {
+                return;
+            }
+            if (FrameRequest != null)
+            {
+                FrameRequest(strOperation, (string)objManager.GetItem("&&private_FDT&&ActiveX_Viewname").objValue, (string)objManager.GetItem("&&private_FDT&&FDT_InvokeId").objValue);
+            }
+            SetPrivate(objItem.Name, string.Empty);
         }
 
         #endregion

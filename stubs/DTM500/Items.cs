@@ -533,12 +533,14 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Adds a menu of DTM.XML with its caption id; the frame lists the menus added.
+        /// Adds a menu of DTM.XML with its caption id, enabled as the connection state is (see
+        /// EnableDisableMenus); the frame lists the menus added.
         /// </summary>
         public void AddMenu(string p0, MenuType p1)
         {
             NamedDefinition objDefinition = objItems.Manager.objData.lstMenus.FirstOrDefault(objM => objM.strName == p0);
-            DTGMenu objMenu = new DTGMenu { strIdentifier = p0, enmType = p1, Caption = objDefinition == null ? p0 : objDefinition.strCaptionId };
+            DTGMenu objMenu = new DTGMenu { strIdentifier = p0, enmType = p1, Caption = objDefinition == null ? p0 : objDefinition.strCaptionId,
+                blnEnabled = p1 == MenuType.NONE || (p1 == MenuType.CONNECT) == objItems.Manager.IsConnected };
             objItems.Manager.Dtm.lstMenus.RemoveAll(objM => objM.strIdentifier == p0);
             objItems.Manager.Dtm.lstMenus.Add(objMenu);
         }

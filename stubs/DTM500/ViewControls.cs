@@ -90,6 +90,16 @@ namespace DRAVEVIO.DTM500.Library
         /// Raised when the navigation button is clicked, after it changed its check state.
         /// </summary>
         public event EventHandler HideNavClick;
+
+        /// <summary>
+        /// Raised when the print button is clicked.
+        /// </summary>
+        public event EventHandler PrintButtonClick;
+
+        /// <summary>
+        /// Raised when the help button is clicked.
+        /// </summary>
+        public event EventHandler HelpButtonClick;
         #endregion
 
         #region Constructor
@@ -123,6 +133,16 @@ namespace DRAVEVIO.DTM500.Library
             {
                 if (HideNavClick != null)
                     HideNavClick(this, EventArgs.Empty);
+            };
+            tsbPrint.Click += delegate
+            {
+                if (PrintButtonClick != null)
+                    PrintButtonClick(this, EventArgs.Empty);
+            };
+            tsbHelp.Click += delegate
+            {
+                if (HelpButtonClick != null)
+                    HelpButtonClick(this, EventArgs.Empty);
             };
 
             tlsIdent.GripStyle = ToolStripGripStyle.Hidden;

@@ -21,6 +21,8 @@
 //   --print NAME          print the item's dataset and device values after the verbs and after
 //                         the window closes (repeatable)
 //   --close-after MS      close the window after MS milliseconds
+// A request the DTM writes to the frame (FDT_Operation) is printed as "frame request OPERATION: view
+// VIEW, invoke id ID".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -73,6 +75,7 @@ namespace Frame
             }
 
             objDtm = new GenericDtm(strDtmPath);
+            objDtm.FrameRequest += (strOperation, strView, strInvokeId) => Console.WriteLine("frame request " + strOperation + ": view " + strView + ", invoke id " + strInvokeId);
             foreach (KeyValuePair<string, string> objPair in lstDevice)
             {
                 objDtm.objDevice.Write(objPair.Key, Device.Parse(Kind(objPair.Key), objPair.Value));

@@ -139,6 +139,15 @@ namespace FEX300PA.Tests
             Assert.Empty(objDtm.dicViews);
         }
 
+        [Fact]
+        public void PrintButton_OpensThePrintViewOfTheWindow()
+        {
+            Control objView = Open(DtmHost.Start());
+            Get<DTGHeaderBar>(objView, "dtgHeaderBar1").HeaderBarToolStripPrintButton.PerformClick();
+            Form frmPrint = Application.OpenForms.Cast<Form>().Single(frmForm => frmForm.Text.StartsWith("Print - "));
+            frmPrint.Close();
+        }
+
         /// <summary>
         /// Opens the view as the frame does, in a shown window.
         /// </summary>
