@@ -520,7 +520,7 @@ namespace DRAVEVIO.DTM500.Library
 
         internal string strIdentifier;
         internal MenuType enmType;
-        internal bool blnEnabled = true;
+        internal bool blnEnabled;
     }
 
     public class DTGMenuManager
@@ -539,8 +539,7 @@ namespace DRAVEVIO.DTM500.Library
         public void AddMenu(string p0, MenuType p1)
         {
             NamedDefinition objDefinition = objItems.Manager.objData.lstMenus.FirstOrDefault(objM => objM.strName == p0);
-            DTGMenu objMenu = new DTGMenu { strIdentifier = p0, enmType = p1, Caption = objDefinition == null ? p0 : objDefinition.strCaptionId,
-                blnEnabled = p1 == MenuType.NONE || (p1 == MenuType.CONNECT) == objItems.Manager.IsConnected };
+            DTGMenu objMenu = new DTGMenu { strIdentifier = p0, enmType = p1, Caption = objDefinition == null ? p0 : objDefinition.strCaptionId, blnEnabled = IsEnabled(p1, objItems.Manager.IsConnected) };
             objItems.Manager.Dtm.lstMenus.RemoveAll(objM => objM.strIdentifier == p0);
             objItems.Manager.Dtm.lstMenus.Add(objMenu);
         }
@@ -553,9 +552,16 @@ namespace DRAVEVIO.DTM500.Library
         {
             foreach (DTGMenu objMenu in objItems.Manager.Dtm.lstMenus)
             {
-                objMenu.blnEnabled = objMenu.enmType == MenuType.NONE
-                    || (objMenu.enmType == MenuType.CONNECT) == (p0 == ConnectState.Connected);
+                objMenu.blnEnabled = IsEnabled(objMenu.enmType, p0 == ConnectState.Connected);
             }
+        }
+
+        /// <summary>
+        /// Whether a menu of the type is enabled in the connection state.
+        /// </summary>
+        private static bool IsEnabled(MenuType enmType, bool blnConnected)
+        {
+            return enmType == MenuType.NONE || (enmType == MenuType.CONNECT) == blnConnected;
         }
 
         public DTGMenu GetMenu(string p0)
