@@ -55,8 +55,8 @@ namespace FEX300PA
 				// caption that is never replaced shows its key.
 				this.grpConfiguration.Text = objAlwaysView.LoadResString( "AI_CONFIG" );
 				this.grpFailSafe.Text = objAlwaysView.LoadResString( "AI_FAIL_SAFE" );
-				this.dtgLCUInvert.Text = objAlwaysView.LoadResString( "FEX_DI_Invert" );
-				this.dtgLCUDIChannel.Text = objAlwaysView.LoadResString( "FEX_DI_Channel" );
+				this.dtgLCUInvert.CaptionLabel = objAlwaysView.LoadResString( "FEX_DI_Invert" );
+				this.dtgLCUDIChannel.CaptionLabel = objAlwaysView.LoadResString( "FEX_DI_Channel" );
 				this.dtgLCUFailSafeType.CaptionLabel = objAlwaysView.LoadResString( "AI_FAILSAFETYPE" );
 				this.dtgLTUFailSafeValue.CaptionLabel = objAlwaysView.LoadResString( "AI_FAILSAFEVALUE" );
 				this.dtgLTUFailsafeTime.CaptionLabel = objAlwaysView.LoadResString( "AO_FSAFE_TIME" );

@@ -718,15 +718,6 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Properties
 
-        /// <summary>
-        /// The caption of the line.
-        /// </summary>
-        public override string Text
-        {
-            get { return CaptionLabel; }
-            set { CaptionLabel = value; }
-        }
-
         public int SelectedIndex { get { return cmbValue.SelectedIndex; } set { cmbValue.SelectedIndex = value; } }
         public object SelectedItem { get { return cmbValue.SelectedItem; } set { cmbValue.SelectedItem = value; } }
 
