@@ -287,7 +287,9 @@ namespace FEX300PA
 				strInvokeID = invokeId;
 				return true;
 			} catch (NullReferenceException ex) {
-				objDTGDebuggerHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.DTG_LOG_ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+				if (objAlwaysView != null) {
+					objDTGDebuggerHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.DTG_LOG_ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+				}
 				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Exception:" + ex.Message);
 				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Stack Trace :" + ex.StackTrace);
 				return false;
@@ -296,7 +298,9 @@ namespace FEX300PA
 
 		bool Jigfdt.Fdt100.IDtmActiveXControl.PrepareToRelease()
 		{
-			objSvItems.CloseActivex(strInvokeID);
+			if (objSvItems != null) {
+				objSvItems.CloseActivex(strInvokeID);
+			}
 			Cleanup();
 			return true;
 		}
