@@ -464,7 +464,8 @@ namespace FEX300PA
             }
             catch (System.NullReferenceException innerException)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Fatal, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Fatal, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + innerException.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + innerException.StackTrace);
                 return false;
@@ -474,7 +475,8 @@ namespace FEX300PA
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // The ActiveX is closed before Cleanup, which releases objSvItems.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }
