@@ -383,7 +383,8 @@ namespace FEX300PA
             }
             catch (NullReferenceException objEx)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + objEx.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + objEx.StackTrace);
                 return false;
@@ -395,7 +396,8 @@ namespace FEX300PA
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // Must come before Cleanup, which disposes objSvItems and sets it to null.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }
