@@ -381,7 +381,8 @@ namespace FEX300PA
             }
             catch (NullReferenceException exp)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.WARNING, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.WARNING, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Exception:" + exp.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Stack Trace :" + exp.StackTrace);
                 return false;
@@ -393,7 +394,8 @@ namespace FEX300PA
         /// <returns>status of success or failure</returns>
         bool IDtmActiveXControl.PrepareToRelease() { 
             // The control is closed through the item list before Cleanup disposes that list.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true ; }
 
