@@ -412,7 +412,8 @@ namespace FEX300PA
         {
             // The control is closed through the applet items before its own resources are
             // released.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }
