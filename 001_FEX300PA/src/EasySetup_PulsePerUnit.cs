@@ -542,7 +542,8 @@ namespace FEX300PA
             }
             catch (NullReferenceException Nullex)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Exception:" + Nullex.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Stack Trace :" + Nullex.StackTrace);
                 return false;
@@ -558,7 +559,8 @@ namespace FEX300PA
         {
             // CloseActivex must run before Cleanup, because Cleanup disposes objSvItems and sets
             // it to null.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }
