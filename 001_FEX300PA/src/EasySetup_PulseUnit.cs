@@ -500,8 +500,9 @@ namespace FEX300PA
             }
             catch (NullReferenceException ex)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.SEVERITY_ERROR,
-                    objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.SEVERITY_ERROR,
+                        objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "Exception:" + ex.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "Stack Trace :" + ex.StackTrace);
                 return false;
@@ -515,7 +516,8 @@ namespace FEX300PA
         bool IDtmActiveXControl.PrepareToRelease()
         {
             /// call API to let the FDIDTM know that the view has been closed
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             // Must follow CloseActivex, because Cleanup nulls objSvItems.
             Cleanup();
             return true;
