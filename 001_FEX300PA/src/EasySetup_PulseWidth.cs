@@ -115,14 +115,13 @@ namespace FEX300PA
                 objValue = objSvItems.GetItemCurrentValue(objSVItem);
                 switch (objSVItem.ItemName)
                 {
-                    // Both release items share this branch, but only the PreparetoRelease flag is
-                    // read, so a change to PreparetoReleaseComm closes the control only when
-                    // PreparetoRelease is already true.
+                    // Both release items share this branch; the flag of the item that sent the
+                    // notification is read.
                     case "&&private&&PreparetoRelease":
                     case "&&private&&PreparetoReleaseComm":
 
                         bool blnprepareToRelease = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnprepareToRelease);
+                        objSvItems.GetItemCurrentBoolValue(objSVItem.ItemName, ref blnprepareToRelease);
                         if (blnprepareToRelease) objSvItems.CloseActivex(strInvokeID);
 
                     break;
@@ -277,10 +276,13 @@ namespace FEX300PA
 
         private void CloseOnError(NullReferenceException ex)
         {
-            objDlg.DTGErrorMsg(
-              objAlwaysView.LoadResString("DTM_DIAGNOSIS"),
-              SeverityLevel.DTG_FATALERROR,
-              objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+            if (objDlg == null)
+                objDlg = Dlg.GetInstance;
+            if (objAlwaysView != null)
+                objDlg.DTGErrorMsg(
+                  objAlwaysView.LoadResString("DTM_DIAGNOSIS"),
+                  SeverityLevel.DTG_FATALERROR,
+                  objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
             DebugTrace.LogError(strComponentName, "Exception:" + ex.Message);
             DebugTrace.LogError(strComponentName, "Stack Trace :" + ex.StackTrace);
         }
@@ -289,7 +291,7 @@ namespace FEX300PA
         {
             // Only a control opened from easy setup closes its own ActiveX host. The flag is set
             // by IsLaunchedFromEasySetUp.
-            if (blnIsLaunchedfromEasySetup) 
+            if (blnIsLaunchedfromEasySetup && objSvItems != null) 
                 objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
