@@ -93,7 +93,11 @@ namespace FEX300PA
                         case "TOTALIZER_BATCH_COUNTER":
                             enmRetCode = objAppManager.GetUInt(lAppletItemHandle, ref intValue, true);
                             intlAppletItemHandle = lAppletItemHandle;
-                            dtgTxtPreSet3.Text = intValue.ToString();
+                            string strCounter = intValue.ToString();
+                            if (this.InvokeRequired)
+                                this.BeginInvoke((MethodInvoker)delegate () { dtgTxtPreSet3.Text = strCounter; });
+                            else
+                                dtgTxtPreSet3.Text = strCounter;
                             break;
                     }
                 }
@@ -466,9 +470,10 @@ namespace FEX300PA
         {
 
             objRegUnReg = dtgTxtPreSet1;
+            GeneralCodes enmRetCode = objRegUnReg.UnRegister();
             dtgTxtPreSet1.ObjectNameText = "TOTALIZER_BATCH_ACTUAL";
             dtgTxtPreSet1.ObjectNameUnit = "";
-            GeneralCodes enmRetCode = objRegUnReg.Register(objAppManager, objResource);
+            enmRetCode = objRegUnReg.Register(objAppManager, objResource);
 
             objRegUnReg = dtgTxtPreSet2;
             enmRetCode = objRegUnReg.UnRegister();
