@@ -290,10 +290,9 @@ namespace FEX300PA
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
                         bool blnPrepareReleaseComm = false;
-                        // Both release items are handled alike, but only the value of
-                        // PreparetoRelease is read, even when the notification is for
-                        // PreparetoReleaseComm.
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnPrepareReleaseComm);
+                        // Both release items are handled alike; the value of the item that
+                        // sent the notification is read.
+                        objSvItems.GetItemCurrentBoolValue(objSvItem.ItemName, ref blnPrepareReleaseComm);
                         if (blnPrepareReleaseComm)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
@@ -557,7 +556,9 @@ namespace FEX300PA
             }
             catch (NullReferenceException ne)
             {
-                CloseOnError(ne, "Exception in IDtmActiveXControl.Init");
+                // Before SetAppletItemManagRef there is no dialog or item list to close with.
+                if (objSvItems != null)
+                    CloseOnError(ne, "Exception in IDtmActiveXControl.Init");
                 return false;
             }
         }

@@ -140,6 +140,15 @@ namespace FEX300PA.Tests
         }
 
         [Fact]
+        public void ReleaseOfTheCommunication_ClosesTheView()
+        {
+            GenericDtm objDtm = DtmHost.Start();
+            Open(objDtm);
+            objDtm.SetDataset("&&private&&PreparetoReleaseComm", true);
+            Assert.Empty(objDtm.dicViews);
+        }
+
+        [Fact]
         public void PrintButton_OpensThePrintViewOfTheWindow()
         {
             Control objView = Open(DtmHost.Start());
