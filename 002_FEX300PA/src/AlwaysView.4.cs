@@ -50,9 +50,9 @@ namespace FEX300PA
                 // value and true selects the value read from the device. Both are compared as
                 // doubles.
                 fOnlineValue = GetFloatObjectValue("DEVICE_MAN_ID", true);
-                // This same test pattern is repeated for every parameter below. A mismatch entry
-                // is recorded only when the online and offline values differ as doubles.
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                // A similar test pattern is repeated for every parameter below. A mismatch entry
+                // is recorded only when the online and offline values differ as doubles and neither is NaN.
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     // This expression yields false whatever bStatusFlag held before. One mismatch
                     // is therefore enough to make the final result Mismatch, and later matches
@@ -71,7 +71,7 @@ namespace FEX300PA
                 // device type
                 fDeviceValue = GetFloatObjectValue("DEVICE_TYPE", false);
                 fOnlineValue = GetFloatObjectValue("DEVICE_TYPE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Device Type' in 'Identify'";
@@ -84,7 +84,7 @@ namespace FEX300PA
                 // DEVICE_SER_NUM is compared again under 'Parameterize'. A difference in this
                 // value therefore produces two entries, one for each group.
                 fOnlineValue = GetFloatObjectValue("DEVICE_SER_NUM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterIdHARTForm' in 'Identify'";
@@ -95,7 +95,7 @@ namespace FEX300PA
                 // profile revision
                 fDeviceValue = GetFloatObjectValue("PB__BLOCK_OBJECT__Profile_Revision", false);
                 fOnlineValue = GetFloatObjectValue("PB__BLOCK_OBJECT__Profile_Revision", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for SVD_OPER_PROFILE_REV in 'Identify'";
@@ -106,7 +106,7 @@ namespace FEX300PA
                 // transmitter Hardware Version
                 fDeviceValue = GetFloatObjectValue("HARDWARE_REVISION", false);
                 fOnlineValue = GetFloatObjectValue("HARDWARE_REVISION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterHardwareVersionString' in 'Identify'";
@@ -118,7 +118,7 @@ namespace FEX300PA
                 // difference produces one entry here and another there.
                 fDeviceValue = GetFloatObjectValue("SOFTWARE_REVISION", false);
                 fOnlineValue = GetFloatObjectValue("SOFTWARE_REVISION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSWVersion' in 'Identify'";
@@ -128,7 +128,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("HW_WRITE_PROTECTION", false);
                 fOnlineValue = GetFloatObjectValue("HW_WRITE_PROTECTION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'readOnlySwitchStatus' in 'Identify'";
@@ -138,7 +138,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("DEVICE_INSTAL_DATE", false);
                 fOnlineValue = GetFloatObjectValue("DEVICE_INSTAL_DATE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'deviceInstallDate' in 'Identify'";
@@ -148,7 +148,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TAG", false);
                 fOnlineValue = GetFloatObjectValue("TAG", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'tag' in 'Identify'";
@@ -158,7 +158,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("DESCRIPTOR", false);
                 fOnlineValue = GetFloatObjectValue("DESCRIPTOR", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'descriptor' in 'Identify'";
@@ -168,7 +168,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("DEVICE_MESSAGE", false);
                 fOnlineValue = GetFloatObjectValue("DEVICE_MESSAGE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'deviceMessage' in 'Identify'";
@@ -179,7 +179,7 @@ namespace FEX300PA
                 // Identify-Address
                 fDeviceValue = GetFloatObjectValue("MAKER", false);
                 fOnlineValue = GetFloatObjectValue("MAKER", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManufacturer' in 'Identify'";
@@ -189,7 +189,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("STREET", false);
                 fOnlineValue = GetFloatObjectValue("STREET", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuAddressLine1' in 'Identify'";
@@ -199,7 +199,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("CITY", false);
                 fOnlineValue = GetFloatObjectValue("CITY", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuAddressLine2' in 'Identify'";
@@ -209,7 +209,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("PHONE", false);
                 fOnlineValue = GetFloatObjectValue("PHONE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuContactDetails' in 'Identify'";
@@ -221,7 +221,7 @@ namespace FEX300PA
                 // section. Each difference is listed once per group.
                 fDeviceValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorSAPERPNo' in 'Identify'";
@@ -231,7 +231,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_SAP_ERP_NO", false);
                 fOnlineValue = GetFloatObjectValue("TX_SAP_ERP_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSAPERPNo' in 'Identify'";
@@ -242,7 +242,7 @@ namespace FEX300PA
                 // Sensor Description - Sensor Type
                 fDeviceValue = GetFloatObjectValue("SENSOR_TYPE", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_TYPE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDescription.sensorType' in 'Parameterize'";
@@ -253,7 +253,7 @@ namespace FEX300PA
                 //Sensor Description - Bore size
                 fDeviceValue = GetFloatObjectValue("SENSOR_SIZE", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_SIZE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDescription.boreType' in 'Parameterize'";
@@ -263,7 +263,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SPECIAL_SENSOR_SIZE", false);
                 fOnlineValue = GetFloatObjectValue("SPECIAL_SENSOR_SIZE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SpecialSensorBore.value' in 'Parameterize'";
@@ -273,7 +273,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("Q_MAX_DN", false);
                 fOnlineValue = GetFloatObjectValue("Q_MAX_DN", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxDNinUserUnit.value' in 'Parameterize'";
@@ -283,7 +283,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("Q_MAX", false);
                 fOnlineValue = GetFloatObjectValue("Q_MAX", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxInUserUnit.value' in 'Parameterize'";
@@ -293,7 +293,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_SPAN", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_SPAN", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FactorySensorSpanRatio.value' in 'Parameterize'";
@@ -303,7 +303,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_ZERO", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_ZERO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FactorySensorZeroVelocity.value' in 'Parameterize'";
@@ -314,7 +314,7 @@ namespace FEX300PA
                 // Sensor Info-Signal processing
                 fDeviceValue = GetUIntObjectValue("MAINS_FREQUENCY", false);
                 fOnlineValue = GetUIntObjectValue("MAINS_FREQUENCY", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'NominalMainsFreq' in 'Parameterize'";
@@ -324,7 +324,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("EXCITATION_FREQUENCY", false);
                 fOnlineValue = GetUIntObjectValue("EXCITATION_FREQUENCY", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ExitationFreq' in 'Parameterize'";
@@ -334,7 +334,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("COIL_CURRENT", false);
                 fOnlineValue = GetUIntObjectValue("COIL_CURRENT", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Current_100_200' in 'Parameterize'";
@@ -344,7 +344,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("PRE_AMPLIFIER", false);
                 fOnlineValue = GetUIntObjectValue("PRE_AMPLIFIER", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Preamplifier' in 'Parameterize'";
@@ -355,7 +355,7 @@ namespace FEX300PA
                 // Sensor Data
                 fDeviceValue = GetUIntObjectValue("SENSOR_ID", false);
                 fOnlineValue = GetUIntObjectValue("SENSOR_ID", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorIdHARTForm' in 'Parameterize'";
@@ -368,7 +368,7 @@ namespace FEX300PA
                 // key.
                 fDeviceValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorSAPERPNo' in 'Parameterize'";
@@ -378,7 +378,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TERM_BOARD_SW", false);
                 fOnlineValue = GetFloatObjectValue("TERM_BOARD_SW", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'swVersionNumberStringForm' in 'Parameterize'";
@@ -388,7 +388,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_FIRST_CAL_DATE", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_FIRST_CAL_DATE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorFirstCalDateStringForm' in 'Parameterize'";
@@ -398,7 +398,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_LAST_CAL_DATE", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_LAST_CAL_DATE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLastCalDateStringForm' in 'Parameterize'";
@@ -408,7 +408,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_CAL_CERT_NO", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_CAL_CERT_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorCalCertNumbe' in 'Parameterize'";
@@ -418,7 +418,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SENSOR_FIRST_CAL_LOCATION", false);
                 fOnlineValue = GetUIntObjectValue("SENSOR_FIRST_CAL_LOCATION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorFirstCalLoc' in 'Parameterize'";
@@ -428,7 +428,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SENSOR_LAST_CAL_LOCATION", false);
                 fOnlineValue = GetUIntObjectValue("SENSOR_LAST_CAL_LOCATION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLastCalLoc' in 'Parameterize'";
@@ -438,7 +438,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SENSOR_CAL_MODUS", false);
                 fOnlineValue = GetUIntObjectValue("SENSOR_CAL_MODUS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorCalibrationMode' in 'Parameterize'";
@@ -448,7 +448,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SENSOR_CAL_STATUS", false);
                 fOnlineValue = GetUIntObjectValue("SENSOR_CAL_STATUS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CalibrationMode' in 'Parameterize'";
@@ -458,7 +458,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("ELECTRODE_MATERIAL", false);
                 fOnlineValue = GetUIntObjectValue("ELECTRODE_MATERIAL", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorElectrodeMaterials' in 'Parameterize'";
@@ -468,7 +468,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("LINING_MATERIAL", false);
                 fOnlineValue = GetUIntObjectValue("LINING_MATERIAL", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLiningMaterials' in 'Parameterize'";
@@ -478,7 +478,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_RUN_HOURS", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_RUN_HOURS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorRunHoursStringForm' in 'Parameterize'";
@@ -490,7 +490,7 @@ namespace FEX300PA
                 // Sensor calibration-Field Offset Adjustment
                 fDeviceValue = GetFloatObjectValue("TX_SPAN", false);
                 fOnlineValue = GetFloatObjectValue("TX_SPAN", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'TransmitterSpanRatio.value' in 'Parameterize'";
@@ -500,7 +500,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_ZERO", false);
                 fOnlineValue = GetFloatObjectValue("TX_ZERO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'TransmitterZeroVelocity.value' in 'Parameterize'";
@@ -514,7 +514,7 @@ namespace FEX300PA
                 // This is the second comparison of DEVICE_SER_NUM, reported for the 'Parameterize'
                 // group.
                 fOnlineValue = GetFloatObjectValue("DEVICE_SER_NUM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterIdHARTForm' in 'Parameterize'";
@@ -524,7 +524,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_SAP_ERP_NO", false);
                 fOnlineValue = GetFloatObjectValue("TX_SAP_ERP_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSAPERPNo' in 'Parameterize'";
@@ -536,7 +536,7 @@ namespace FEX300PA
                 // 'Parameterize' group.
                 fDeviceValue = GetFloatObjectValue("SOFTWARE_REVISION", false);
                 fOnlineValue = GetFloatObjectValue("SOFTWARE_REVISION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSWVersion' in 'Parameterize'";
@@ -546,7 +546,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_ID", false);
                 fOnlineValue = GetFloatObjectValue("TX_ID", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txHardwareVersion' in 'Parameterize'";
@@ -556,7 +556,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SOM_FIRMWARE_VERSION", false);
                 fOnlineValue = GetFloatObjectValue("SOM_FIRMWARE_VERSION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Software revision' in 'Parameterize'";
@@ -566,7 +566,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("BOOTLOADER_VERSION", false);
                 fOnlineValue = GetFloatObjectValue("BOOTLOADER_VERSION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'bootloaderSWVStringForm' in 'Parameterize'";
@@ -576,7 +576,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_RUN_HOURS", false);
                 fOnlineValue = GetFloatObjectValue("TX_RUN_HOURS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txRunHoursStringForm' in 'Parameterize'";
@@ -586,7 +586,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_FIRST_CAL_DATE", false);
                 fOnlineValue = GetFloatObjectValue("TX_FIRST_CAL_DATE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txFirstCalDateStringForm' in 'Parameterize'";
@@ -596,7 +596,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_LAST_CAL_DATE", false);
                 fOnlineValue = GetFloatObjectValue("TX_LAST_CAL_DATE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txLastCalDateStringForm' in 'Parameterize'";
@@ -606,7 +606,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_CAL_CERT_NO", false);
                 fOnlineValue = GetFloatObjectValue("TX_CAL_CERT_NO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterCalCertNumber' in 'Parameterize'";
@@ -616,7 +616,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("TX_FIRST_CAL_LOCATION", false);
                 fOnlineValue = GetUIntObjectValue("TX_FIRST_CAL_LOCATION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterFirstCalLoc' in 'Parameterize'";
@@ -626,7 +626,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("TX_LAST_CAL_LOCATION", false);
                 fOnlineValue = GetUIntObjectValue("TX_LAST_CAL_LOCATION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterLastCalLoc' in 'Parameterize'";
@@ -639,7 +639,7 @@ namespace FEX300PA
                 // identical text but different indexes.
                 fDeviceValue = GetFloatObjectValue("Q_MAX_DN", false);
                 fOnlineValue = GetFloatObjectValue("Q_MAX_DN", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxDNinUserUnit.value' in 'Parameterize'";
@@ -649,7 +649,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("Q_MAX", false);
                 fOnlineValue = GetFloatObjectValue("Q_MAX", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxInUserUnit.value' in 'Parameterize'";
@@ -659,7 +659,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_LOCATION_TAG", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_LOCATION_TAG", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLocationString' in 'Parameterize'";
@@ -669,7 +669,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_TAG", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_TAG", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorTag' in 'Parameterize'";
@@ -680,7 +680,7 @@ namespace FEX300PA
                 //Transmitter Info - Process Value
                 fDeviceValue = GetUIntObjectValue("TOTALIZER_PULSE_UNIT", false);
                 fOnlineValue = GetUIntObjectValue("TOTALIZER_PULSE_UNIT", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'totDispUnits.unitsCode' in 'Parameterize'";
@@ -690,7 +690,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("FLOW_VELOCITY_UNIT", false);
                 fOnlineValue = GetUIntObjectValue("FLOW_VELOCITY_UNIT", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FlowVelocityUnits.unitsCode' in 'Parameterize'";
@@ -701,7 +701,7 @@ namespace FEX300PA
                 // Transmitter Info - Signal processing
                 fDeviceValue = GetFloatObjectValue("DAMPING", false);
                 fOnlineValue = GetFloatObjectValue("DAMPING", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ResponseTime.value' in 'Parameterize'";
@@ -711,7 +711,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOW_FLOW_CUTOFF", false);
                 fOnlineValue = GetFloatObjectValue("LOW_FLOW_CUTOFF", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserCutOffLevelQmaxRatio.value' in 'Parameterize'";
@@ -721,7 +721,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOW_FLOW_CUTOFF_HYSTERESIS", false);
                 fOnlineValue = GetFloatObjectValue("LOW_FLOW_CUTOFF_HYSTERESIS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserCutOffHysteresisQmaxRatio.value' in 'Parameterize'";
@@ -732,7 +732,7 @@ namespace FEX300PA
                 // Transmitter Info- Installation
                 fDeviceValue = GetFloatObjectValue("TX_LOCATION_TAG", false);
                 fOnlineValue = GetFloatObjectValue("TX_LOCATION_TAG", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterLocationString' in 'Parameterize'";
@@ -742,7 +742,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("TX_TAG", false);
                 fOnlineValue = GetFloatObjectValue("TX_TAG", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterTag' in 'Parameterize'";
@@ -752,7 +752,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("METER_MODE", false);
                 fOnlineValue = GetUIntObjectValue("METER_MODE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'MeterMode' in 'Parameterize'";
@@ -762,7 +762,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("FLOW_DIRECTION", false);
                 fOnlineValue = GetUIntObjectValue("FLOW_DIRECTION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FlowDirection' in 'Parameterize'";
@@ -773,7 +773,7 @@ namespace FEX300PA
                 // Transmitter Info- Deivce Output -Digital Output
                 fDeviceValue = GetUIntObjectValue("DIGITAL_OUTPUT_FUNCTION", false);
                 fOnlineValue = GetUIntObjectValue("DIGITAL_OUTPUT_FUNCTION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'do1do2Funct' in 'Parameterize'";
@@ -783,7 +783,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("PULSE_MODE", false);
                 fOnlineValue = GetUIntObjectValue("PULSE_MODE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseMode' in 'Parameterize'";
@@ -793,7 +793,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("PULSES_PER_UNIT", false);
                 fOnlineValue = GetFloatObjectValue("PULSES_PER_UNIT", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseFactor.value' in 'Parameterize'";
@@ -803,7 +803,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("FULLSCALE_FREQUENCY", false);
                 fOnlineValue = GetFloatObjectValue("FULLSCALE_FREQUENCY", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'fScaleFreq.value' in 'Parameterize'";
@@ -813,7 +813,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("PULSE_WIDTH", false);
                 fOnlineValue = GetFloatObjectValue("PULSE_WIDTH", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseWidth.value' in 'Parameterize'";
@@ -823,7 +823,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LIMIT_FREQUENCY", false);
                 fOnlineValue = GetFloatObjectValue("LIMIT_FREQUENCY", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'limitFreq.value' in 'Parameterize'";
@@ -833,7 +833,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_SIGNAL_SOURCE", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_SIGNAL_SOURCE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'lgcSgnlSrc_2' in 'Parameterize'";
@@ -843,7 +843,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_ACTION", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_ACTION", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'lgcActStte_2' in 'Parameterize'";
@@ -853,7 +853,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_GENERAL_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_GENERAL_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_GeneralAlarmBehaviour' in 'Parameterize'";
@@ -863,7 +863,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_MIN_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_MIN_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_MinAlarmBehaviour' in 'Parameterize'";
@@ -873,7 +873,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_MAX_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_MAX_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_MaxAlarmBehaviour' in 'Parameterize'";
@@ -883,7 +883,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("LOGIC_EMPTY_PIPE_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("LOGIC_EMPTY_PIPE_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_EmptyPipeBehaviour' in 'Parameterize'";
@@ -893,7 +893,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("EMPTY_PIPE_ON_OFF", false);
                 fOnlineValue = GetFloatObjectValue("EMPTY_PIPE_ON_OFF", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'EmptyPipeOnOff' in 'Parameterize'";
@@ -903,7 +903,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("SENSOR_MEASURE_ON_OFF", false);
                 fOnlineValue = GetFloatObjectValue("SENSOR_MEASURE_ON_OFF", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DiagnosticsModes' in 'Parameterize'";
@@ -913,7 +913,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("REFERENCE", false);
                 fOnlineValue = GetFloatObjectValue("REFERENCE", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Reference' in 'Parameterize'";
@@ -923,7 +923,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SIGNAL_RATIO", false);
                 fOnlineValue = GetUIntObjectValue("SIGNAL_RATIO", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalProportion' in 'Parameterize'";
@@ -933,7 +933,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SIGNAL_MAX", false);
                 fOnlineValue = GetUIntObjectValue("SIGNAL_MAX", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalMax' in 'Parameterize'";
@@ -943,7 +943,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SIGNAL_MIN", false);
                 fOnlineValue = GetUIntObjectValue("SIGNAL_MIN", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalMin' in 'Parameterize'";
@@ -953,7 +953,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("SIGNAL_ERROR", false);
                 fOnlineValue = GetUIntObjectValue("SIGNAL_ERROR", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalError' in 'Parameterize'";
@@ -963,7 +963,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetUIntObjectValue("NV_RESETS", false);
                 fOnlineValue = GetUIntObjectValue("NV_RESETS", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     // The description here reads 'SignalDC' while the key is NV_RESETS. The caller
@@ -976,7 +976,7 @@ namespace FEX300PA
                 // Transmitter Info- TransmitterValues
                 fDeviceValue = GetUIntObjectValue("AMPLIFICATION_INTERNAL", false);
                 fOnlineValue = GetUIntObjectValue("AMPLIFICATION_INTERNAL", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Amplificationinternal' in 'Parameterize'";
@@ -986,7 +986,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("COIL_RESISTOR", false);
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistor' in 'Parameterize'";
@@ -996,7 +996,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("ELEC_IMP_E1_GND", false);
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_E1_GND", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DV_Ze1g.value' in 'Parameterize'";
@@ -1006,7 +1006,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("ELEC_IMP_E2_GND", false);
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_E2_GND", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DV_Ze2g.value' in 'Parameterize'";
@@ -1017,7 +1017,7 @@ namespace FEX300PA
                 // Transmitter Info- TransmitterLimits-MinMaxAlarm
                 fDeviceValue = GetFloatObjectValue("ELEC_IMP_MAX_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_MAX_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ElectrodeResistanceRange.max' in 'Parameterize'";
@@ -1027,7 +1027,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("ELEC_IMP_MIN_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_MIN_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ElectrodeResistanceRange.min' in 'Parameterize'";
@@ -1037,7 +1037,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("COIL_RESISTOR_MAX_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR_MAX_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistanceRange.Max' in 'Parameterize'";
@@ -1047,7 +1047,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("COIL_RESISTOR_MIN_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR_MIN_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistanceRange.Min' in 'Parameterize'";
@@ -1057,7 +1057,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("MAX_FLOWRATE_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("MAX_FLOWRATE_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     // The descriptions for MAX_FLOWRATE_ALARM and MIN_FLOWRATE_ALARM name the
@@ -1070,7 +1070,7 @@ namespace FEX300PA
                 }
                 fDeviceValue = GetFloatObjectValue("MIN_FLOWRATE_ALARM", false);
                 fOnlineValue = GetFloatObjectValue("MIN_FLOWRATE_ALARM", true);
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserAlarmFlowRateUpperLevelRatio.value' in 'Parameterize'";
@@ -1083,7 +1083,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("OUTPUT_FREQ", false);
                 fOnlineValue = GetFloatObjectValue("OUTPUT_FREQ", true);
 
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'output1Freq.value' in 'Parameterize'";
@@ -1095,7 +1095,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("OUTPUT_LOGIC", false);
                 fOnlineValue = GetFloatObjectValue("OUTPUT_LOGIC", true);
 
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'output1Logic' in 'Parameterize'";
@@ -1107,7 +1107,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("LANGUAGE", false);
                 fOnlineValue = GetFloatObjectValue("LANGUAGE", true);
 
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'language' in 'Parameterize'";
@@ -1119,7 +1119,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("CONTRAST", false);
                 fOnlineValue = GetFloatObjectValue("CONTRAST", true);
                 
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'contrast' in 'Parameterize'";
@@ -1133,7 +1133,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("VIEW_1_DISPLAY_MODE", true);
 
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_1' in 'Parameterize'";
@@ -1144,7 +1144,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_1_LINE_1", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_1_LINE_1", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_1' in 'Parameterize'";
@@ -1155,7 +1155,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_1_LINE_2", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_1_LINE_2", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_2' in 'Parameterize'";
@@ -1166,7 +1166,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_1_LINE_3", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_1_LINE_3", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_3' in 'Parameterize'";
@@ -1177,7 +1177,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_1_BARGRAPH", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_1_BARGRAPH", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_bargraph' in 'Parameterize'";
@@ -1188,7 +1188,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_2_DISPLAY_MODE", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_2_DISPLAY_MODE", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_2' in 'Parameterize'";
@@ -1199,7 +1199,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_2_LINE_1", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_2_LINE_1", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_1' in 'Parameterize'";
@@ -1210,7 +1210,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_2_LINE_2", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_2_LINE_2", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_2' in 'Parameterize'";
@@ -1221,7 +1221,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_2_LINE_3", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_2_LINE_3", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_3' in 'Parameterize'";
@@ -1232,7 +1232,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_2_BARGRAPH", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_2_BARGRAPH", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_bargraph' in 'Parameterize'";
@@ -1243,7 +1243,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_3_DISPLAY_MODE", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_3_DISPLAY_MODE", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_3' in 'Parameterize'";
@@ -1254,7 +1254,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_3_LINE_1", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_3_LINE_1", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_1' in 'Parameterize'";
@@ -1265,7 +1265,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_3_LINE_2", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_3_LINE_2", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_2' in 'Parameterize'";
@@ -1276,7 +1276,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_3_LINE_3", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_3_LINE_3", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_3' in 'Parameterize'";
@@ -1287,7 +1287,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_3_BARGRAPH", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_3_BARGRAPH", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_bargraph' in 'Parameterize'";
@@ -1298,7 +1298,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_4_DISPLAY_MODE", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_4_DISPLAY_MODE", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_4' in 'Parameterize'";
@@ -1309,7 +1309,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_4_LINE_1", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_4_LINE_1", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_1' in 'Parameterize'";
@@ -1320,7 +1320,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_4_LINE_2", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_4_LINE_2", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_2' in 'Parameterize'";
@@ -1331,7 +1331,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_4_LINE_3", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_4_LINE_3", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View -Main Operator View 4
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_3' in 'Parameterize'";
@@ -1342,7 +1342,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("VIEW_4_BARGRAPH", false);
                 fOnlineValue = GetFloatObjectValue("VIEW_4_BARGRAPH", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_bargraph' in 'Parameterize'";
@@ -1354,7 +1354,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("AUTOSCROLL", false); 
                 fOnlineValue = GetFloatObjectValue("AUTOSCROLL", true);
 
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'autoscrollEnable' in 'Parameterize'";
@@ -1365,7 +1365,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("DECIMAL_PLACES_FLOWRATE", false);
                 fOnlineValue = GetFloatObjectValue("DECIMAL_PLACES_FLOWRATE", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Decimal Places
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'customDP_1' in 'Parameterize'";
@@ -1376,7 +1376,7 @@ namespace FEX300PA
                 fDeviceValue = GetFloatObjectValue("DECIMAL_PLACES_VOLUME", false);
                 fOnlineValue = GetFloatObjectValue("DECIMAL_PLACES_VOLUME", true);
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Decimal Places
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'customDP_2' in 'Parameterize'";
@@ -1389,7 +1389,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DATE_FORMAT", true);
 
                 // Transmitter Info- User Interface-Local Display-Display Other Settings
-                if (fOnlineValue != fDeviceValue && fOnlineValue != double.NaN && fDeviceValue != double.NaN)
+                if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
                     bStatusFlag = (bStatusFlag == true) ? false : false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DateFormat' in 'Parameterize'";

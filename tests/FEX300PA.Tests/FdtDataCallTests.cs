@@ -54,6 +54,11 @@ namespace FEX300PA.Tests
             Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
             Assert.Equal(DatasetComparisonStatusFlag.Match, enmStatus);
 
+            // A value the device cannot give (NaN) is no mismatch.
+            objDtm.objDevice.Write("LOW_FLOW_CUTOFF", float.NaN);
+            Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
+            Assert.Equal(DatasetComparisonStatusFlag.Match, enmStatus);
+
             objDtm.objDevice.Write("DAMPING", 5.0f);
             objDtm.objDevice.Write("CONTRAST", 80.0);
             Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
