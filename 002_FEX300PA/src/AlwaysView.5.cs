@@ -28,7 +28,7 @@ namespace FEX300PA
                 // The message names the interface method so the trace entry can be traced back
                 // here; severity is Error even though the method does not go on to fetch anything.
                 objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, DRAVEVIO.DTM500.Library.Severity.Error, "dtgItems is null in IDTMStartAlwaysCallback.FetchDatasetforDiagnosisComparison");
-                return true;
+                return false;
             }
 
             // Only NullReferenceException is caught below; any other exception from a getter
