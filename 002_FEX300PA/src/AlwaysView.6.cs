@@ -614,6 +614,7 @@ namespace FEX300PA
                     StatusInfo[intArrCnt].name = "Connection";
                     StatusInfo[intArrCnt].index = intArrCnt;
                     Status = DeviceStatusFlag.Error;
+                    blnStartConnectSeq = true;
                     // Returning true means the status query itself ran, and the device's condition
                     // is carried in Status.
                     return true;

@@ -67,6 +67,19 @@ namespace FEX300PA.Tests
         }
 
         [Fact]
+        public void DeviceStatus_WhileDisconnectedReportsTheConnectionAndLetsTheNextConnectReadTheDeviceType()
+        {
+            GenericDtm objDtm = DtmHost.Start(4, false);
+            DeviceStatusFlag enmStatus = DeviceStatusFlag.Ok;
+            StatusInformation[] arrStatus = null;
+            Assert.True(objDtm.StartAlways.GetOnlineDeviceStatus(ref enmStatus, ref arrStatus));
+            Assert.Equal(DeviceStatusFlag.Error, enmStatus);
+            Assert.Equal(new[] { "Connection" }, Names(arrStatus));
+            objDtm.Connect(true);
+            Assert.Equal("FEX 500 PA", objDtm.Dataset("DEVICE_TYPE"));
+        }
+
+        [Fact]
         public void DeviceStatus_NamesTheAlarmsOfBothDiagnosisWords()
         {
             GenericDtm objDtm = DtmHost.Start();
