@@ -394,8 +394,8 @@ namespace FEX300PA
         /// Constants for Operation page
         /// </summary>
 
-        internal const string SVD_USERALARMFLOWRATELOWERLEVELRATIO_VALUE = "MAX_FLOWRATE_ALARM";
-        internal const string SVD_USERALARMFLOWRATEUPPERLEVELRATIO_VALUE = "MIN_FLOWRATE_ALARM";
+        internal const string SVD_USERALARMFLOWRATELOWERLEVELRATIO_VALUE = "MIN_FLOWRATE_ALARM";
+        internal const string SVD_USERALARMFLOWRATEUPPERLEVELRATIO_VALUE = "MAX_FLOWRATE_ALARM";
         internal const string SVD_OUTPUT1FREQ_VALUE = "OUTPUT_FREQ";
 
         internal const string SVD_OUTPUT1LOGIC = "OUTPUT_LOGIC";
@@ -589,7 +589,7 @@ namespace FEX300PA
 
         //Simulation - AI4
         public const string SVD_AI4_SIMULATE_ENABLED = "AI4_Simulation_Enabled";
-        public const string SVD_AI4_SIMULATE_STATUS = "AI2.OUT_status_read";
+        public const string SVD_AI4_SIMULATE_STATUS = "AI4.OUT_status_read";
         public const string SVD_AI4_SIMULATE_STATUS_COND = "AI4.OUT_status_Cond";
         public const string SVD_AI4_SIMULATE_VALUE = "AI4.OUT_value_read";
         public const string SVD_AI4_TARGET_MODE = "AI4_TARGET_MODE";
