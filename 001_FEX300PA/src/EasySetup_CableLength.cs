@@ -391,7 +391,8 @@ namespace FEX300PA
             }
             catch (System.NullReferenceException ex)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Failure, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Failure, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" +  ex.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
@@ -402,7 +403,8 @@ namespace FEX300PA
         {
             // This must run before Cleanup, because Cleanup disposes objSvItems and sets it to
             // null.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }        
