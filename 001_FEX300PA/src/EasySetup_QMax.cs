@@ -304,8 +304,9 @@ namespace FEX300PA
 
             catch (NullReferenceException exp)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical,
-                                           objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical,
+                                               objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Exception:" + exp.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Stack Trace :" + exp.StackTrace);
                 return false;
@@ -320,7 +321,8 @@ namespace FEX300PA
         {
             // Closing through the applet items comes before Cleanup, which disposes objSvItems and
             // sets it to null.
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             Cleanup();
             return true;
         }
