@@ -366,7 +366,8 @@ namespace FEX300PA
             }
             catch (NullReferenceException nullException)
             {
-                objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Warning, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                if (objAlwaysView != null)
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Warning, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + nullException.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + nullException.StackTrace);
                 return false;
@@ -377,7 +378,8 @@ namespace FEX300PA
         {
             //method for executing cleanup  while closing form
             #region DTM500_N13_CR82
-            objSvItems.CloseActivex(strInvokeID);
+            if (objSvItems != null)
+                objSvItems.CloseActivex(strInvokeID);
             #endregion
 
             // Cleanup must come after CloseActivex, because it disposes objSvItems and sets it to
