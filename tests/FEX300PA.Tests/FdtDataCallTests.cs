@@ -54,11 +54,29 @@ namespace FEX300PA.Tests
             Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
             Assert.Equal(DatasetComparisonStatusFlag.Match, enmStatus);
 
+            // A value the device cannot give (NaN) is no mismatch.
+            objDtm.objDevice.Write("LOW_FLOW_CUTOFF", float.NaN);
+            Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
+            Assert.Equal(DatasetComparisonStatusFlag.Match, enmStatus);
+
             objDtm.objDevice.Write("DAMPING", 5.0f);
             objDtm.objDevice.Write("CONTRAST", 80.0);
             Assert.True(objDtm.StartAlways.CompareOnlineDiagnosisDataset(ref enmStatus, ref arrStatus));
             Assert.Equal(DatasetComparisonStatusFlag.Mismatch, enmStatus);
             Assert.Equal(new[] { "DAMPING", "CONTRAST" }, Names(arrStatus));
+        }
+
+        [Fact]
+        public void DeviceStatus_WhileDisconnectedReportsTheConnectionAndLetsTheNextConnectReadTheDeviceType()
+        {
+            GenericDtm objDtm = DtmHost.Start(4, false);
+            DeviceStatusFlag enmStatus = DeviceStatusFlag.Ok;
+            StatusInformation[] arrStatus = null;
+            Assert.True(objDtm.StartAlways.GetOnlineDeviceStatus(ref enmStatus, ref arrStatus));
+            Assert.Equal(DeviceStatusFlag.Error, enmStatus);
+            Assert.Equal(new[] { "Connection" }, Names(arrStatus));
+            objDtm.Connect(true);
+            Assert.Equal("FEX 500 PA", objDtm.Dataset("DEVICE_TYPE"));
         }
 
         [Fact]
