@@ -39,7 +39,7 @@ namespace FEX300PA
                 {
                     Status = DatasetComparisonStatusFlag.Match;
                     objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME,
-                        Severity.Informational, "dtgItems is null in IDTMStartAlwaysCallback.CompareOnlineDiagnosisDataset");
+                        Severity.Info, "dtgItems is null in IDTMStartAlwaysCallback.CompareOnlineDiagnosisDataset");
                     return true;
                 }
                 

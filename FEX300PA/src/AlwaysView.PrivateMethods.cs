@@ -24,9 +24,9 @@ namespace FEX300PA
             retcode = objAppItmMgr.GetItemHandle(strObjectName, out intObjHandle);
 
             // if item value has been got properly then put new value
-            if (retcode == GeneralCodes.SUCCESS)
+            if (retcode == GeneralCodes.OK)
             {
-                // A data type not listed here returns the lookup's SUCCESS without writing
+                // A data type not listed here returns the lookup's OK without writing
                 // anything.
                 switch (dtType)
                 {
@@ -173,77 +173,77 @@ namespace FEX300PA
 	        // value.
 	        GeneralCodes enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_Language", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_FlowRate", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_QMax", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_PulseUnit", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_PulseMode", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_PulsePerUnit", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_FScaleFreqency", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_PulseWidth", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_Damping", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_SystemAdjust", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
 
 	        enmRetCode = objDtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&EasySetUpEasySetup_CableLength", false,
 		        objDtgItems.ViewHandle, ref itemHandle, 0, 0);
-	        if ((enmRetCode == GeneralCodes.SUCCESS))
+	        if ((enmRetCode == GeneralCodes.OK))
 	        {
 		        enmRetCode = objDtgItems.AppletItemManager.fncPutUIntValue(itemHandle, 2.0);
 	        }
@@ -263,13 +263,13 @@ namespace FEX300PA
             bool blnUDStarted = false;
 
             if (objAppItmMgr.GetItemHandle("&&private&&UploadDownloadStarted",
-                    out intObjHandle) == GeneralCodes.SUCCESS)
+                    out intObjHandle) == GeneralCodes.OK)
             {
                 // If an upload or download has started, the flag is cleared and the connect
                 // sequence is skipped just this once. A later connect will run it. If the handle
                 // or value cannot be read, the sequence is allowed.
                 if (objAppItmMgr.fncGetBooleanValue(intObjHandle,
-                                                        ref blnUDStarted) == GeneralCodes.SUCCESS)
+                                                        ref blnUDStarted) == GeneralCodes.OK)
                 {
                     if (blnUDStarted)
                         objAppItmMgr.fncPutBooleanValue(intObjHandle, false);
@@ -367,7 +367,7 @@ namespace FEX300PA
                         strDataS = ChopString(strDataS, bTag);
                     }
 
-                    GeneralCodes code = GeneralCodes.ERROR;
+                    GeneralCodes code = GeneralCodes.Failure;
                          
                     if (bTag)
                     {
@@ -394,7 +394,7 @@ namespace FEX300PA
                     else
                     {
                         code = objAppItmMgr.fncPutValueAsString(targetString, strDataS);
-                        if (code != GeneralCodes.SUCCESS)
+                        if (code != GeneralCodes.OK)
                             DebugTrace.LogError(COMPONENT_NAME, "Not able to write in Descriptor");
                     }
                 }
@@ -444,12 +444,12 @@ namespace FEX300PA
         }
         private ConnectState SetConnectState()
         {
-            ConnectState objConnectState = ConnectState.PORT_CLOSE;
+            ConnectState objConnectState = ConnectState.Disconnected;
             // The connect item is read as a 16-bit number and cast directly to ConnectState, so
             // its values must match the enum.
             objConnectState = (ConnectState)Convert.ToInt16(objDtgItems.GetItemCurrentValue("&&private&&Connect"), objCurrentCulture.NumberFormat);
 
-            if (objConnectState == ConnectState.CONNECT)
+            if (objConnectState == ConnectState.Connected)
             {
                 blnIsConnected = true;
                 // blnFirstRead is set even when the read sequence is not started, so only one
@@ -525,8 +525,8 @@ namespace FEX300PA
             enmRetCode = objAppItmMgr.GetItemHandle(strSVDObjectName, out intItmHdl);
 
             // Without a handle, nothing is checked and the result stays true.
-            if (enmRetCode != GeneralCodes.SUCCESS)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to get the Item Handle for " + strSVDObjectName);
+            if (enmRetCode != GeneralCodes.OK)
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + strSVDObjectName);
             else
             {
                 switch (dataTypeID)
@@ -536,18 +536,18 @@ namespace FEX300PA
                         int intvalue1 = 0;
                         enmRetCode = objAppItmMgr.GetUInt(intItmHdl, ref intvalue1, false);
                         // A failed read is only logged; the write that follows decides validity.
-                        if (enmRetCode != GeneralCodes.SUCCESS)
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
+                        if (enmRetCode != GeneralCodes.OK)
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the UINT value for the local applet item
                         enmRetCode = objAppItmMgr.PutUIntValue(intItmHdl, intvalue1, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             retValue = false;
                             StatusInfo[intCount].description = "Value not valid for '" + strSVDObjectName + "'";
                             StatusInfo[intCount].name = strSVDObjectName;
                             StatusInfo[intCount].index = intCount;
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to put the value for " + strSVDObjectName);
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to put the value for " + strSVDObjectName);
                         }
                         break;
 
@@ -555,18 +555,18 @@ namespace FEX300PA
                         //Get the float value for the local applet item
                         float floatval = 0;
                         enmRetCode = objAppItmMgr.GetFloat(intItmHdl, ref floatval, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
+                        if (enmRetCode != GeneralCodes.OK)
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the float value for the local applet item
                         enmRetCode = objAppItmMgr.PutFloatValue(intItmHdl, floatval, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             retValue = false;
                             StatusInfo[intCount].description = "Value not valid for '" + strSVDObjectName + "'";
                             StatusInfo[intCount].name = strSVDObjectName;
                             StatusInfo[intCount].index = intCount;
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to put the value for " + strSVDObjectName);
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to put the value for " + strSVDObjectName);
                         }
                         break;
 
@@ -574,18 +574,18 @@ namespace FEX300PA
                         //Get the String value for the local applet item
                         string strval = string.Empty;
                         enmRetCode = objAppItmMgr.fncGetString(intItmHdl, ref strval, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
+                        if (enmRetCode != GeneralCodes.OK)
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the String value for the local applet item
                         enmRetCode = objAppItmMgr.PutStringValue(intItmHdl, strval, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             retValue = false;
                             StatusInfo[intCount].description = "Value not valid for '" + strSVDObjectName + "'";
                             StatusInfo[intCount].name = strSVDObjectName;
                             StatusInfo[intCount].index = intCount;
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to put the value for " + strSVDObjectName);
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to put the value for " + strSVDObjectName);
 
                         }
                         break;
@@ -593,42 +593,42 @@ namespace FEX300PA
                     case DataTypeId.PCA:
                         //Get the PCA value for the local applet item
                         enmRetCode = objAppItmMgr.fncGetPCA(intItmHdl, ref intvalue, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
+                        if (enmRetCode != GeneralCodes.OK)
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the PCA value for the local applet item
                         enmRetCode = objAppItmMgr.PutPCAValue(intItmHdl, IntArrayToByteArray(intvalue), false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             retValue = false;
                             StatusInfo[intCount].description = "Value not valid for '" + strSVDObjectName + "'";
                             StatusInfo[intCount].name = strSVDObjectName;
                             StatusInfo[intCount].index = intCount;
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to put the value for " + strSVDObjectName);
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to put the value for " + strSVDObjectName);
                         }
                         break;
 
                     case DataTypeId.DATE:
                         //Get the HartDateValue for the local applet item
                         enmRetCode = objAppItmMgr.fncGetHartDate(intItmHdl, ref intvalue, false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Get the value for " + strSVDObjectName);
+                        if (enmRetCode != GeneralCodes.OK)
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
 
                         //Put the HartDateValue for the local applet item
                         enmRetCode = objAppItmMgr.PutHartDateValue(intItmHdl, IntArrayToByteArray(intvalue), false);
-                        if (enmRetCode != GeneralCodes.SUCCESS)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             retValue = false;
                             StatusInfo[intCount].description = "Value not valid for '" + strSVDObjectName + "'";
                             StatusInfo[intCount].name = strSVDObjectName;
                             StatusInfo[intCount].index = intCount;
-                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_ERROR, "Failed to put the value for " + strSVDObjectName);
+                            objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to put the value for " + strSVDObjectName);
                         }
                         break;
 
                     default:
                         // An unlisted type is only traced and counts as valid.
-                        objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.DTG_GEN_INFO, "Unkown Datetype");
+                        objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Unkown Datetype");
                         break;
 
                 }

@@ -27,7 +27,7 @@ namespace FEX300PA
             //if the list is null then exception will occur, so have the below if condition
             if (objSeqList == null)
             {
-                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_ERROR, "No Sequence is Registered");
+                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "No Sequence is Registered");
             }
             else
             {
@@ -51,7 +51,7 @@ namespace FEX300PA
             //if the list is null then exception will occur, so have the below if condition
             if (objSeqList == null)
             {
-                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_ERROR, "No Sequence is Registered");
+                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "No Sequence is Registered");
             }
             else
             {
@@ -74,12 +74,12 @@ namespace FEX300PA
         private GeneralCodes RunSeqence(string sequenceName, bool blnSquenceForce)
         {
             //defualt return type as Internal code
-            GeneralCodes RetCode = GeneralCodes.E_INTERNAL;
+            GeneralCodes RetCode = GeneralCodes.Failure;
 
-            // Nothing is registered or started while disconnected. The caller gets E_INTERNAL.
+            // Nothing is registered or started while disconnected. The caller gets Failure.
             if (!blnIsConnected)
             {
-                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Can't Start Sequence : Device State is not connected");
+                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "Can't Start Sequence : Device State is not connected");
                 return RetCode;
             }
             DTGSequence objSequence = objSequenceManager.GetSequenceByIdentifier(sequenceName);
@@ -94,7 +94,7 @@ namespace FEX300PA
                 bool retValue = objFDTManagerCallback.NormalSequenceRequest(Guid.NewGuid().ToString(), sequenceName);
 
                 if (!retValue)
-                    objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_ERROR, " Error starting Sequence " + sequenceName);
+                    objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequenceName);
 
                 // The forced path returns OK even when the request reported false. The failure
                 // shows only in the trace.
@@ -102,7 +102,7 @@ namespace FEX300PA
             }
             else
             {
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_INFO, "Starting the sequence normally without using the queue");
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Info, "Starting the sequence normally without using the queue");
                 // The non-forced path returns whatever StartSequence reports, and any non-OK code
                 // is logged and returned below.
                 RetCode = objDtgItems.StartSequence(sequenceName);
@@ -110,11 +110,11 @@ namespace FEX300PA
 
             if (RetCode != GeneralCodes.OK)
             {
-                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Error in Starting Sequence " + sequenceName);
+                objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "Error in Starting Sequence " + sequenceName);
                 return RetCode;
             }
 
-            objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_INFO, "Sequence " + sequenceName + " started Successfully");
+            objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Sequence " + sequenceName + " started Successfully");
             return RetCode;
         }
 
@@ -550,7 +550,7 @@ namespace FEX300PA
                                     // Target modes are written back only while connected, so a
                                     // download that ends after a disconnect leaves them as they
                                     // are.
-                                    if (connectState == ConnectState.CONNECTED)
+                                    if (connectState == ConnectState.Connected)
                                         UpdateTargetMode();
 
                                     blnReadWriteActive = false;
@@ -627,7 +627,7 @@ namespace FEX300PA
                         break;
 
                     default:
-                        objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_INFO, "Sequence State not Valid");
+                        objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Sequence State not Valid");
                         break;
                 }
                 
@@ -658,13 +658,13 @@ namespace FEX300PA
         {
             //register the item
             if (objDtgItems.Register(DataTypeId.UINT32, "AI4_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
-                DebugTrace.LogError(COMPONENT_NAME, Severity.SEV_ERROR, "SVD_AI4_TARGET_MODE registration failed");
+                DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_AI4_TARGET_MODE registration failed");
 
             if (objDtgItems.Register(DataTypeId.UINT32, "DI_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
-                DebugTrace.LogError(COMPONENT_NAME, Severity.SEV_ERROR, "SVD_DI_TARGET_MODE registration failed");
+                DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_DI_TARGET_MODE registration failed");
 
             if (objDtgItems.Register(DataTypeId.UINT32, "DO_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
-                DebugTrace.LogError(COMPONENT_NAME, Severity.SEV_ERROR, "SVD_DO_TARGET_MODE registration failed");
+                DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_DO_TARGET_MODE registration failed");
 
             if (!blnDIStatusMode)
                 objDtgItems.PutItemValue("DI_TARGET_MODE", 8);
@@ -725,7 +725,7 @@ namespace FEX300PA
                     break;
 
                 default:
-                    objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.SEV_INFO, "No object is called for adjust set values in Operate");
+                    objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "No object is called for adjust set values in Operate");
                     return;//To prevent further execution
             }
 
@@ -768,12 +768,12 @@ namespace FEX300PA
             int intValue = -1;
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.PutUIntValue(intValue, value, false);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
         }
 
@@ -791,12 +791,12 @@ namespace FEX300PA
             int value = -1;
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.GetUInt(intValue, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
             return value;
         }
@@ -813,12 +813,12 @@ namespace FEX300PA
             float value = -1;
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.GetFloat(intValue, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
             return value;
         }
@@ -836,12 +836,12 @@ namespace FEX300PA
             int[] value = new int[32];
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.fncGetOctets(intValue, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
             }
             return value;
@@ -861,12 +861,12 @@ namespace FEX300PA
             string value = string.Empty;
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.fncGetString(intValue, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
             }
             return value;
@@ -884,12 +884,12 @@ namespace FEX300PA
             int[] value = new int[16];
             enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
             if (enmRetCode != GeneralCodes.OK)
-                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to get the Item Handle for " + objectName);
+                objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
                 enmRetCode = objAppItmMgr.fncGetPCA(intValue, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
-                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.SEV_ERROR, "Failed to update the value for " + objectName);
+                    objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
             }
             return new string(Array.ConvertAll(value, intChar => (char)intChar)).TrimEnd('\0');

@@ -313,7 +313,7 @@ namespace FEX300PA
 			{
 				// Only a null reference is caught and turned into a false result. Any other
 				// exception from the value getters leaves this method uncaught.
-				objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, DRAVEVIO.DTM500.Library.Severity.Critical, ("Exception Occured in IDTMStartAlwaysCallback.Initialize :" + exception1.Message));
+				objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, DRAVEVIO.DTM500.Library.Severity.Fatal, ("Exception Occured in IDTMStartAlwaysCallback.Initialize :" + exception1.Message));
 				return false;
 			}
 		}

@@ -61,7 +61,7 @@ namespace FEX300PA
             }
 
             success = this.objDtgItems.StartSequence(sequenceName);
-            if (success != GeneralCodes.Success)
+            if (success != GeneralCodes.OK)
             {
                 DRAVEVIO.DTM500.Library.DebugTrace.LogError(COMPONENT_NAME, "Error in Starting Sequence " + sequenceName);
                 return success;
@@ -87,7 +87,7 @@ namespace FEX300PA
             }
 
             success = this.objDtgItems.ForceSequence(sequenceName);
-            if (success != GeneralCodes.Success)
+            if (success != GeneralCodes.OK)
             {
                 DRAVEVIO.DTM500.Library.DebugTrace.LogError(COMPONENT_NAME, "Error in Starting Sequence " + sequenceName);
                 return success;
@@ -888,7 +888,7 @@ namespace FEX300PA
         private string strSeqName = string.Empty;
         private string strHexResult = string.Empty;
         private int[] intarrFeatureEnab = new int[4];
-        private GeneralCodes enmRetCode = GeneralCodes.FDT_FAIL;
+        private GeneralCodes enmRetCode = GeneralCodes.Failure;
         private int intItmHdl = 0;
         private int[] intarrDiagTmp = new int[4];
         private int[] intarrDiagExtTmp = new int[6];

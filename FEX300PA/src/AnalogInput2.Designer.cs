@@ -85,7 +85,7 @@ namespace FEX300PA
 				if(dtgItems == null)
 				{
 					DebugTrace.LogError(strComponentName,"Failed to retrieve any items using DTGSVItems ");
-					retVal = ViewResult.Failed;
+					retVal = ViewResult.Failure;
 				}
 				else
 				{
@@ -96,7 +96,7 @@ namespace FEX300PA
 			{
 				DebugTrace.LogError(strComponentName,"Exception Occured in Input Output configuration : "+ex.Message);
 				DebugTrace.LogError(strComponentName,"Stack Trace :"+ex.StackTrace);
-				return  ViewResult.Failed;
+				return  ViewResult.Failure;
 			}
 			return retVal;
 		}

@@ -83,7 +83,7 @@ namespace FEX300PA
 		{
 			// The manager reference and dtgItems are not released here and stay referenced until
 			// the control is collected.
-			return ViewResult.S_OK;
+			return ViewResult.Success;
 		}
 		/// <summary>
 		/// Hide() hides the view.
@@ -91,7 +91,7 @@ namespace FEX300PA
 		/// <returns>DRAVEVIO.DTM500.Library.ViewResult</returns>
 		ViewResult IView.Hide()
 		{
-			return ViewResult.S_OK;
+			return ViewResult.Success;
 		}
 		/// <summary>
 		/// NotifyChanged() is called after a applet item object value has changed. 
@@ -108,7 +108,7 @@ namespace FEX300PA
 		ViewResult IView.NotifyChanged( int lAppletItemHandle,bool bShadowValue,int lStateInfo,int lUserlong )
 		{
 			// Value changes are acknowledged without updating any control here.
-			return ViewResult.S_OK;
+			return ViewResult.Success;
 
 
 		}
@@ -128,7 +128,7 @@ namespace FEX300PA
 				// The view handle is kept inside DTGSVItems, bound to this manager, for later
 				// calls to the host.
 				dtgItems = new DTGSVItems( clsAppletItemManager, lViewHandle );
-				return ViewResult.S_OK;
+				return ViewResult.Success;
 
 			}
 			catch ( NullReferenceException exCep )
@@ -148,7 +148,7 @@ namespace FEX300PA
 		/// <returns>DRAVEVIO.DTM500.Library.ViewResult</returns>
 		ViewResult IView.Show()
 		{
-			return ViewResult.S_OK;
+			return ViewResult.Success;
 		}
 
 		#endregion

@@ -163,7 +163,7 @@ namespace FEX300PA
                 if (objSvItems == null)
                 {
                     // objSvItems is null before SetAppletItemManagRef and after Cleanup.
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
                 }
 
                 //3. Check if passed handle exists in our collection.
@@ -173,7 +173,7 @@ namespace FEX300PA
                 objSVItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 //Item Handle does not belong to this view.
                 if (objSVItem == null)
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
 
 
 				bool bPrepareToRelease = false;
@@ -237,7 +237,7 @@ namespace FEX300PA
                 //item in another collection which has DD reference. Which should be verified if it has the item as member if not then register value by its own.
 
                 if (!objSvItems.RegisterFDTItems())
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
 
                 //Register the Outgoing 'Private' Applet Item PREPARETORELEASE.
                 if (objSvItems.Register(DataTypeId.CS_boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Outgoing) == null)
@@ -272,7 +272,7 @@ namespace FEX300PA
                 }
                 else
                 {
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
                 }
             }
             catch (NullReferenceException ex)
@@ -281,7 +281,7 @@ namespace FEX300PA
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
                 // Only NullReferenceException is turned into Error. Other exceptions reach the
                 // caller.
-                return ViewResult.Error;
+                return ViewResult.Failure;
             }
         }
 
@@ -379,7 +379,7 @@ namespace FEX300PA
 
                     this.objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                     GeneralCodes ulReturnVal = this.objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_CableLength");
-                    if (ulReturnVal != DRAVEVIO.DTM500.Library.GeneralCodes.Success)
+                    if (ulReturnVal != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                         return false;
                     
                     // The invoke ID is stored only after every step has succeeded. CloseActivex
@@ -392,7 +392,7 @@ namespace FEX300PA
             catch (System.NullReferenceException ex)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Failure, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Error, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" +  ex.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;

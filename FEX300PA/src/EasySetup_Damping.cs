@@ -134,7 +134,7 @@ namespace FEX300PA
 
 				return (ViewResult)DTGGeneralCodes.DTM_PROCESSED;
 			} catch (Exception ex) {
-				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, ex.Message + ex.StackTrace);
+				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, ex.Message + ex.StackTrace);
 				return (ViewResult)DTGGeneralCodes.DTM_PROCESSED;
 			}
 		}
@@ -160,12 +160,12 @@ namespace FEX300PA
 				}
 
 				if ((objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.Private) == null)) {
-					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Failed to register the private Applet Item &&private&&PreparetoRelease");
+					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
 					blnRegItemStatus = false & false;
 				}
 
 				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Private) == null) {
-					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
+					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
 					blnRegItemStatus = false & false;
 				}
 				if (this.InvokeRequired) {
@@ -180,7 +180,7 @@ namespace FEX300PA
 				}
 				// IMP: Report the error
 			} catch (NullReferenceException ex) {
-				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, ex.Message + ex.StackTrace);
+				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, ex.Message + ex.StackTrace);
 			}
 			return (ViewResult)DTGGeneralCodes.DTM_FAILED;
 		}
@@ -279,7 +279,7 @@ namespace FEX300PA
 				objAppManager = objFDTManagerRef.FetchAppletItemmanager();
 				// This string must match this type's full name.
 				GeneralCodes retValue = (GeneralCodes)objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_Damping");
-				if (retValue != GeneralCodes.GC_OK) {
+				if (retValue != GeneralCodes.OK) {
 					return false;
 				}
 				// The invoke ID is stored only after every step succeeds. CloseActivex later uses
@@ -288,10 +288,10 @@ namespace FEX300PA
 				return true;
 			} catch (NullReferenceException ex) {
 				if (objAlwaysView != null) {
-					objDTGDebuggerHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.DTG_LOG_ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+					objDTGDebuggerHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Error, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
 				}
-				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Exception:" + ex.Message);
-				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Stack Trace :" + ex.StackTrace);
+				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + ex.Message);
+				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
 				return false;
 			}
 		}
@@ -372,7 +372,7 @@ namespace FEX300PA
 
 				blnDisposed = true;
 			} catch (NullReferenceException ex) {
-				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.DTG_LOG_FATAL_ERROR, "Exception:" + ex.Message + ex.StackTrace);
+				objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + ex.Message + ex.StackTrace);
 			} finally {
 				// This repeats the release when an exception stopped the try block early. On the
 				// normal path objSvItems is already null, so nothing runs.

@@ -148,7 +148,7 @@ namespace FEX300PA
             // nothing a second time.
             Cleanup();
 
-            return ViewResult.ViewSuccess;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.ViewSuccess;
+            return ViewResult.Success;
         }
         /// <summary>
         /// The SVApplet calls to notify the applet item value changes due to internal/exteenal stimulus
@@ -174,14 +174,14 @@ namespace FEX300PA
                 // A zero state info is taken as no real change and is acknowledged without any
                 // work.
                 if (lStateInfo == 0)
-                    return ViewResult.ViewSuccess;
+                    return ViewResult.Success;
 
                 if (objSvItems == null)
-                    return ViewResult.ViewFailed;
+                    return ViewResult.Failure;
 
                 DTGSVItem ItemObject = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (ItemObject == null)
-                    return ViewResult.ViewFailed;
+                    return ViewResult.Failure;
 
                 // based on applet item name different actions will be done.
                 switch (ItemObject.ItemName)
@@ -205,14 +205,14 @@ namespace FEX300PA
                     default:
                         break;
                 }
-                return ViewResult.ViewSuccess;
+                return ViewResult.Success;
             }
             catch (Exception notifyExp)
             {
 
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, notifyExp.Message + notifyExp.StackTrace);
                 // Failures are only traced. The host still receives success.
-                return ViewResult.ViewSuccess;
+                return ViewResult.Success;
             }
         }
         /// <summary>
@@ -261,15 +261,15 @@ namespace FEX300PA
                 else
                     RefreshUI();
 
-                // A failed private-item registration returns ViewFailed, but the item handler and
+                // A failed private-item registration returns Failure, but the item handler and
                 // culture event stay registered.
                 if (blnViewCycle)
                 {
-                    return ViewResult.ViewSuccess;
+                    return ViewResult.Success;
                 }
                 else
                 {
-                    return ViewResult.ViewFailed;
+                    return ViewResult.Failure;
                 }
             }
             catch (System.NullReferenceException innerException)
@@ -277,7 +277,7 @@ namespace FEX300PA
 
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, innerException.Message + innerException.StackTrace);
             }
-            return ViewResult.ViewFailed;
+            return ViewResult.Failure;
 
         }
 
@@ -287,7 +287,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.ViewSuccess;
+            return ViewResult.Success;
         }
 
         #endregion
@@ -304,7 +304,7 @@ namespace FEX300PA
             {
                 DataState enmDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 // No edits: report index 8 without touching the device.
-                if (enmDataState == DataState.ICONNECTED)    //nothing is changed
+                if (enmDataState == DataState.DSTATE_INVALID)    //nothing is changed
                 {
                     this.Enabled = true;
                     this.Cursor = Cursors.Default;
@@ -315,7 +315,7 @@ namespace FEX300PA
                 {
                     // Local edits are committed, and the sequence is started only on the first
                     // Next after the edits.
-                    if (enmDataState == DataState.ILOC)
+                    if (enmDataState == DataState.DSTATE_MODIFIED)
                     {
                         dtgCtrlItemHandler1.CommitDataChanges();
 
@@ -531,11 +531,11 @@ namespace FEX300PA
             {
                 if (enmRetVal == GeneralCodes.SequenceisnotNeeded)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info1, "There is no change in the values, Sequence is no needed!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
                 else if (enmRetVal == GeneralCodes.Running)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info1, "Sequence is running in background, Please Wait!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {

@@ -95,12 +95,12 @@ namespace FEX300PA
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VIEWRTN_OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEWRTN_OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -110,13 +110,13 @@ namespace FEX300PA
             {
                 // A zero state needs no handling, so OK is returned before the item lookup.
                 if (lStateInfo == 0)
-                    return ViewResult.VIEWRTN_OK;
+                    return ViewResult.Success;
                 else if (objSvItems == null)
-                    return ViewResult.VIEWRTN_ERROR;
+                    return ViewResult.Failure;
 
                 DTGSVItem objAppletItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objAppletItem == null)
-                    return ViewResult.VIEWRTN_ERROR;
+                    return ViewResult.Failure;
 
                 switch (objAppletItem.ItemName)
                 {
@@ -168,12 +168,12 @@ namespace FEX300PA
                             break;
                         }
                 }//end of swith
-                return ViewResult.VIEWRTN_OK;
+                return ViewResult.Success;
             } // end of try					
             catch (Exception ex)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.VIEWRTN_OK;
+                return ViewResult.Success;
             }
         }
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
@@ -197,10 +197,10 @@ namespace FEX300PA
                 // Failing here returns before the private items are registered and before the
                 // labels are filled.
                 if (!objSvItems.RegisterFDTItems())
-                    return ViewResult.VIEWRTN_ERROR;
+                    return ViewResult.Failure;
 
                 // All three items are attempted even if one fails. blnFlag collects the result,
-                // and any failure makes the return value VIEWRTN_ERROR.
+                // and any failure makes the return value Failure.
                 if (objSvItems.Register(DataTypeId.eBoolean, "&&private&&PreparetoRelease", false, DTGSVItemType.DEVICE_DPV1_CLASS_1_ITEM) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
@@ -222,22 +222,22 @@ namespace FEX300PA
                     RefreshUI();
                 if (blnFlag)
                 {
-                    return ViewResult.VIEWRTN_OK;
+                    return ViewResult.Success;
                 }
                 else
-                    return ViewResult.VIEWRTN_ERROR;
+                    return ViewResult.Failure;
 
             }//end try
             catch (NullReferenceException objEx)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, objEx.Message + objEx.StackTrace);
-                return ViewResult.VIEWRTN_ERROR;
+                return ViewResult.Failure;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.VIEWRTN_OK;
+            return ViewResult.Success;
         }
         #endregion IView
         #region IResource
@@ -254,14 +254,14 @@ namespace FEX300PA
                 {
                     // Changes are not yet committed, so index 3 is reported instead of 4 and
                     // nothing is downloaded.
-                    case DataState.Modified:
+                    case DataState.DSTATE_INVALID:
 
                         Enabled = true;
                         Cursor = Cursors.Default;
                         NextControlIndex = 3;
                         IsLastControl = false;
                         break;
-                    case DataState.Committed:
+                    case DataState.DSTATE_MODIFIED:
 
                         dtgCtrlItemHandler1.CommitDataChanges();
                         if (intActiveFlag == 0)
@@ -376,7 +376,7 @@ namespace FEX300PA
                 }
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                 GeneralCodes iErr = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_FlowRate");
-                if (iErr != GeneralCodes.OT_CODE_SUCCESS)
+                if (iErr != GeneralCodes.OK)
                     return false;
                 // Stored only after the form starts successfully. CloseActivex needs it later.
                 this.strInvokeID = invokeId;
@@ -384,7 +384,7 @@ namespace FEX300PA
             catch (NullReferenceException objEx)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Fatal, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + objEx.Message);
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + objEx.StackTrace);
                 return false;
@@ -615,9 +615,9 @@ namespace FEX300PA
             // Set first so that NextClickedinEasySetup sees 1 for any result other than
             // OT_CODE_PARAMETER_EXEC and moves on to index 4.
             intActiveFlag = 1;
-            GeneralCodes enmError = GeneralCodes.OT_CODE_FALSE;
+            GeneralCodes enmError = GeneralCodes.Failure;
             enmError = objAlwaysView.ForceSequence("EASYSETUP_QFLOWRATE_UNIT");
-            if (enmError != DRAVEVIO.DTM500.Library.GeneralCodes.OT_CODE_SUCCESS)
+            if (enmError != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
             {
                 if (enmError == DRAVEVIO.DTM500.Library.GeneralCodes.OT_CODE_UPLOAD_INFO_NEEDED)
                 {
@@ -633,7 +633,7 @@ namespace FEX300PA
                 }
                 else
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Critical, "Error in Starting Sequence");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Error in Starting Sequence");
 
                 }
 

@@ -114,7 +114,7 @@ namespace FEX300PA
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Successful;
+            return ViewResult.Success;
         }
         /// <summary>
         /// Invoked when the window hides
@@ -122,7 +122,7 @@ namespace FEX300PA
         /// <returns>Success or Failure</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.Successful;
+            return ViewResult.Success;
         }
         /// <summary>
         /// Notifes the registered views when an item value is changed.
@@ -140,7 +140,7 @@ namespace FEX300PA
                 // before the item list exists.
                 if (lStateInfo == (int)NotificationStateInfo.DEFAULT_VALUE)
                 {
-                    return ViewResult.Successful;
+                    return ViewResult.Success;
                 }
                 if (objSvItems == null)
                 {
@@ -170,14 +170,14 @@ namespace FEX300PA
                         break;
                 }
 
-                return ViewResult.Successful;
+                return ViewResult.Success;
             }
             catch (Exception exp)
             {
-                // Exceptions are traced but still reported as Successful, so a failing
+                // Exceptions are traced but still reported as Success, so a failing
                 // notification does not fail the caller.
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL,exp.Message + exp.StackTrace);
-                return ViewResult.Successful;
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,exp.Message + exp.StackTrace);
+                return ViewResult.Success;
             } 
         }
         /// <summary>
@@ -209,14 +209,14 @@ namespace FEX300PA
 
                 if (objSvItems.Register(DataTypeId.BIT, "&&private&&PreparetoRelease", false, DTGSVItemType.PRIVATE) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Failed to register the private Applet Item &&private&&PreparetoRelease");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // Any failed private registration makes the method report Failure, but the
                     // method still goes on to register the other item and refresh the captions.
                     islist = islist ? false : false;
                 }
                 if (objSvItems.Register(DataTypeId.BIT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.PRIVATE) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     islist = islist ? false : false;
                 }
 
@@ -225,7 +225,7 @@ namespace FEX300PA
                 if (this.InvokeRequired) this.BeginInvoke(new MethodInvoker(RefreshUI));
                 else RefreshUI();
                 if(islist ==true )
-                    return ViewResult.Successful;
+                    return ViewResult.Success;
                 else
                     return ViewResult.Failure;
 
@@ -233,7 +233,7 @@ namespace FEX300PA
             catch (System.NullReferenceException nExp)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName,
-                Severity.FATAL, nExp.Message + nExp.StackTrace);
+                Severity.Fatal, nExp.Message + nExp.StackTrace);
                 return ViewResult.Failure;
             }
 
@@ -244,7 +244,7 @@ namespace FEX300PA
         /// <returns>Success or Failure</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.Successful;
+            return ViewResult.Success;
         }
 
        /// <summary>
@@ -368,7 +368,7 @@ namespace FEX300PA
 
                 // A form that fails to start leaves strInvokeID unset and the call reports
                 // failure.
-                if (result != GeneralCodes.Success)
+                if (result != GeneralCodes.OK)
                 {
                     return false;
                 }
@@ -382,9 +382,9 @@ namespace FEX300PA
             catch (NullReferenceException exp)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.WARNING, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Exception:" + exp.Message);
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.FATAL, "Stack Trace :" + exp.StackTrace);
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Warning, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + exp.Message);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Stack Trace :" + exp.StackTrace);
                 return false;
             }
         }
@@ -462,7 +462,7 @@ namespace FEX300PA
             catch (NullReferenceException nExp)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName,
-                Severity.FATAL,
+                Severity.Fatal,
                 "Exception:" + nExp.Message + nExp.StackTrace);
             }
             finally

@@ -114,7 +114,7 @@ namespace FEX300PA
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return(ViewResult.lViewOK);
+            return(ViewResult.Success);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return(ViewResult.lViewOK);
+            return(ViewResult.Success);
         }
 
         /// <summary>
@@ -143,11 +143,11 @@ namespace FEX300PA
                 if (lStateInfo != 0)
                 {
                     if (objSvItems == null)
-                        return ViewResult.lViewIFHError;
+                        return ViewResult.Failure;
 
                     DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                     if (objItem == null)
-                        return ViewResult.lViewIFHError;
+                        return ViewResult.Failure;
 
                     switch (objItem.ItemName)
                     {
@@ -170,13 +170,13 @@ namespace FEX300PA
                             }
                     }
                 }
-                return ViewResult.lViewOK;
+                return ViewResult.Success;
             }
             catch (Exception ex)
             {
-                // Exceptions are traced and the host still gets lViewOK.
+                // Exceptions are traced and the host still gets Success.
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.lViewOK;
+                return ViewResult.Success;
             }
         }
 
@@ -202,7 +202,7 @@ namespace FEX300PA
 
                 // If the FDT items fail to register, the method returns before the private items
                 // are registered and before the captions are refreshed.
-                if (!objSvItems.RegisterFDTItems()) return ViewResult.lViewIFHError;
+                if (!objSvItems.RegisterFDTItems()) return ViewResult.Failure;
 
 
                     // These names must match the cases in NotifyChanged exactly, or the host's
@@ -225,15 +225,15 @@ namespace FEX300PA
                     RefreshUI();
                 if (blnRetStatus)
                 {
-                    return ViewResult.lViewOK;
+                    return ViewResult.Success;
                 }
                 else
-                    return ViewResult.lViewIFHError;
+                    return ViewResult.Failure;
             }
             catch (NullReferenceException exp)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, exp.Message + exp.StackTrace);
-                return ViewResult.lViewIFHError;
+                return ViewResult.Failure;
             }
         }
 
@@ -243,7 +243,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return(ViewResult.lViewOK);
+            return(ViewResult.Success);
         } 
 
         #endregion ( IView) Interface Methods
@@ -384,7 +384,7 @@ namespace FEX300PA
 
                 GeneralCodes retCode = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_PulseMode"); 
                    
-                if (retCode != GeneralCodes.SUCCESS)
+                if (retCode != GeneralCodes.OK)
                      return false;
 
 

@@ -195,25 +195,25 @@ namespace FEX300PA
         /// Destroy is called before the View is destroyed
         /// </summary>
         /// <returns>
-        ///	VIEW_OK: every thing is ok 
-        ///	VIEW_WRONG: Error occurred and view will display error message
+        ///	Success: every thing is ok 
+        ///	Failure: Error occurred and view will display error message
         ///	</returns>
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VIEW_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
         /// Hide is called when View will become invisible, resources could be released
         /// </summary>
         /// <returns>
-        ///	VIEW_OK: every thing is ok 
-        ///	VIEW_WRONG: Error occurred and view will display error message
+        ///	Success: every thing is ok 
+        ///	Failure: Error occurred and view will display error message
         ///	</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -232,8 +232,8 @@ namespace FEX300PA
         /// User defined
         /// </param>
         /// <returns>
-        /// VIEW_OK: Everything is ok
-        /// VIEW_WRONG: Error Occurred
+        /// Success: Everything is ok
+        /// Failure: Error Occurred
         /// </returns>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue,
             int lStateInfo, int lUserlong)
@@ -244,17 +244,17 @@ namespace FEX300PA
                 // objSvItems exists.
                 if (lStateInfo == (int)NotifyChanges.AI_NOINFO)// no change or other notify mechanism used
                 {
-                    return ViewResult.VIEW_OK;
+                    return ViewResult.Success;
                 }
                 if (objSvItems == null)
                 {
-                    return ViewResult.VIEW_WRONG;
+                    return ViewResult.Failure;
                 }
 
                 DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objItem == null)
                 {
-                    return ViewResult.VIEW_WRONG;
+                    return ViewResult.Failure;
                 }
 
                 switch (objItem.ItemName)
@@ -280,14 +280,14 @@ namespace FEX300PA
                         break;
                 }
 
-                return ViewResult.VIEW_OK;
+                return ViewResult.Success;
             }
             catch (Exception ex)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, (ex.Message + ex.StackTrace));
-                // Exceptions are traced but reported as VIEW_OK, so the manager shows no error for
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, (ex.Message + ex.StackTrace));
+                // Exceptions are traced but reported as Success, so the manager shows no error for
                 // them.
-                return ViewResult.VIEW_OK;
+                return ViewResult.Success;
             }
         }
 
@@ -318,20 +318,20 @@ namespace FEX300PA
                 // RegisterEvent may already be queued.
                 if (!objSvItems.RegisterFDTItems())
                 {
-                    return ViewResult.VIEW_WRONG;
+                    return ViewResult.Failure;
                 }
                 if(objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", 
                     false, DTGSVItemType.MMI_PRIVATE) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Failed to register the private Applet Item &&private&&PreparetoRelease");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // A failed private item registration is traced and does not stop the method.
-                    // The UI is still refreshed, and only the result becomes VIEW_WRONG.
+                    // The UI is still refreshed, and only the result becomes Failure.
                     objResult = objResult && false;
                 }
                 if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", 
                     false, DTGSVItemType.MMI_PRIVATE) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     objResult = objResult && false;
                 }
                 if (this.InvokeRequired)
@@ -340,17 +340,17 @@ namespace FEX300PA
                     RefreshUI();
                 if (objResult)
                 {
-                    return ViewResult.VIEW_OK;
+                    return ViewResult.Success;
                 }
                 else
                 {
-                    return ViewResult.VIEW_WRONG;
+                    return ViewResult.Failure;
                 }
             }
             catch (NullReferenceException nullEx)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, (nullEx.Message + nullEx.StackTrace));
-                return ViewResult.VIEW_WRONG;
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, (nullEx.Message + nullEx.StackTrace));
+                return ViewResult.Failure;
             }
         }
 
@@ -358,12 +358,12 @@ namespace FEX300PA
         /// Show is called when VIEW become visible
         /// </summary>
         /// <returns>
-        ///	VIEW_OK: every thing is ok 
-        ///	VIEW_WRONG: Error occurred and view will display error message
+        ///	Success: every thing is ok 
+        ///	Failure: Error occurred and view will display error message
         ///	</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.Success;
         }
         #endregion
 
@@ -381,7 +381,7 @@ namespace FEX300PA
                 switch (dtgCtrlItemHandler1.ControlDataModifiedStatus())
                 {
                     // Invalid input keeps the wizard on this page (index 7) and starts no write.
-                    case DataState.INVALID:
+                    case DataState.DSTATE_INVALID:
                         {
                             this.Enabled = true;
                             this.Cursor = Cursors.Default;
@@ -389,7 +389,7 @@ namespace FEX300PA
                             IsLastControl = false;
                             return;
                         }
-                    case DataState.LOADED:
+                    case DataState.DSTATE_MODIFIED:
                         {
                             // Edits are committed to the items before the sequence starts, so the
                             // sequence sees the new value.
@@ -421,7 +421,7 @@ namespace FEX300PA
 
                 // The page advances only when intActiveFlag is 1. That happens after a sequence
                 // start that did not return GC_BUSY (failure included), after a retry following
-                // GC_BUSY, or when the data state is neither INVALID nor LOADED.
+                // GC_BUSY, or when the data state is neither DSTATE_INVALID nor DSTATE_MODIFIED.
                 if (intActiveFlag == 1)
                 {
                     blnMovedToNextScreen = true;
@@ -533,7 +533,7 @@ namespace FEX300PA
                 }
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                 GeneralCodes Result =  objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_PulsePerUnit");
-                if(Result != GeneralCodes.GC_OK)
+                if(Result != GeneralCodes.OK)
                     return false;
                 // The invoke id is stored only on success. NotifyChanged and PrepareToRelease pass
                 // it to CloseActivex.
@@ -543,9 +543,9 @@ namespace FEX300PA
             catch (NullReferenceException Nullex)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.ERROR, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Exception:" + Nullex.Message);
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Stack Trace :" + Nullex.StackTrace);
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Error, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + Nullex.Message);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Stack Trace :" + Nullex.StackTrace);
                 return false;
             }
         }
@@ -609,30 +609,30 @@ namespace FEX300PA
         /// To call the background sequence
         /// </summary>
         /// <returns>
-        /// GeneralCodes.GC_OK: sequence called successfully
+        /// GeneralCodes.OK: sequence called successfully
         /// </returns>
         private GeneralCodes DownloadPulsePerUnit()
         {
             // This is set before the start is attempted, so even a GC_BUSY result marks the page
             // ready to advance on the next press.
             intActiveFlag = 1;
-            GeneralCodes Result = GeneralCodes.GC_FAIL;
+            GeneralCodes Result = GeneralCodes.Failure;
             Result = objAlwaysView.StartSequence("EASYSETUP_PULSEPER_UNIT");
-            if (Result != GeneralCodes.GC_OK)
+            if (Result != GeneralCodes.OK)
             {
                 // A missing sequence object is traced as nothing to write. Like every non-busy
                 // code, it is returned unchanged to the caller.
                 if (Result == GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.INFORMATIONAL, "There is no change in the values, Sequence is no needed!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
                 else if (Result == GeneralCodes.GC_BUSY)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.INFORMATIONAL, "Sequence is running in background, Please Wait!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.ERROR, "Error in Starting Sequence");            
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Error in Starting Sequence");            
                 }
             }
             return Result;
@@ -672,7 +672,7 @@ namespace FEX300PA
             }
             catch (NullReferenceException nullex)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERE, "Exception:" + nullex.Message + nullex.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + nullex.Message + nullex.StackTrace);
             }
             finally
             {

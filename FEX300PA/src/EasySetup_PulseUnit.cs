@@ -153,7 +153,7 @@ namespace FEX300PA
             // Destroy and PrepareToRelease both end in Cleanup. The second call returns early
             // through blnDisposed.
             Cleanup();
-            return ViewResult.ResultSuccess;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.ResultSuccess;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -182,13 +182,13 @@ namespace FEX300PA
                 // Cleanup notifications return success before the objSvItems check. This keeps
                 // them from being reported as failures after Cleanup has nulled objSvItems.
                 if (lStateInfo == (int)NotifyChange.NCF_BY_ITEM_CLEANUP)
-                    return ViewResult.ResultSuccess;
+                    return ViewResult.Success;
                 else if (objSvItems == null)
-                    return ViewResult.ResultFailed;
+                    return ViewResult.Failure;
 
                 DTGSVItem objCurItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objCurItem == null)
-                    return ViewResult.ResultFailed;
+                    return ViewResult.Failure;
 
                 switch (objCurItem.ItemName)
                 {
@@ -234,12 +234,12 @@ namespace FEX300PA
                     default:
                         break;
                 }
-                return ViewResult.ResultSuccess;
+                return ViewResult.Success;
             }
             catch (Exception ex)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, ex.Message + ex.StackTrace);
-                return ViewResult.ResultSuccess;
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, ex.Message + ex.StackTrace);
+                return ViewResult.Success;
             }
         }
 
@@ -255,7 +255,7 @@ namespace FEX300PA
             IAppletItemManager clsAppletItemManager)
         {
             // Registration failures are traced, and the remaining items still register. Any single
-            // failure makes the result ResultFailed.
+            // failure makes the result Failure.
             bool blnResult = true;
             objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
             objDlg = Dlg.GetInstance;
@@ -270,20 +270,20 @@ namespace FEX300PA
             #endregion
             // On this failure, neither the private items nor the UI refresh are set up.
             if (!objSvItems.RegisterFDTItems())
-                return ViewResult.ResultFailed;
+                return ViewResult.Failure;
 
             // Register AppletItem of this View (Private Applet Items)
             if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease",
                 false, DTGSVItemType.SVITEM_Input) == null)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL,
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoRelease");
                 blnResult = false & false;
             }
             if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm",
                 false, DTGSVItemType.SVITEM_Input) == null)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL,
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                 blnResult = false & false;
             }
@@ -291,7 +291,7 @@ namespace FEX300PA
             //Registration of SVD_TOTALIZERPULSEUNIT
             if (objSvItems.Register(DataTypeId.UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.SVITEM_Input) == null)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "SVD_TOTALIZERPULSEUNIT registration failed");
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "SVD_TOTALIZERPULSEUNIT registration failed");
                 blnResult = false & false;
             }
             //End
@@ -306,9 +306,9 @@ namespace FEX300PA
 
             if (blnResult)
             {
-                return ViewResult.ResultSuccess;
+                return ViewResult.Success;
             }
-            return ViewResult.ResultFailed;
+            return ViewResult.Failure;
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace FEX300PA
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.ResultSuccess;
+            return ViewResult.Success;
         }
 
         #endregion
@@ -342,7 +342,7 @@ namespace FEX300PA
                 currentDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 // Returns index 5 with the page re-enabled. intActiveFlag and blnMovedToNextScreen
                 // are left unchanged.
-                if (currentDataState == DataState.DATA_NOT_PROCESSED)
+                if (currentDataState == DataState.DSTATE_INVALID)
                 {
                     // Restores input and the default cursor before staying on index 5.
                     this.Enabled = true;
@@ -351,7 +351,7 @@ namespace FEX300PA
                     IsLastControl = false;
                     return;
                 }
-                else if (currentDataState == DataState.DATA_MODIFIED)
+                else if (currentDataState == DataState.DSTATE_MODIFIED)
                 {
                     dtgCtrlItemHandler1.CommitDataChanges();
 
@@ -490,7 +490,7 @@ namespace FEX300PA
                 GeneralCodes clsResult = objAppManager.fncStartFormbyRef(ref objIView,
                     "FEX300PA.EasySetup_PulseUnit");
 
-                if (clsResult != GeneralCodes.SVA_OK)
+                if (clsResult != GeneralCodes.OK)
                     return false;
                 // Stored only after the form has started. CloseActivex in NotifyChanged and
                 // PrepareToRelease uses it.
@@ -501,10 +501,10 @@ namespace FEX300PA
             catch (NullReferenceException ex)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.SEVERITY_ERROR,
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Error,
                         objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "Exception:" + ex.Message);
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "Stack Trace :" + ex.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + ex.Message);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
         }
@@ -556,23 +556,23 @@ namespace FEX300PA
         {
             // Set before the sequence runs, so every result counts as downloaded for this visit.
             intActiveFlag = 1;
-            GeneralCodes clsRetVal = GeneralCodes.SVA_E_FAIL;
+            GeneralCodes clsRetVal = GeneralCodes.Failure;
             // The result is returned unchanged. Only APPLET_E_FEX_SEQUENCE_RUNNING makes the
             // caller keep the page.
             clsRetVal = objAlwaysView.ForceSequence("EASYSETUP_TOTALIZER_UNIT");
-            if (clsRetVal != GeneralCodes.SVA_OK)
+            if (clsRetVal != GeneralCodes.OK)
             {
                 if (clsRetVal == GeneralCodes.APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_DEBUG, "There is no change in the values, Sequence is no needed!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
                 else if (clsRetVal == GeneralCodes.APPLET_E_FEX_SEQUENCE_RUNNING)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_DEBUG, "Sequence is running in background, Please Wait!");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_ERROR, "Error in Starting Sequence");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Error in Starting Sequence");
                 }
             }
             return clsRetVal;
@@ -618,7 +618,7 @@ namespace FEX300PA
             }
             catch (NullReferenceException ex)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.SEVERITY_FATAL, "Exception:" + ex.Message + ex.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Exception:" + ex.Message + ex.StackTrace);
             }
             finally
             {

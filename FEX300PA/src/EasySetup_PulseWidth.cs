@@ -135,7 +135,7 @@ namespace FEX300PA
             {
                 if (objDlg == null)
                     objDlg = Dlg.GetInstance;
-                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.DTG_INTERNALERROR, ex.Message + ex.StackTrace);
+                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Error, ex.Message + ex.StackTrace);
                 // The error is reported, but Success is still returned, so the caller does not see
                 // the failure.
                 return ViewResult.Success;
@@ -176,7 +176,7 @@ namespace FEX300PA
             {
                 if (objDlg == null)
                     objDlg = Dlg.GetInstance;
-                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.DTG_INTERNALERROR, ex.Message + ex.StackTrace);
+                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Error, ex.Message + ex.StackTrace);
                 return ViewResult.NotImplemented;
             }
         }
@@ -259,7 +259,7 @@ namespace FEX300PA
                 // The form is started under this type's full name,
                 // "FEX300PA.EasySetup_PulseWidth".
                 GeneralCodes lngResult = objAppManager.fncStartFormbyRef(ref objIView, System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName.ToString());
-                if (lngResult != GeneralCodes.FDT_OK)
+                if (lngResult != GeneralCodes.OK)
                     return false;
                 // The invoke id is stored only after every step has succeeded. CloseActivex later
                 // uses it.

@@ -68,12 +68,12 @@ namespace FEX300PA
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -82,15 +82,15 @@ namespace FEX300PA
             {
                 // A zero state info is accepted without looking up the item.
                 if (lStateInfo == 0)
-                    return ViewResult.OK;
+                    return ViewResult.Success;
 
                 if (objSvItems == null)
-                    return ViewResult.GenericError;
+                    return ViewResult.Failure;
 
                 DTGSVItem objSVItem = objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objSVItem == null)
-                    return ViewResult.GenericError;
+                    return ViewResult.Failure;
 
                 switch (objSVItem.ItemName)
                 {
@@ -110,13 +110,13 @@ namespace FEX300PA
                             objSvItems.CloseActivex(strInvokeID);
                         break;
                 }
-                return ViewResult.OK;
+                return ViewResult.Success;
             }
             catch (Exception exp)
             {
                 // Failures are only traced; the host still receives OK.
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, exp.Message + exp.StackTrace);
-                return ViewResult.OK;
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, exp.Message + exp.StackTrace);
+                return ViewResult.Success;
             }
         }
 
@@ -126,7 +126,7 @@ namespace FEX300PA
             {
                 bool flag = true;
                 // Until this runs, objSvItems is null and NotifyChanged answers every notification
-                // with GenericError.
+                // with Failure.
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
                 // Passing this control as IResource lets the online controls resolve their texts
@@ -142,15 +142,15 @@ namespace FEX300PA
 
                 // Register the FDT parameters required by this view.
                 if (!objSvItems.RegisterFDTItems())
-                    return ViewResult.GenericError;
+                    return ViewResult.Failure;
 
                 // Register the private items.
                 if (objSvItems.Register(DataTypeId.bool8, "&&private&&PreparetoRelease", false,
                         DTGSVItemType.RemoteUIEventItem) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Failed to register the private Applet Item &&private&&PreparetoRelease");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // Any failed private registration clears the flag, so one failure is enough to
-                    // return GenericError, while the remaining registration and the UI refresh
+                    // return Failure, while the remaining registration and the UI refresh
                     // still run.
                     flag = flag == true ? false : false;
                 }
@@ -158,7 +158,7 @@ namespace FEX300PA
                 if (objSvItems.Register(DataTypeId.bool8, "&&private&&PreparetoReleaseComm", false,
                         DTGSVItemType.RemoteUIEventItem) == null)
                 {
-                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
+                    objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     flag = flag == true ? false : false;
                 }
 
@@ -169,23 +169,23 @@ namespace FEX300PA
                     RefreshUI();
                 if (flag)
                 {
-                    return ViewResult.OK;
+                    return ViewResult.Success;
                 }
                 else
                 {
-                    return ViewResult.GenericError;
+                    return ViewResult.Failure;
                 }
             }
             catch (NullReferenceException exp)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, exp.Message + exp.StackTrace);
-                return ViewResult.GenericError;
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, exp.Message + exp.StackTrace);
+                return ViewResult.Failure;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         void IResource.NextClickedinEasySetup(ref int NextControlIndex,ref bool IsLastControl, ref bool IsError)
@@ -305,10 +305,10 @@ namespace FEX300PA
             catch (NullReferenceException exp)
             {
                 if (objAlwaysView != null)
-                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Critical,
+                    objDebugHelper.DTGTraceMessage(objAlwaysView.LoadResString("DTM_DIAGNOSIS"), Severity.Fatal,
                                                objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Exception:" + exp.Message);
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Stack Trace :" + exp.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + exp.Message);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Stack Trace :" + exp.StackTrace);
                 return false;
             }
         }
@@ -403,7 +403,7 @@ namespace FEX300PA
             }
             catch (NullReferenceException exp)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Exception, "Exception:" + exp.Message + exp.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + exp.Message + exp.StackTrace);
             }
             finally
             {

@@ -108,7 +108,7 @@ namespace FEX300PA
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.DTG_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace FEX300PA
         /// <returns>Returns a ViewResult value - Success</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.DTG_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -138,17 +138,17 @@ namespace FEX300PA
                 {
                     string strItemName = string.Empty;
                     GeneralCodes RetVal = objAppManager.GetItemName(lAppletItemHandle, out strItemName);
-                    if (RetVal != GeneralCodes.DTG_S_OK)
+                    if (RetVal != GeneralCodes.OK)
                     {
                         objDebugHelper.DTGDebugMessage(strComponentName, Severity.Error, "Failed to get the item");
-                        return ViewResult.DTG_FAIL;
+                        return ViewResult.Failure;
                     }
                     int intItemValue = 0;
                     switch (strItemName)
                     {
                         case "UZA_ADJ_PROGRESS":
                             RetVal = objAppManager.GetUInt(lAppletItemHandle, ref intItemValue, true);
-                            if (RetVal != GeneralCodes.DTG_S_OK)
+                            if (RetVal != GeneralCodes.OK)
                             {
                                 objDebugHelper.DTGDebugMessage(strComponentName, Severity.Error, "Failed to get the value for UZA_ADJ_PROGRESS");
                             }
@@ -173,14 +173,14 @@ namespace FEX300PA
                 }
 
                 // objSvItems is null before SetAppletItemManagRef and after Cleanup. A
-                // notification in either state returns DTG_FAIL.
+                // notification in either state returns Failure.
                 if (objSvItems == null)
-                    return ViewResult.DTG_FAIL;
+                    return ViewResult.Failure;
 
                 DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objItem == null)
-                    return ViewResult.DTG_FAIL;                
+                    return ViewResult.Failure;                
 
                 switch (objItem.ItemName)
                 {
@@ -201,13 +201,13 @@ namespace FEX300PA
                         break;
                     default: break;
                 }
-                return ViewResult.DTG_OK;
+                return ViewResult.Success;
             }
             catch (Exception oEx)
                 {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, oEx.Message + oEx.StackTrace);
-                // Exceptions are logged, and the host still receives DTG_OK.
-                return ViewResult.DTG_OK;
+                // Exceptions are logged, and the host still receives Success.
+                return ViewResult.Success;
             }          
         }
 
@@ -237,12 +237,12 @@ namespace FEX300PA
 
                 //Register the DTG_SV items
                 if (!objSvItems.RegisterFDTItems())
-                    return ViewResult.DTG_FAIL;
+                    return ViewResult.Failure;
 
                 // The private release items are registered after the FDT items, so the SV item
                 // collection already exists.
-                if (RegisterObjectNames() != GeneralCodes.DTG_S_OK)
-                    return ViewResult.DTG_FAIL;
+                if (RegisterObjectNames() != GeneralCodes.OK)
+                    return ViewResult.Failure;
 
                 // RefreshUI sets control texts, so it must run on the UI thread. It also
                 // subscribes to UpdateAdjustSetValues, which starts the progress tracking.
@@ -250,12 +250,12 @@ namespace FEX300PA
                     BeginInvoke((MethodInvoker)RefreshUI);
                 else
                     RefreshUI();
-                return ViewResult.DTG_OK;
+                return ViewResult.Success;
             }
             catch (NullReferenceException nullException)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, nullException.Message + nullException.StackTrace);
-                return ViewResult.DTG_FAIL;
+                return ViewResult.Failure;
             }
         }
 
@@ -265,7 +265,7 @@ namespace FEX300PA
         /// <returns>Returns a ViewResult value - Success</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.DTG_OK;
+            return ViewResult.Success;
         }
         #endregion
 
@@ -357,7 +357,7 @@ namespace FEX300PA
                 // The form is started by its full type name, so that string must match the
                 // namespace and class name.
                 GeneralCodes eRet = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_SystemAdjust");
-                if (eRet != GeneralCodes.DTG_S_OK)
+                if (eRet != GeneralCodes.OK)
                     return false;
                 // The invoke ID is stored only after both registrations succeed. CloseActivex
                 // later relies on it.
@@ -421,7 +421,7 @@ namespace FEX300PA
         private void objAlwaysView_UpdateAdjustSetValues(object sender, UpdateAdjustSetValuesArgs e)
         {
             int intHandle = -1;
-            GeneralCodes eRet = GeneralCodes.DTG_E_FAIL;
+            GeneralCodes eRet = GeneralCodes.Failure;
 
             switch (e.currSequenceName)
             {
@@ -430,7 +430,7 @@ namespace FEX300PA
                     // NotifyChanged undoes it once progress reaches 100. The returned handle is
                     // not kept.
                     eRet = objAppManager.fncRegisterViewAtAppletItem("UZA_ADJ_PROGRESS", true, intViewHandle, ref intHandle, 0, 10);
-                    if(eRet != GeneralCodes.DTG_S_OK)
+                    if(eRet != GeneralCodes.OK)
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register UZA_ADJ_PROGRESS");
                     break;
             }
@@ -518,11 +518,11 @@ namespace FEX300PA
 
             if (blnSuccess)
             {
-                return GeneralCodes.DTG_S_OK;
+                return GeneralCodes.OK;
             }
             else
             {
-                // SetAppletItemManagRef accepts only DTG_S_OK, so DTG_S_FALSE makes it fail.
+                // SetAppletItemManagRef accepts only OK, so DTG_S_FALSE makes it fail.
                 return GeneralCodes.DTG_S_FALSE;
             }
         }
@@ -530,7 +530,7 @@ namespace FEX300PA
         private void btnAutoAdjust_Click(object sender, EventArgs e)
         {
             // CommunicationActive records whether the forced start sequence was accepted.
-            if(objAlwaysView.ForceSequence("StartUserAdjust") != GeneralCodes.DTG_S_OK)
+            if(objAlwaysView.ForceSequence("StartUserAdjust") != GeneralCodes.OK)
             {
                 objAlwaysView.CommunicationActive = false;
             }

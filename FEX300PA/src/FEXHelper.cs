@@ -53,18 +53,18 @@ namespace FEX300PA
             objAppletItemManager = objAlwaysView.GetIAppletItemManager;
             //Initialize Variables with default Values
             blnResult = false;
-            GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCodes = GeneralCodes.Failure;
             //Get Handle
             genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
             // The read only runs when the name resolves to a handle; otherwise the lookup's code
             // is returned as it stands.
-            if (genCodes == GeneralCodes.ERR_SUCCESS)
+            if (genCodes == GeneralCodes.OK)
             {
                 bool blnValue = false;
                 //Read Value
                 genCodes = objAppletItemManager.fncGetBoolean(intHandle, ref blnValue, shadow);
                 //if everything is fine put the value
-                if (genCodes == GeneralCodes.ERR_SUCCESS)
+                if (genCodes == GeneralCodes.OK)
                     blnResult = blnValue;
             }
             //return the genCodes
@@ -84,16 +84,16 @@ namespace FEX300PA
             objAppletItemManager = objAlwaysView.GetIAppletItemManager;
             //Initialize Variables with default Values
             fltResult = 0.0F;
-            GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCodes = GeneralCodes.Failure;
             //Get Handle
             genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
-            if (genCodes == GeneralCodes.ERR_SUCCESS)
+            if (genCodes == GeneralCodes.OK)
             {
                 //Read Value
                 float fltValue = 0.0F;
                 genCodes = objAppletItemManager.fncGetFloat(intHandle, ref fltValue, shadow);
                 //if everything is fine put the value
-                if (genCodes == GeneralCodes.ERR_SUCCESS)
+                if (genCodes == GeneralCodes.OK)
                     fltResult = fltValue;
             }
             //return the genCodes
@@ -113,16 +113,16 @@ namespace FEX300PA
             objAppletItemManager = objAlwaysView.GetIAppletItemManager;
             //Initialize Variables with default Values
             dblResult = 0.0;
-            GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCodes = GeneralCodes.Failure;
             //Get Handle
             genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
-            if (genCodes == GeneralCodes.ERR_SUCCESS)
+            if (genCodes == GeneralCodes.OK)
             {
                 //Read Value
                 double dblValue = 0.0;
                 genCodes = objAppletItemManager.fncGetUInt(intHandle, ref dblValue, shadow);
                 //if everything is fine put the value
-                if (genCodes == GeneralCodes.ERR_SUCCESS)
+                if (genCodes == GeneralCodes.OK)
                     dblResult = dblValue;
             }
             //return the genCodes
@@ -141,16 +141,16 @@ namespace FEX300PA
             objAppletItemManager = objAlwaysView.GetIAppletItemManager;
             //Initialize Variables with default Values
             strResult = String.Empty;
-            GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCodes = GeneralCodes.Failure;
             //Get Handle
             genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
-            if (genCodes == GeneralCodes.ERR_SUCCESS)
+            if (genCodes == GeneralCodes.OK)
             {
                 //Read Value
                 string strValue = String.Empty;
                 genCodes = objAppletItemManager.fncGetString(intHandle, ref strValue, shadow);
                 //if everything is fine put the value
-                if (genCodes == GeneralCodes.ERR_SUCCESS)
+                if (genCodes == GeneralCodes.OK)
                     strResult = strValue;
             }
             //return the genCodes
@@ -170,10 +170,10 @@ namespace FEX300PA
             objAppletItemManager = objAlwaysView.GetIAppletItemManager;
             // Unlike the other readers, the array is passed by ref and not reset, so on failure
             // the caller's array keeps whatever it held before.
-            GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCodes = GeneralCodes.Failure;
             //Get Handle
             genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
-            if (genCodes == GeneralCodes.ERR_SUCCESS)
+            if (genCodes == GeneralCodes.OK)
             {              
                 genCodes = objAppletItemManager.fncGetOctets(intHandle, ref arrintResult, shadow);
             }
@@ -190,19 +190,19 @@ namespace FEX300PA
         internal static GeneralCodes PutItemValue(string strObjectName, object value, DataType dtType)
         {
             // Conversion errors such as a non-numeric string for FLOAT are caught below and
-            // reported as ERR_FAIL instead of being thrown.
+            // reported as Failure instead of being thrown.
             try
             {
                 int intHandle = -1;
                 objAppletItemManager = objAlwaysView.GetIAppletItemManager;
                 //Initialize Variables with default Values
-                GeneralCodes genCodes = GeneralCodes.ERR_FAIL;
+                GeneralCodes genCodes = GeneralCodes.Failure;
                 //Get Handle
                 genCodes = objAppletItemManager.GetItemHandle(strObjectName, out intHandle);
-                if (genCodes == GeneralCodes.ERR_SUCCESS)
+                if (genCodes == GeneralCodes.OK)
                 {
                     // Any data type not listed writes nothing and returns the handle lookup's
-                    // code, ERR_SUCCESS.
+                    // code, OK.
                     switch (dtType)
                     {
                         case DataType.BOOL:
@@ -232,7 +232,7 @@ namespace FEX300PA
             {
                 DebugTrace.LogError("FEXHelper", "Exception Occured in PutItemValue :" + ex.Message);
                 DebugTrace.LogError("FEXHelper", "Stack Trace :" + ex.StackTrace);
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
         }
 
@@ -427,7 +427,7 @@ namespace FEX300PA
             {
                 // A node without the expected parent or Tag is reported at debug level and yields
                 // an empty string.
-                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Debug, ex.Message + ex.StackTrace);
+                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Information, ex.Message + ex.StackTrace);
                 return string.Empty;
             }
         }
@@ -487,7 +487,7 @@ namespace FEX300PA
             }
             catch (NullReferenceException ex)
             {
-                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Debug, ex.Message + ex.StackTrace);
+                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Information, ex.Message + ex.StackTrace);
                 return false;
             }
         }
@@ -498,12 +498,12 @@ namespace FEX300PA
         /// <param name="objAppManager"></param>
         internal static void Print(IAppletItemManager objAppManager)
         {
-            GeneralCodes genCode = GeneralCodes.ERR_FAIL;
+            GeneralCodes genCode = GeneralCodes.Failure;
             IView objView = new DTMPrintView();
             // The view is shown only when the manager accepts its registration; a failed
             // registration is dropped silently.
             genCode = objAppManager.fncRegisterView(objView);
-            if (genCode == GeneralCodes.ERR_SUCCESS)
+            if (genCode == GeneralCodes.OK)
             {
                 objView.Show();
             }

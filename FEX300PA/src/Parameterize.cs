@@ -84,17 +84,17 @@ namespace FEX300PA
 
         ViewResult IView.Destroy()
         {
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace FEX300PA
             {
                 if ((lStateInfo & 0x0010) > 0)
                 {
-                    return ViewResult.FDI_VR_OK;
+                    return ViewResult.Success;
                 }
                 DTGSVItem objSvItem = objSvItems == null ? null : objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objSvItem == null)
                 {
-                    return ViewResult.FDI_VR_NOT_OK;
+                    return ViewResult.Failure;
                 }
                 if (objSvItem.ItemName == "&&private&&UserLevel" || objSvItem.ItemName == "&&private_Fdt&&Locked")
                 {
@@ -121,12 +121,12 @@ namespace FEX300PA
                     else
                         CheckAccess();
                 }
-                return ViewResult.FDI_VR_OK;
+                return ViewResult.Success;
             }
             catch (Exception e)
             {
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, e.Message + e.StackTrace);
-                return ViewResult.FDI_VR_OK;
+                return ViewResult.Success;
             }
         }
 
@@ -138,7 +138,7 @@ namespace FEX300PA
             objAppletItemManager = clsAppletItemManager;
             objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
             objDlg = Dlg.GetInstance;
-            return objSvItems.RegisterFDTItems() ? ViewResult.FDI_VR_OK : ViewResult.FDI_VR_NOT_OK;
+            return objSvItems.RegisterFDTItems() ? ViewResult.Success : ViewResult.Failure;
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace FEX300PA
                 //Registers the form to the startformbyref method
                 enmErrorCode = objAppletItemManager.fncStartFormbyRef(ref objIView, "FEX300PA.Parameterize");
                 //If errorcode is other than OK, the item was not registered properly
-                if (enmErrorCode != GeneralCodes.NVbOk)
+                if (enmErrorCode != GeneralCodes.OK)
                     return false;
                 strInvokeID = invokeId;
                 FEXHelper.objSvItems = objSvItems;
@@ -317,7 +317,7 @@ namespace FEX300PA
             if (objPage == null)
                 return;
             objAppletItemManager.fncRegisterView(objPage);
-            if (objAppletItemManager.fncStartFormbyRef(ref objPage, objPage.GetType().FullName) != GeneralCodes.NVbOk)
+            if (objAppletItemManager.fncStartFormbyRef(ref objPage, objPage.GetType().FullName) != GeneralCodes.OK)
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "Failed to start " + objPage.GetType().Name);
             string[] arrstrFrameItems;
             if (dicFrameItems.TryGetValue(objPage.GetType(), out arrstrFrameItems))

@@ -52,26 +52,26 @@ namespace FEX300PA
                 // reading the item or touching the UI.
                 if ((lStateInfo & 0x10) > 0)
                 {
-                    return ViewResult.ResultNormal;
+                    return ViewResult.Success;
                 }
                 // objSvItems is created in SetAppletItemManagRef, so notifications that arrive
                 // before that call are reported as errors.
                 if (this.objSvItems == null)
                 {
                     DebugTrace.LogError(this.strComponentName, "Failed to retrieve any items using DTGSVItems ");
-                    return ViewResult.ResultError;
+                    return ViewResult.Failure;
                 }
                 DTGSVItem itemByHandle = this.objSvItems.GetItemByHandle(lAppletItemHandle);
                 object itemCurrentValue = this.objSvItems.GetItemCurrentValue(itemByHandle);
                 string itemName = itemByHandle.ItemName;
-                // Item names not listed here are ignored and still return ResultNormal.
+                // Item names not listed here are ignored and still return Success.
                 switch (itemName)
                 {
                     case "&&private&&Connect":
                     {
                         int connectState = 0;
                         this.objSvItems.GetItemCurrentUIntValue("&&private&&Connect", ref connectState);
-                        if (((ConnectState)connectState) == ConnectState.CS_CONNECTED)
+                        if (((ConnectState)connectState) == ConnectState.Connected)
                         {
                             // The handler may be called off the UI thread, so each UI update is
                             // marshalled with BeginInvoke. BeginInvoke does not wait, so the
@@ -170,12 +170,12 @@ namespace FEX300PA
                         break;
                     }
                 }
-                return ViewResult.ResultNormal;
+                return ViewResult.Success;
             }
             catch (Exception exception)
             {
                 DebugTrace.LogError(this.strComponentName, "Exception:" + exception.Message + exception.StackTrace);
-                return ViewResult.ResultNormal;
+                return ViewResult.Success;
             }
         }
 
@@ -192,19 +192,19 @@ namespace FEX300PA
                 // connecting.
                 if (this.objSvItems.Register(DataTypeId.VT_UINT32, "&&private&&Connect", false, DTGSVItemType.SVD) == null)
                 {
-                    return ViewResult.ResultError;
+                    return ViewResult.Failure;
                 }
                 if (this.objSvItems.Register(DataTypeId.VT_UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.SVD) == null)
                 {
-                    return ViewResult.ResultError;
+                    return ViewResult.Failure;
                 }
                 if (this.objSvItems.Register(DataTypeId.VT_UINT32, "VOLUME_FLOW_UNITS", false, DTGSVItemType.SVD) == null)
                 {
-                    return ViewResult.ResultError;
+                    return ViewResult.Failure;
                 }
                 if (this.objSvItems.Register(DataTypeId.VT_STRING, "VOLUME_FLOW_CUSTOM_UNIT_STRING", false, DTGSVItemType.SVD) == null)
                 {
-                    return ViewResult.ResultError;
+                    return ViewResult.Failure;
                 }
             }
             catch (NullReferenceException exception)
@@ -214,10 +214,10 @@ namespace FEX300PA
                 {
                     this.objDlg = Dlg.GetInstance;
                 }
-                this.objDlg.DTGErrorMsg(this.strComponentName, SeverityLevel.SEV_MESSAGE, exception.Message + exception.StackTrace);
-                return ViewResult.ResultError;
+                this.objDlg.DTGErrorMsg(this.strComponentName, SeverityLevel.Information, exception.Message + exception.StackTrace);
+                return ViewResult.Failure;
             }
-            return ViewResult.ResultNormal;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Show()

@@ -70,7 +70,7 @@ namespace FEX300PA {
         switch (e.currSequenceName) {
         case "SEQStartGroundingCheck":
             fncRegViewErrorCode = this.objAppletItemManager.fncRegisterViewAtAppletItem("GROUND_CHECK_PROGRESS", true, intViewHandle, ref intGroundingCheckHandle, 0, 10);
-            if(fncRegViewErrorCode != GeneralCodes.fncRetcOK) {
+            if(fncRegViewErrorCode != GeneralCodes.OK) {
                 this.objDTGDebuggerHelper.DTGTraceMessage(this.strComponentName, Severity.Error, "Failed to register GROUND_CHECK_PROGRESS");
             }
             break;

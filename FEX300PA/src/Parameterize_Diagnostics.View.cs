@@ -132,17 +132,17 @@ namespace FEX300PA
         /// </summary>
         ViewResult IView.Destroy()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace FEX300PA
             try
             {
                 if (objAppletItemManager == null || objSvItems == null)
-                    return ViewResult.E_FAIL;
+                    return ViewResult.Failure;
 
                 if ((lStateInfo & 8) == 0 && (lStateInfo & 16) == 0)
                 {
@@ -163,7 +163,7 @@ namespace FEX300PA
                     if (objAppletItemManager.GetItemName(lAppletItemHandle, out strItemName) != GeneralCodes.OK)
                     {
                         objDTGDebuggerHelper.DTGDebugMessage(strComponentName, Severity.Error, "Failed to get the item");
-                        return ViewResult.E_FAIL;
+                        return ViewResult.Failure;
                     }
                     if (strItemName == "GROUND_CHECK_PROGRESS")
                     {
@@ -171,7 +171,7 @@ namespace FEX300PA
                         if (objAppletItemManager.GetUInt(lAppletItemHandle, ref intProgress, true) != GeneralCodes.OK)
                         {
                             objDTGDebuggerHelper.DTGDebugMessage(strComponentName, Severity.Error, "Failed to get the value for GROUND_CHECK_PROGRESS");
-                            return ViewResult.E_FAIL;
+                            return ViewResult.Failure;
                         }
                         if (intProgress >= 100)
                         {
@@ -189,13 +189,13 @@ namespace FEX300PA
                             BeginInvoke(UpdateProgress);
                         else
                             UpdateProgress();
-                        return ViewResult.E_SUCCESS;
+                        return ViewResult.Success;
                     }
                 }
 
                 DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objItem == null)
-                    return ViewResult.E_FAIL;
+                    return ViewResult.Failure;
 
                 MethodInvoker CallMethodUI = null;
                 int intValue = 0;
@@ -259,19 +259,19 @@ namespace FEX300PA
                     else
                         CallMethodUI();
                 }
-                return ViewResult.E_SUCCESS;
+                return ViewResult.Success;
             }
             catch (Exception ex)
             {
                 // Exceptions are only traced, and the call still reports success.
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.E_SUCCESS;
+                return ViewResult.Success;
             }
         }
 
         /// <summary>
         /// Keeps the manager and the view handle and registers the items the business rules read.
-        /// Every registration is attempted; any failure makes the call return E_FAIL.
+        /// Every registration is attempted; any failure makes the call return Failure.
         /// </summary>
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
@@ -302,12 +302,12 @@ namespace FEX300PA
                     }
                 }
                 blnInitialized = blnRetVal;
-                return blnRetVal ? ViewResult.E_SUCCESS : ViewResult.E_FAIL;
+                return blnRetVal ? ViewResult.Success : ViewResult.Failure;
             }
             catch (NullReferenceException ex)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.E_FAIL;
+                return ViewResult.Failure;
             }
         }
 

@@ -390,17 +390,17 @@ namespace FEX300PA
             {
                 variable = strCurveName + i.ToString();
 
-                DRAVEVIO.DTM500.Library.GeneralCodes error = DRAVEVIO.DTM500.Library.GeneralCodes.ab_c_AppItemMgr_GeneralCodes_EnumuiFailure;
+                DRAVEVIO.DTM500.Library.GeneralCodes error = DRAVEVIO.DTM500.Library.GeneralCodes.Failure;
 
                 error = objAppletItemManager.GetItemHandle(variable, out headerhanle);
 
-                if (error != DRAVEVIO.DTM500.Library.GeneralCodes.ab_c_AppItemMgr_GeneralCodes_EnumSuccess)
+                if (error != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.Error, "Failed to get the Item Handle for " + strCurveName);
                 else
                 {
                     error = objAppletItemManager.GetUInt(headerhanle, ref datapoints, false);
 
-                    if (error != DRAVEVIO.DTM500.Library.GeneralCodes.ab_c_AppItemMgr_GeneralCodes_EnumSuccess)
+                    if (error != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                         objDTGDebuggerHelper.DTGDebugMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.Error, "Failed to update the value for " + strCurveName);
                 }
                 // The point is drawn even when a read failed, using the last value read, or -1 if
@@ -432,7 +432,7 @@ namespace FEX300PA
             {
                 System.Text.StringBuilder strTrendFilter = new System.Text.StringBuilder();
 
-                DRAVEVIO.DTM500.Library.GeneralCodes returnval = DRAVEVIO.DTM500.Library.GeneralCodes.ab_c_AppItemMgr_GeneralCodes_EnumSuccess;
+                DRAVEVIO.DTM500.Library.GeneralCodes returnval = DRAVEVIO.DTM500.Library.GeneralCodes.OK;
 
                 // Zero slots are skipped, and each kept value ends with a semicolon, for example
                 // slots {1, 0, 3} give "1;3;".
@@ -446,7 +446,7 @@ namespace FEX300PA
                 // when the handle lookup or the write fails.
                 dtgTrend2.UnRegister();
                 returnval = objAppletItemManager.GetItemHandle("TREND_FILTER", out intItmHdl);
-                if (returnval == DRAVEVIO.DTM500.Library.GeneralCodes.ab_c_AppItemMgr_GeneralCodes_EnumSuccess)
+                if (returnval == DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                     returnval = objAppletItemManager.PutStringValue(intItmHdl, strTrendFilter.ToString(), false);
                 dtgTrend2.Register(objAppletItemManager, objResource);
             }

@@ -78,16 +78,16 @@ namespace FEX300PA
         /// </summary>
         ViewResult IView.Destroy()
         {
-            return ViewResult.No_Error;
+            return ViewResult.Success;
         }
         ViewResult IView.Hide()
         {
-            return ViewResult.No_Error;
+            return ViewResult.Success;
         }
 
         /// <summary>
         /// Items flagged with bit 16 are skipped before any lookup. Any exception during handling
-        /// is traced, and the result is still No_Error. Error is returned only when there is no
+        /// is traced, and the result is still Success. Failure is returned only when there is no
         /// item set or the handle is unknown.
         /// </summary>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -96,16 +96,16 @@ namespace FEX300PA
             {
                 //ignore all item should not read
                 if ((lStateInfo & 16) > 0)
-                    return ViewResult.No_Error;
+                    return ViewResult.Success;
 
                 // Until SetAppletItemManagRef has run there is no item set, so every notification
                 // reports Error.
                 if (objSvItems == null)
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
 
                 DTGSVItem objSvItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objSvItem == null)
-                    return ViewResult.Error;
+                    return ViewResult.Failure;
 
                 object objValue = objSvItems.GetItemCurrentValue(objSvItem);
 
@@ -192,7 +192,7 @@ namespace FEX300PA
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
             }
-            return ViewResult.No_Error;
+            return ViewResult.Success;
         }
 
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
@@ -202,20 +202,20 @@ namespace FEX300PA
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
                 // objSvItems is replaced before registering, so it stays set even when this
                 // returns Error.
-                return RegisterObjectNames() != GeneralCodes.FALSE ? ViewResult.No_Error : ViewResult.Error;
+                return RegisterObjectNames() != GeneralCodes.Failure ? ViewResult.Success : ViewResult.Failure;
             }
             catch (NullReferenceException ex)
             {
                 // Only NullReferenceException is caught here. Any other exception from
                 // construction or registration reaches the caller.
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.Error;
+                return ViewResult.Failure;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.No_Error;
+            return ViewResult.Success;
         }
 
         #endregion
@@ -358,7 +358,7 @@ namespace FEX300PA
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private_Fdt&&Locked");
                 blnResult &= false;
             }
-            return blnResult == true ? GeneralCodes.TRUE : GeneralCodes.FALSE;
+            return blnResult == true ? GeneralCodes.OK : GeneralCodes.Failure;
         }
 
 

@@ -314,7 +314,7 @@ namespace FEX300PA
                 // errors.
                 if (objDlg == null)
                     objDlg = DRAVEVIO.DTM500.Library.Dlg.GetInstance;
-                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.enumError, message.Message + message.StackTrace);
+                objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Error, message.Message + message.StackTrace);
                 return (DRAVEVIO.DTM500.Library.ViewResult)ApplicationVDI.EV_RESULT.EV_ERR_GENERAL;
             }
         }

@@ -58,12 +58,12 @@ namespace FEX300PA
 
         ViewResult IView.Destroy()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -84,7 +84,7 @@ namespace FEX300PA
                     if (enmRetCode != GeneralCodes.OK)//Failed
                     {
                         objDTGDebuggerHelper.DTGDebugMessage(strComponentName, Severity.Info, "Failed to get the item");
-                        enmRetValue = ViewResult.E_FAIL;
+                        enmRetValue = ViewResult.Failure;
                         return enmRetValue;
                     }
                     int intValue = 0;
@@ -105,21 +105,21 @@ namespace FEX300PA
                 // A state of exactly 0 or 16 ends here, before any objSvItems lookup.
                 if (lStateInfo == 0 || lStateInfo == 16)
                 {
-                    enmRetValue = ViewResult.E_FAIL;
+                    enmRetValue = ViewResult.Failure;
                     return enmRetValue;
                 }
                 // objSvItems is created in SetAppletItemManagRef, so notifications before that
-                // call return E_FAIL here.
+                // call return Failure here.
                 if (objSvItems == null)
                 {
-                    enmRetValue = ViewResult.E_FAIL;
+                    enmRetValue = ViewResult.Failure;
                     return enmRetValue;
                 }
                 DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objItem == null)
                 {
-                    enmRetValue = ViewResult.E_FAIL;
+                    enmRetValue = ViewResult.Failure;
                     return enmRetValue;
                 }
 
@@ -188,13 +188,13 @@ namespace FEX300PA
                         }
                         break;
                 }
-                enmRetValue = ViewResult.E_SUCCESS;
+                enmRetValue = ViewResult.Success;
             }
             catch (Exception e)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, e.Message + e.StackTrace);
                 // Exceptions are only traced, and the call still reports success.
-                enmRetValue = ViewResult.E_SUCCESS;
+                enmRetValue = ViewResult.Success;
             }
             return enmRetValue;
         }
@@ -209,7 +209,7 @@ namespace FEX300PA
                 objAppManager = clsAppletItemManager;
 
                 // Every registration is attempted even after one fails. Any single failure makes
-                // the whole call return E_FAIL.
+                // the whole call return Failure.
                 bool blnRetVal = true; 
                
                 string strItemName = "&&private_Fdt&&Locked";
@@ -249,24 +249,24 @@ namespace FEX300PA
 
                 if (blnRetVal)
                 {
-                    return ViewResult.E_SUCCESS;
+                    return ViewResult.Success;
                 }
                 else
                 {
-                    return ViewResult.E_FAIL;
+                    return ViewResult.Failure;
                 }
             }
             catch (NullReferenceException exp)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, exp.Message + exp.StackTrace);
-                return ViewResult.E_FAIL;
+                return ViewResult.Failure;
             }
 
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.E_SUCCESS;
+            return ViewResult.Success;
         }
 
         #endregion

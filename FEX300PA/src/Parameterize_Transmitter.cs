@@ -72,17 +72,17 @@ namespace FEX300PA
         /// </summary>
         ViewResult IView.Destroy()
         {
-            return ViewResult.Ok;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.Ok;
+            return ViewResult.Success;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            return ViewResult.Ok;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -98,22 +98,22 @@ namespace FEX300PA
                 // objAppManager holds the new manager while objSvItems keeps its previous value.
                 objAppManager = clsAppletItemManager;
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                return ViewResult.Ok;
+                return ViewResult.Success;
             }
             catch (NullReferenceException ex)
             {
                 // The dialog singleton is fetched only on the first error and reused afterwards.
                 if (objDlg == null) objDlg = Dlg.GetInstance;
-                // Logged at Information level even though the host is told ViewResult.Errors.
+                // Logged at Information level even though the host is told ViewResult.Failure.
                 objDlg.DTGErrorMsg(strComponentName, SeverityLevel.Information,
                     ex.Message + ex.StackTrace);
-                return ViewResult.Errors;
+                return ViewResult.Failure;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.Ok;
+            return ViewResult.Success;
         }
         #endregion
 

@@ -17,7 +17,7 @@ namespace FEX300PA
         /// </summary>
         private void SetCondensedStatus()
         {
-            if (objAlwaysView.UserLevel == SV4USER.OPERATOR_SV4 || objAlwaysView.UserLevel == SV4USER.MAINTENANCE_SV4)
+            if (objAlwaysView.UserLevel == SV4USER.User || objAlwaysView.UserLevel == SV4USER.Maintenance)
             {
                 objRegUnReg = dtgLcuAnalogInput1;
                 // The object name is changed only while the control is unregistered, and Register
@@ -164,7 +164,7 @@ namespace FEX300PA
 
         private void dtgHeaderBar1_PrintButtonClick(object sender, EventArgs e)
         {
-            GeneralCodes enmErrorCode = GeneralCodes.UNKNOWN_RETURN_CODE;
+            GeneralCodes enmErrorCode = GeneralCodes.Failure;
             IView objView = new DTMPrintView();
             // The print view is shown only after registration returns OK; on any other code
             // nothing is shown and no message appears.

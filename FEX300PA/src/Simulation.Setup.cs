@@ -366,7 +366,7 @@ namespace FEX300PA
             {
                 // Only a NullReferenceException is caught and traced. Any other exception from the
                 // commit or the sequence start reaches the caller.
-                objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+                objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
             }
         }
 
@@ -375,11 +375,11 @@ namespace FEX300PA
         /// </summary>
         private void CloseOnError(Exception ex, string messageID)
         {
-            objDlg.DTGErrorMsg(COMPONENT_NAME, SeverityLevel.FDTMsgOk, objAlwaysView.LoadResString(messageID));
+            objDlg.DTGErrorMsg(COMPONENT_NAME, SeverityLevel.Information, objAlwaysView.LoadResString(messageID));
             // This reuses the Cancel button handler to close the page after the error dialog. Its
             // sender and args are placeholders.
             dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
-            objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+            objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
         }
 
         //handling menu options
@@ -437,7 +437,7 @@ namespace FEX300PA
             }
             catch (NullReferenceException ex)
             {
-                objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+                objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
             }
             finally
             {
@@ -651,7 +651,7 @@ namespace FEX300PA
                 // enmErrorCode holds only the last Register result, so a failure in an earlier
                 // step is not seen by this check.
                 if ((int)enmErrorCode != 0)
-                    objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.SEVERITY_ERROR, "Error in SetExpandedStatus");
+                    objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "Error in SetExpandedStatus");
             }
 
         }

@@ -225,7 +225,7 @@ namespace FEX300PA
             {
                 objSvItems.Dispose();
             }
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace FEX300PA
         /// <returns>Returns Result of the Hide method</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
         #endregion IDisposable Management
@@ -259,18 +259,18 @@ namespace FEX300PA
                 // success, so no item lookup or GUI update happens for it.
                 if ((lStateInfo & 0x0010) > 0)
                 {
-                    return ViewResult.FDI_VR_OK;
+                    return ViewResult.Success;
                 }
                 if (objSvItems == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "Failed to retrieve any items using DTGSVItems ");
-                    return ViewResult.FDI_VR_NOT_OK;
+                    return ViewResult.Failure;
                 }
 
                 DTGSVItem objSvItem = objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objSvItem == null)
                 {
-                    return ViewResult.FDI_VR_NOT_OK;
+                    return ViewResult.Failure;
                 }
 
                 object objValue = objSvItems.GetItemCurrentValue(objSvItem);
@@ -303,7 +303,7 @@ namespace FEX300PA
                         enmUserLevel = (SV4USER)(Int32)dblUserLevel;
                         // Service and protected users count as the editing level, the same rule
                         // that CheckAccess applies.
-                        if (enmUserLevel == SV4USER.SV4USER_SERVICE || enmUserLevel == SV4USER.SV4USER_PROTECTED)
+                        if (enmUserLevel == SV4USER.Service || enmUserLevel == SV4USER.SV4USER_PROTECTED)
                             blnUserlevel = true;
                         else
                             blnUserlevel = false;
@@ -351,14 +351,14 @@ namespace FEX300PA
 
 
                 }
-                return ViewResult.FDI_VR_OK;
+                return ViewResult.Success;
             }
             catch (Exception e)
             {
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, e.Message + e.StackTrace);
                 // Exceptions are traced and OK is still returned, so a failure in a handler never
                 // reaches the caller as an error.
-                return ViewResult.FDI_VR_OK;
+                return ViewResult.Success;
             }
         }
 
@@ -385,7 +385,7 @@ namespace FEX300PA
                 // Register all items
                 if (!objSvItems.RegisterFDTItems())
                 {
-                    return ViewResult.FDI_VR_NOT_OK;
+                    return ViewResult.Failure;
                 }
                 //Registration of private applet items
                 if (objSvItems.Register(DataTypeId.Int32, "&&private&&Connect", false, DTGSVItemType.ReadOnly) == null)
@@ -449,14 +449,14 @@ namespace FEX300PA
                 // If any item is failed return false
                 if (blnRet)
                 {
-                    return ViewResult.FDI_VR_OK;
+                    return ViewResult.Success;
                 }
-                return ViewResult.FDI_VR_NOT_OK;
+                return ViewResult.Failure;
             }
             catch (NullReferenceException ne)
             {
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, ne.Message + ne.StackTrace);
-                return ViewResult.FDI_VR_NOT_OK;
+                return ViewResult.Failure;
             }
         }
 
@@ -489,7 +489,7 @@ namespace FEX300PA
         /// <returns>Result of the Show method</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.FDI_VR_OK;
+            return ViewResult.Success;
         }
 
 
@@ -531,7 +531,7 @@ namespace FEX300PA
                 //Registers the form to the startformbyref method
                 enmErrorCode = objAppletItemManager.fncStartFormbyRef(ref objIView, "FEX300PA.Simulation");
                 //If errorcode is other than OK, the item was not registered properly
-                if (enmErrorCode != GeneralCodes.NVbOk)
+                if (enmErrorCode != GeneralCodes.OK)
                     return false;
                 // The invoke ID is kept for CloseActivex when the release notification arrives.
                 strInvokeID = invokeId;
@@ -613,7 +613,7 @@ namespace FEX300PA
             //Read whether the expanded status is supported, otherwise the condensed status is used
             GeneralCodes rc = FEXHelper.GetItemBooleanValue("&&private&&PROFIBUSExpandedStatus", false, out blnExpandedStatus);
 
-            if (rc == GeneralCodes.NVbOk)
+            if (rc == GeneralCodes.OK)
             {
                 if (blnExpandedStatus)
                     SetExpandedStatus();
@@ -644,7 +644,7 @@ namespace FEX300PA
             // Editing is allowed only for service or protected users while FDT is not locked; in
             // every other case just button 4 stays visible and the simulation checkbox is
             // disabled.
-            if (objAlwaysView.GetFDTLockStatus || (objAlwaysView.UserLevel != SV4USER.SV4USER_SERVICE && objAlwaysView.UserLevel != SV4USER.SV4USER_PROTECTED))
+            if (objAlwaysView.GetFDTLockStatus || (objAlwaysView.UserLevel != SV4USER.Service && objAlwaysView.UserLevel != SV4USER.SV4USER_PROTECTED))
             {
                 dtgButtonControl1.ShowButton1 = false;
                 dtgButtonControl1.ShowButton2 = false;
@@ -673,7 +673,7 @@ namespace FEX300PA
             double dblSimOnOff = 0, dblTargetMode = 0;
             //Flag to check if simulation is on
             bool blnSimOn = false;
-            GeneralCodes retCode = GeneralCodes.NVbOk;
+            GeneralCodes retCode = GeneralCodes.OK;
             //Read simulation mode and target modes of the function blocks
             retCode = FEXHelper.GetItemUIntValue("SIMULATION_MODE", true, out dblSimOnOff);
             // Any non-zero simulation mode counts as on, e.g. 6 or 8 as written by
@@ -720,7 +720,7 @@ namespace FEX300PA
                 return true;
             // Only the return code of the last read, the AO target mode, is checked here; earlier
             // read failures are not reported.
-            if ((retCode != GeneralCodes.NVbOk))
+            if ((retCode != GeneralCodes.OK))
                 objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "Error in CheckIfSimulationOn");
             // The result is true whenever the simulation mode is non-zero, whatever the target
             // modes read, so the block checks above only decide where the method returns.

@@ -149,21 +149,21 @@ namespace DRAVEVIO.DTM500.Library
             catch (Exception ex)
             {
                 DebugTrace.LogError("AppletItemManager", "Cannot write " + objItem.Name + ": " + ex.Message);
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             if (blnShadow)
             {
                 objDevice.Write(objItem.Name, objStored);
-                return GeneralCodes.SUCCESS;
+                return GeneralCodes.OK;
             }
             if (Device.AreEqual(objItem.objValue, objStored))
             {
-                return GeneralCodes.SUCCESS;
+                return GeneralCodes.OK;
             }
             objItem.objOldValue = objItem.objValue;
             objItem.objValue = objStored;
             Notify(objItem, false);
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 objItem.lstListeners.Add(new ItemListener { intViewHandle = intViewHandle, blnShadow = blnShadow });
             }
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         internal void RemoveListener(AppletItem objItem, int intViewHandle, bool blnShadow)
@@ -279,7 +279,7 @@ namespace DRAVEVIO.DTM500.Library
             if (!IsConnected)
             {
                 DebugTrace.LogError("AppletItemManager", "Sequence " + strName + " refused: not connected");
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             if (!hshRunningSequences.Add(strName))
             {
@@ -317,7 +317,7 @@ namespace DRAVEVIO.DTM500.Library
                 }
                 SetSequenceState(objState, Sequence.SEQ_INACTIVE);
                 DebugTrace.LogError("AppletItemManager", "Sequence " + strName + " done");
-                return GeneralCodes.SUCCESS;
+                return GeneralCodes.OK;
             }
             finally
             {
@@ -501,7 +501,7 @@ namespace DRAVEVIO.DTM500.Library
                 return GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST;
             }
             p1 = GetAsString(objItem, p2);
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         public GeneralCodes fncGetUInt(int p0, ref double p1, bool p2)
@@ -543,7 +543,7 @@ namespace DRAVEVIO.DTM500.Library
             }
             catch (FormatException)
             {
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             return SetValue(objItem, objValue, false);
         }
@@ -551,7 +551,7 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes fncRegisterView(IView p0)
         {
             int intHandle = RegisterView(p0);
-            return p0.SetAppletItemManagRef(intHandle, this) == ViewResult.Success ? GeneralCodes.SUCCESS : GeneralCodes.ERR_FAIL;
+            return p0.SetAppletItemManagRef(intHandle, this) == ViewResult.Success ? GeneralCodes.OK : GeneralCodes.Failure;
         }
 
         public GeneralCodes fncRegisterViewAtAppletItem(string p0, bool p1, int p2, ref int p3, int p4, int p5)
@@ -573,10 +573,10 @@ namespace DRAVEVIO.DTM500.Library
             IView objView = p0;
             if (objView == null || !dicViews.Values.Any(objV => ReferenceEquals(objV, objView)))
             {
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             objView.Show();
-            return GeneralCodes.NVbOk;
+            return GeneralCodes.OK;
         }
 
         public void fncUnRegisterViewAtAppletItem(int p0, int p1, bool p2)
@@ -593,14 +593,14 @@ namespace DRAVEVIO.DTM500.Library
         {
             AppletItem objItem = GetItem(p0);
             p1 = objItem == null ? -1 : objItem.intHandle;
-            return objItem == null ? GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST : GeneralCodes.SUCCESS;
+            return objItem == null ? GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST : GeneralCodes.OK;
         }
 
         public GeneralCodes GetItemName(int p0, out string p1)
         {
             AppletItem objItem = GetItem(p0);
             p1 = objItem == null ? string.Empty : objItem.Name;
-            return objItem == null ? GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST : GeneralCodes.SUCCESS;
+            return objItem == null ? GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST : GeneralCodes.OK;
         }
 
         public GeneralCodes GetUInt(int p0, ref int p1, bool p2)
@@ -647,7 +647,7 @@ namespace DRAVEVIO.DTM500.Library
             if (objItem != null && (dblValue < Limit(objItem.objDefinition.strMin, double.MinValue) || dblValue > Limit(objItem.objDefinition.strMax, double.MaxValue)))
             {
                 DebugTrace.LogError("AppletItemManager", objItem.Name + " = " + dblValue.ToString(CultureInfo.InvariantCulture) + " is out of its limits");
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             return SetValue(objItem, dblValue, blnShadow);
         }
@@ -679,12 +679,12 @@ namespace DRAVEVIO.DTM500.Library
             try
             {
                 objResult = (T)Device.Convert(typeof(T), GetValue(objItem, blnShadow));
-                return GeneralCodes.SUCCESS;
+                return GeneralCodes.OK;
             }
             catch (Exception ex)
             {
                 DebugTrace.LogError("AppletItemManager", "Cannot read " + objItem.Name + " as " + typeof(T).Name + ": " + ex.Message);
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
         }
 

@@ -66,7 +66,7 @@ namespace DRAVEVIO.DTM500.Library
             objManager = objAppletItemManager as AppletItemManager;
             if (objManager == null)
             {
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             }
             objResource = objRes;
             blnOnline = blnOnlineValue;
@@ -79,7 +79,7 @@ namespace DRAVEVIO.DTM500.Library
                 DebugTrace.LogError("DataControls", objOwner.Name + ": no item " + strItem);
                 return GeneralCodes.GC_OBJECT_NAME_DOESNOT_EXIST;
             }
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         internal void Unbind()
@@ -209,7 +209,7 @@ namespace DRAVEVIO.DTM500.Library
         internal void Write(object objValue)
         {
             string strOld = objManager.GetAsString(objItem, false);
-            if (objManager.SetValue(objItem, objValue, false) == GeneralCodes.SUCCESS && objResource != null && strOld != objManager.GetAsString(objItem, false))
+            if (objManager.SetValue(objItem, objValue, false) == GeneralCodes.OK && objResource != null && strOld != objManager.GetAsString(objItem, false))
             {
                 objResource.PerformAuditTrailVariableEvent(objItem.Name, strOld, objManager.GetAsString(objItem, false));
             }
@@ -315,7 +315,7 @@ namespace DRAVEVIO.DTM500.Library
             RegisterStatusUnit = false;
             strEdit = null;
             ShowState();
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         #endregion
@@ -643,7 +643,7 @@ namespace DRAVEVIO.DTM500.Library
             RegisterStatusCombo = false;
             RegisterStatusUnit = false;
             intEdit = null;
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         #endregion
@@ -841,7 +841,7 @@ namespace DRAVEVIO.DTM500.Library
             objBinding.Unbind();
             RegisterStatus = false;
             blnEdit = null;
-            return GeneralCodes.SUCCESS;
+            return GeneralCodes.OK;
         }
 
         #endregion
@@ -963,11 +963,11 @@ namespace DRAVEVIO.DTM500.Library
             {
                 Collect(Parent.Controls);
             }
-            GeneralCodes enmResult = GeneralCodes.SUCCESS;
+            GeneralCodes enmResult = GeneralCodes.OK;
             foreach (IDataControl objControl in lstControls)
             {
                 GeneralCodes enmCode = objControl.Register(appletItemManager, resource);
-                enmResult = enmCode == GeneralCodes.SUCCESS ? enmResult : enmCode;
+                enmResult = enmCode == GeneralCodes.OK ? enmResult : enmCode;
             }
             RegisterStatus = true;
             return enmResult;

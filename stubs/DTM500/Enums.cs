@@ -1,34 +1,23 @@
-// Stand-in for the DTM500 framework's enumerations. The views spell one value several ways:
-// each spelling is given the value that its callers' logic implies.
+// Stand-in for the DTM500 framework's enumerations, with the values that their callers' logic implies.
 namespace DRAVEVIO.DTM500.Library
 {
     #region Results
 
-    /// <summary>Result of a view call: every "ok" spelling is 0, every failure 1.</summary>
-    public enum ViewResult
-    {
-        Success = 0, DTG_OK = 0, E_SUCCESS = 0, FDI_VR_OK = 0, No_Error = 0, OK = 0, Ok = 0, ResultNormal = 0,
-        ResultSuccess = 0, S_OK = 0, Successful = 0, VIEWRTN_OK = 0, VIEW_OK = 0, ViewSuccess = 0, lViewOK = 0,
-        Failure = 1, DTG_FAIL = 1, E_FAIL = 1, Error = 1, Errors = 1, FDI_VR_NOT_OK = 1, Failed = 1, GenericError = 1,
-        ResultError = 1, ResultFailed = 1, VIEWRTN_ERROR = 1, VIEW_WRONG = 1, ViewFailed = 1, lViewIFHError = 1,
-        S_FALSE = 2, NotImplemented = 3
-    }
+    /// <summary>Result of a view call.</summary>
+    public enum ViewResult { Success = 0, Failure = 1, S_FALSE = 2, NotImplemented = 3 }
 
     /// <summary>
-    /// Result of a framework call: every success spelling is 0 and every failure spelling is E_FAIL.
-    /// A sequence that is still running, and one that has nothing to do, have codes of their own.
+    /// Result of a framework call. A sequence that is still running, and one that has nothing to do,
+    /// have codes of their own.
     /// </summary>
     public enum GeneralCodes
     {
-        SUCCESS = 0, Success = 0, OK = 0, ERR_SUCCESS = 0, DTG_S_OK = 0, FDT_OK = 0, GC_OK = 0, NVbOk = 0,
-        OT_CODE_SUCCESS = 0, SVA_OK = 0, TRUE = 0, ab_c_AppItemMgr_GeneralCodes_EnumSuccess = 0, fncRetcOK = 0,
+        OK = 0,
         DTG_S_FALSE = 1,
         Running = 2, GC_BUSY = 2, OT_CODE_PARAMETER_EXEC = 2, APPLET_E_FEX_SEQUENCE_RUNNING = 2,
         SequenceisnotNeeded = 3, OT_CODE_UPLOAD_INFO_NEEDED = 3, APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING = 3,
         GC_OBJECT_NAME_DOESNOT_EXIST = 4,
-        ERR_FAIL = unchecked((int)0x80004005), E_INTERNAL = ERR_FAIL, DTG_E_FAIL = ERR_FAIL, ERROR = ERR_FAIL,
-        FDT_FAIL = ERR_FAIL, Failure = ERR_FAIL, GC_FAIL = ERR_FAIL, SVA_E_FAIL = ERR_FAIL, FALSE = ERR_FAIL,
-        OT_CODE_FALSE = ERR_FAIL, UNKNOWN_RETURN_CODE = ERR_FAIL, ab_c_AppItemMgr_GeneralCodes_EnumuiFailure = ERR_FAIL
+        Failure = unchecked((int)0x80004005)
     }
 
     public enum DTGGeneralCodes { DTM_PROCESSED, DTM_FAILED }
@@ -41,12 +30,7 @@ namespace DRAVEVIO.DTM500.Library
     /// Data state of the controls under an item handler: unchanged, modified with valid values, or
     /// holding an invalid value (the state that keeps an Easy Setup page on screen).
     /// </summary>
-    public enum DataState
-    {
-        DSTATE_INTERMEDIATE = 0,
-        DSTATE_MODIFIED = 1, ILOC = 1, LOADED = 1, Committed = 1, DATA_MODIFIED = 1,
-        DSTATE_INVALID = 2, INVALID = 2, Modified = 2, DATA_NOT_PROCESSED = 2, ICONNECTED = 2
-    }
+    public enum DataState { DSTATE_INTERMEDIATE = 0, DSTATE_MODIFIED = 1, DSTATE_INVALID = 2 }
 
     /// <summary>Data type of an applet item.</summary>
     public enum DataTypeId
@@ -83,22 +67,9 @@ namespace DRAVEVIO.DTM500.Library
 
     #region Trace and dialogs
 
-    public enum Severity
-    {
-        Info = 0, DTG_GEN_INFO = 0, INFORMATIONAL = 0, Info1 = 0, Informational = 0, SEVERITY_DEBUG = 0, SEV_INFO = 0,
-        Warning = 1, WARNING = 1,
-        Error = 2, DTG_ERROR = 2, DTG_LOG_ERROR = 2, ERROR = 2, Exception = 2, Failure = 2, SEVERITY_ERROR = 2,
-        SEV_ERROR = 2, SvFail = 2,
-        Fatal = 3, Critical = 3, DTG_LOG_FATAL_ERROR = 3, FATAL = 3, SEVERE = 3, SEVERITY_FATAL = 3
-    }
+    public enum Severity { Info = 0, Warning = 1, Error = 2, Fatal = 3 }
 
-    public enum SeverityLevel
-    {
-        Information = 0, Debug = 0, FDTMsgOk = 0, SEV_MESSAGE = 0,
-        Warning = 1,
-        Error = 2, enumError = 2, DTG_INTERNALERROR = 2,
-        DTG_FATALERROR = 3
-    }
+    public enum SeverityLevel { Information = 0, Warning = 1, Error = 2, DTG_FATALERROR = 3 }
 
     #endregion
 
@@ -107,20 +78,16 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>FDT user level, as the frame writes it into &amp;&amp;private&amp;&amp;UserLevel.</summary>
     public enum SV4USER
     {
-        User = 0, OPERATOR_SV4 = 0,
-        Maintenance = 1, MAINTENANCE_SV4 = 1,
-        Service = 2, SV4USER_SERVICE = 2,
+        User = 0,
+        Maintenance = 1,
+        Service = 2,
         SV4USER_PROTECTED = 3,
         DATABASE_SUPERVISOR = 4,
         APPLICATION_DEVELOPER = 5
     }
 
     /// <summary>Connection state, as the frame writes it into &amp;&amp;private&amp;&amp;Connect.</summary>
-    public enum ConnectState
-    {
-        Disconnected = 0, PORT_CLOSE = 0,
-        Connected = 1, CONNECT = 1, CONNECTED = 1, CS_CONNECTED = 1
-    }
+    public enum ConnectState { Disconnected = 0, Connected = 1 }
 
     public enum ConnectionState { NotInitialized }
     public enum MenuType { NONE, CONNECT, DISCONNECT }

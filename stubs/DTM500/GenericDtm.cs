@@ -176,7 +176,7 @@ namespace DRAVEVIO.DTM500.Library
         public bool NormalSequenceRequest(string p0, string p1)
         {
             lstEvents.Add("Sequence request " + p1);
-            return objManager.RunSequence(p1) == GeneralCodes.SUCCESS;
+            return objManager.RunSequence(p1) == GeneralCodes.OK;
         }
 
         public void OnItemListChanged(ItemListtype p0)

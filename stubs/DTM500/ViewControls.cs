@@ -719,7 +719,7 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes Register(IAppletItemManager appletItemManager, IResource resource)
         {
             if (appletItemManager == null)
-                return GeneralCodes.ERR_FAIL;
+                return GeneralCodes.Failure;
             objAppletItemManager = appletItemManager;
             objResource = resource;
             strCaption = objResource == null || string.IsNullOrEmpty(CaptionId) ? null : objResource.GetTextFromResource(CaptionId);
@@ -1015,7 +1015,7 @@ namespace DRAVEVIO.DTM500.Library
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             objAppletItemManager = clsAppletItemManager;
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -1028,7 +1028,7 @@ namespace DRAVEVIO.DTM500.Library
             if (frmActive == null && Application.OpenForms.Count > 0)
                 frmActive = Application.OpenForms[Application.OpenForms.Count - 1];
             if (frmActive == null)
-                return ViewResult.DTG_FAIL;
+                return ViewResult.Failure;
             Destroy();
             bmpPage = new Bitmap(frmActive.Width, frmActive.Height);
             using (Graphics objGraphics = Graphics.FromImage(bmpPage))
@@ -1050,7 +1050,7 @@ namespace DRAVEVIO.DTM500.Library
                     objAppletItemManager.fncUnRegisterView(this);
             };
             frmView.Show();
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -1060,7 +1060,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (frmView != null)
                 frmView.Hide();
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -1075,7 +1075,7 @@ namespace DRAVEVIO.DTM500.Library
             if (bmpPage != null)
                 bmpPage.Dispose();
             bmpPage = null;
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
 
         /// <summary>
@@ -1083,7 +1083,7 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            return ViewResult.OK;
+            return ViewResult.Success;
         }
         #endregion
 

@@ -224,7 +224,7 @@ namespace Frame
 
         private static string Result(GeneralCodes enmCode)
         {
-            return enmCode == GeneralCodes.SUCCESS ? "Success" : (enmCode == GeneralCodes.ERR_FAIL ? "Failure" : enmCode.ToString());
+            return enmCode == GeneralCodes.OK ? "Success" : (enmCode == GeneralCodes.Failure ? "Failure" : enmCode.ToString());
         }
 
         internal static string Caption(DTGMenu objMenu)

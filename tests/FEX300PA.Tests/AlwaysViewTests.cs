@@ -117,10 +117,10 @@ namespace FEX300PA.Tests
         {
             GenericDtm objDtm = DtmHost.Start();
             objDtm.objDevice.Write("DAMPING", 2.5f);
-            Assert.Equal(GeneralCodes.Success, objDtm.AlwaysView().StartSequence("Upload"));
+            Assert.Equal(GeneralCodes.OK, objDtm.AlwaysView().StartSequence("Upload"));
             Assert.Equal(2.5f, objDtm.Dataset("DAMPING"));
             objDtm.objDevice.Write("DAMPING", 4.5f);
-            Assert.Equal(GeneralCodes.Success, objDtm.AlwaysView().ForceSequence("Upload"));
+            Assert.Equal(GeneralCodes.OK, objDtm.AlwaysView().ForceSequence("Upload"));
             Assert.Equal(4.5f, objDtm.Dataset("DAMPING"));
             objDtm.objDevice.Write("DAMPING", 6.5f);
             Assert.True(objDtm.AlwaysView().StartSequenceInQueue("Upload"));

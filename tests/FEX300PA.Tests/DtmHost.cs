@@ -39,7 +39,7 @@ namespace FEX300PA.Tests
 
         internal static void SetDataset(this GenericDtm objDtm, string strName, object objValue)
         {
-            Assert.Equal(GeneralCodes.SUCCESS, objDtm.objManager.SetValue(objDtm.objManager.GetItem(strName), objValue, false));
+            Assert.Equal(GeneralCodes.OK, objDtm.objManager.SetValue(objDtm.objManager.GetItem(strName), objValue, false));
         }
 
         internal static IAlwaysView AlwaysView(this GenericDtm objDtm)

@@ -54,7 +54,7 @@ namespace FEX300PA.Tests
         {
             GenericDtm objDtm = DtmHost.Start();
             objDtm.objDevice.Write("LANGUAGE", 1.0);
-            Assert.Equal(GeneralCodes.SUCCESS, objDtm.objManager.RunSequence("EasySetup_Upload"));
+            Assert.Equal(GeneralCodes.OK, objDtm.objManager.RunSequence("EasySetup_Upload"));
             Control objPage = objDtm.OpenView("FEX300PA.EasySetup_Language");
             Assert.Equal(1, Field<DTGLblCmbUnit>(objPage, "dtgLCULanguage").SelectedValue);
             Assert.Equal(3, Next(objPage, 2));
