@@ -104,9 +104,9 @@ namespace FEX300PA
             // An existing item is registered again when its shadow flag differs, so the value is
             // read from the requested copy.
             if (itm == null)
-                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.DEFAULT);
+                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.Item);
             else if (itm.Shadow != shadow)
-                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.DEFAULT);
+                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.Item);
 
             if (itm != null)
             {
@@ -551,7 +551,7 @@ namespace FEX300PA
                         }
                         break;
 
-                    case DataTypeId.FLOAT:
+                    case DataTypeId.FLOAT_POINT32:
                         //Get the float value for the local applet item
                         float floatval = 0;
                         enmRetCode = objAppItmMgr.GetFloat(intItmHdl, ref floatval, false);

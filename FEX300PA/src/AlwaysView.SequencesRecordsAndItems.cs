@@ -657,13 +657,13 @@ namespace FEX300PA
         private void UpdateTargetMode()
         {
             //register the item
-            if (objDtgItems.Register(DataTypeId.UINT32, "AI4_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
+            if (objDtgItems.Register(DataTypeId.UINT32, "AI4_TARGET_MODE", false, DTGSVItemType.Item) == null)
                 DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_AI4_TARGET_MODE registration failed");
 
-            if (objDtgItems.Register(DataTypeId.UINT32, "DI_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
+            if (objDtgItems.Register(DataTypeId.UINT32, "DI_TARGET_MODE", false, DTGSVItemType.Item) == null)
                 DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_DI_TARGET_MODE registration failed");
 
-            if (objDtgItems.Register(DataTypeId.UINT32, "DO_TARGET_MODE", false, DTGSVItemType.SVI_BOTH) == null)
+            if (objDtgItems.Register(DataTypeId.UINT32, "DO_TARGET_MODE", false, DTGSVItemType.Item) == null)
                 DebugTrace.LogError(COMPONENT_NAME, Severity.Error, "SVD_DO_TARGET_MODE registration failed");
 
             if (!blnDIStatusMode)

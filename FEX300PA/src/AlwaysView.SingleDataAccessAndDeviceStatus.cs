@@ -136,19 +136,19 @@ namespace FEX300PA
                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SPECIAL_SENSOR_SIZE",
-                                                                DataTypeId.T_Float,
+                                                                DataTypeId.FLOAT_POINT32,
                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
                 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX_DN",
-                                                               DataTypeId.T_Float,
+                                                               DataTypeId.FLOAT_POINT32,
                                                       DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX",
-                                                               DataTypeId.T_Float,
+                                                               DataTypeId.FLOAT_POINT32,
                                                       DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_SPAN",
-                                                               DataTypeId.T_Float,
+                                                               DataTypeId.FLOAT_POINT32,
                                                       DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MAINS_FREQUENCY",
@@ -219,11 +219,11 @@ namespace FEX300PA
                //Pulling Transmitter Parameter Group
                //*************************************************************************************
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_SPAN",
-                                                               DataTypeId.T_Float,
+                                                               DataTypeId.FLOAT_POINT32,
                                                       DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_ZERO",
-                                                               DataTypeId.T_Float,
+                                                               DataTypeId.FLOAT_POINT32,
                                                       DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                // These names also appear in the device group above. Each call passes its own type
@@ -279,11 +279,11 @@ namespace FEX300PA
                 // Q_MAX_DN and Q_MAX are requested in the sensor group as well. They are repeated
                 // here with the same type.
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX_DN",
-                                                            DataTypeId.T_Float,
+                                                            DataTypeId.FLOAT_POINT32,
                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("Q_MAX",
-                                                            DataTypeId.T_Float,
+                                                            DataTypeId.FLOAT_POINT32,
                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("SENSOR_LOCATION_TAG",
@@ -303,13 +303,13 @@ namespace FEX300PA
                                                         DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("DAMPING",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOW_FLOW_CUTOFF",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOW_FLOW_CUTOFF_HYSTERESIS",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("TX_LOCATION_TAG",
                             DataTypeId.T_Ascii, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
@@ -333,16 +333,16 @@ namespace FEX300PA
                             DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PULSES_PER_UNIT",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("FULLSCALE_FREQUENCY",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("PULSE_WIDTH",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LIMIT_FREQUENCY",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("LOGIC_SIGNAL_SOURCE",
                             DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
@@ -396,34 +396,34 @@ namespace FEX300PA
                             DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_E1_GND",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_E2_GND",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_MAX_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("ELEC_IMP_MIN_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR_MAX_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("COIL_RESISTOR_MIN_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MAX_FLOWRATE_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("MIN_FLOWRATE_ALARM",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("OUTPUT_FREQ",
-                            DataTypeId.T_Float, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
+                            DataTypeId.FLOAT_POINT32, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
 
                 blnStatus = blnStatus && UpdateDataSetforSingleDataAccess("OUTPUT_LOGIC",
                             DataTypeId.T_Unsigned8, DEVCHANNEL, i++, ref Dataset, blnVarStatus);
@@ -625,7 +625,7 @@ namespace FEX300PA
                 //Before returning that there is some Status error.
                 //************************************************
                 if (objDtgItems.Register(DataTypeId.T_Unsigned32, "DIAGNOSIS",
-                    true, DTGSVItemType.Read) != null)
+                    true, DTGSVItemType.Item) != null)
                 {
                     // Each element is narrowed with Convert.ToByte, which throws OverflowException
                     // for values outside 0..255. That exception is not among those caught below.
@@ -689,7 +689,7 @@ namespace FEX300PA
                 }
 
                 if (objDtgItems.Register(DataTypeId.T_Unsigned32, "DIAGNOSIS_EXTENSION",
-                    true, DTGSVItemType.Read) != null)
+                    true, DTGSVItemType.Item) != null)
                 {
                     // Read and convert the same way as DIAGNOSIS: element by element into bytes,
                     // then into one 64-bit value holding all 48 bits.

@@ -240,7 +240,7 @@ namespace FEX300PA
                     return ViewResult.Failure;
 
                 //Register the Outgoing 'Private' Applet Item PREPARETORELEASE.
-                if (objSvItems.Register(DataTypeId.CS_boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Outgoing) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     //Log the error description in trace buffer.
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoRelease" + "");
@@ -251,7 +251,7 @@ namespace FEX300PA
                 }
 
                 //Register the Outgoing 'Private' Applet Item PREPARETORELEASE_COMM.
-                if (objSvItems.Register(DataTypeId.CS_boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Outgoing) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     //Log the error description in trace buffer.
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoReleaseComm" + "");

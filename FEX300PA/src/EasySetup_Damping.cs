@@ -159,12 +159,12 @@ namespace FEX300PA
 					return (ViewResult)DTGGeneralCodes.DTM_FAILED;
 				}
 
-				if ((objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.Private) == null)) {
+				if ((objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)) {
 					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
 					blnRegItemStatus = false & false;
 				}
 
-				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Private) == null) {
+				if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null) {
 					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
 					blnRegItemStatus = false & false;
 				}

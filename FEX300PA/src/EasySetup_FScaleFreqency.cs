@@ -238,18 +238,18 @@ namespace FEX300PA
                 else
                     RegisterEvent();
 
-                if (objSvItems.Register(DataTypeId.iecBoolean,
+                if (objSvItems.Register(DataTypeId.Boolean,
                                         "&&private&&PreparetoRelease",
-                                        false, DTGSVItemType.PrivateItem) == null)
+                                        false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     blnViewCycle = blnViewCycle ? false : false;
                 }
 
                 // register another private appled item for preparetorelease from communicaiton.
-                if (objSvItems.Register(DataTypeId.iecBoolean,
+                if (objSvItems.Register(DataTypeId.Boolean,
                                         "&&private&&PreparetoReleaseComm",
-                                        false, DTGSVItemType.PrivateItem) == null)
+                                        false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     blnViewCycle = blnViewCycle ? false : false;

@@ -201,17 +201,17 @@ namespace FEX300PA
 
                 // All three items are attempted even if one fails. blnFlag collects the result,
                 // and any failure makes the return value Failure.
-                if (objSvItems.Register(DataTypeId.eBoolean, "&&private&&PreparetoRelease", false, DTGSVItemType.DEVICE_DPV1_CLASS_1_ITEM) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     blnFlag = (blnFlag && false);
                 }
-                if (objSvItems.Register(DataTypeId.eBoolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.DEVICE_DPV1_CLASS_1_ITEM) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     blnFlag = (blnFlag && false);
                 }
-                if (objSvItems.Register(DataTypeId.eDec32bits_unsigned, "VOLUME_FLOW_UNITS", false, DTGSVItemType.DEVICE_DPV1_CLASS_1_ITEM) == null)
+                if (objSvItems.Register(DataTypeId.eDec32bits_unsigned, "VOLUME_FLOW_UNITS", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "SVD_VOLUMEFLOWUNITS registration failed");
                     blnFlag = (blnFlag && false);
@@ -270,9 +270,9 @@ namespace FEX300PA
                             // skips the copy prompt, so unit notifications that arrive during the
                             // download don't ask again.
                             objAlwaysView.blnDownloadUnits = true;
-                            // Only OT_CODE_PARAMETER_EXEC keeps index 3 and leaves intActiveFlag
+                            // Only Running keeps index 3 and leaves intActiveFlag
                             // at 1. The next click then takes the else branch and advances to 4.
-                            if (DownloadQMAX() == GeneralCodes.OT_CODE_PARAMETER_EXEC)
+                            if (DownloadQMAX() == GeneralCodes.Running)
                             {
                                 Enabled = true;
                                 Cursor = Cursors.Default;
@@ -613,19 +613,19 @@ namespace FEX300PA
         private GeneralCodes DownloadQMAX()
         {
             // Set first so that NextClickedinEasySetup sees 1 for any result other than
-            // OT_CODE_PARAMETER_EXEC and moves on to index 4.
+            // Running and moves on to index 4.
             intActiveFlag = 1;
             GeneralCodes enmError = GeneralCodes.Failure;
             enmError = objAlwaysView.ForceSequence("EASYSETUP_QFLOWRATE_UNIT");
             if (enmError != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
             {
-                if (enmError == DRAVEVIO.DTM500.Library.GeneralCodes.OT_CODE_UPLOAD_INFO_NEEDED)
+                if (enmError == DRAVEVIO.DTM500.Library.GeneralCodes.SequenceisnotNeeded)
                 {
 
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
 
                 }
-                else if (enmError == DRAVEVIO.DTM500.Library.GeneralCodes.OT_CODE_PARAMETER_EXEC)
+                else if (enmError == DRAVEVIO.DTM500.Library.GeneralCodes.Running)
                 {
 
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");

@@ -207,14 +207,14 @@ namespace FEX300PA
                     return ViewResult.Failure;
                 }
 
-                if (objSvItems.Register(DataTypeId.BIT, "&&private&&PreparetoRelease", false, DTGSVItemType.PRIVATE) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // Any failed private registration makes the method report Failure, but the
                     // method still goes on to register the other item and refresh the captions.
                     islist = islist ? false : false;
                 }
-                if (objSvItems.Register(DataTypeId.BIT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.PRIVATE) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     islist = islist ? false : false;

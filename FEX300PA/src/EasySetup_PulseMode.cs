@@ -207,13 +207,13 @@ namespace FEX300PA
 
                     // These names must match the cases in NotifyChanged exactly, or the host's
                     // release requests never close the control.
-                    if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoRelease", false, DTGSVItemType.EVENT)) == null)
+                    if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoRelease", false, DTGSVItemType.Item)) == null)
                     {
                         objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoRelease");
                         blnRetStatus = false && false;
                     }
 
-                    if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.EVENT)) == null)
+                    if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item)) == null)
                     {
                         objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoReleaseComm");
                         blnRetStatus = false && false;

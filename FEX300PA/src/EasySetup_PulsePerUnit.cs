@@ -320,16 +320,16 @@ namespace FEX300PA
                 {
                     return ViewResult.Failure;
                 }
-                if(objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", 
-                    false, DTGSVItemType.MMI_PRIVATE) == null)
+                if(objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", 
+                    false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // A failed private item registration is traced and does not stop the method.
                     // The UI is still refreshed, and only the result becomes Failure.
                     objResult = objResult && false;
                 }
-                if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", 
-                    false, DTGSVItemType.MMI_PRIVATE) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", 
+                    false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     objResult = objResult && false;
@@ -394,14 +394,14 @@ namespace FEX300PA
                             // Edits are committed to the items before the sequence starts, so the
                             // sequence sees the new value.
                             dtgCtrlItemHandler1.CommitDataChanges();
-                            // The flag is still 1 after an earlier GC_BUSY, so the next press
+                            // The flag is still 1 after an earlier Running, so the next press
                             // skips starting the sequence again and goes straight to advancing.
                             if (intActiveFlag == 0)
                             {
-                                // Only GC_BUSY keeps the wizard on this page. The form is
+                                // Only Running keeps the wizard on this page. The form is
                                 // re-enabled and the default cursor restored so the user can press
                                 // Next again.
-                                if (DownloadPulsePerUnit() == GeneralCodes.GC_BUSY)
+                                if (DownloadPulsePerUnit() == GeneralCodes.Running)
                                 {
                                     this.Enabled = true;
                                     this.Cursor = Cursors.Default;
@@ -420,8 +420,8 @@ namespace FEX300PA
                 }
 
                 // The page advances only when intActiveFlag is 1. That happens after a sequence
-                // start that did not return GC_BUSY (failure included), after a retry following
-                // GC_BUSY, or when the data state is neither DSTATE_INVALID nor DSTATE_MODIFIED.
+                // start that did not return Running (failure included), after a retry following
+                // Running, or when the data state is neither DSTATE_INVALID nor DSTATE_MODIFIED.
                 if (intActiveFlag == 1)
                 {
                     blnMovedToNextScreen = true;
@@ -613,7 +613,7 @@ namespace FEX300PA
         /// </returns>
         private GeneralCodes DownloadPulsePerUnit()
         {
-            // This is set before the start is attempted, so even a GC_BUSY result marks the page
+            // This is set before the start is attempted, so even a Running result marks the page
             // ready to advance on the next press.
             intActiveFlag = 1;
             GeneralCodes Result = GeneralCodes.Failure;
@@ -626,7 +626,7 @@ namespace FEX300PA
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (Result == GeneralCodes.GC_BUSY)
+                else if (Result == GeneralCodes.Running)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
@@ -757,7 +757,7 @@ namespace FEX300PA
             this.dtgLTUMin.RegisterStatusText = false;
             this.dtgLTUMin.RegisterStatusUnit = false;
             this.dtgLTUMin.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLTUMin.SetIcon = ParameterIcon.DEFAULT;
+            this.dtgLTUMin.SetIcon = ParameterIcon.Default;
             this.dtgLTUMin.SetPrecision = 5;
             this.dtgLTUMin.ShowIcon = true;
             this.dtgLTUMin.Size = new System.Drawing.Size(227, 20);
@@ -812,7 +812,7 @@ namespace FEX300PA
             this.dtgLTUPulsePUnit.RegisterStatusText = false;
             this.dtgLTUPulsePUnit.RegisterStatusUnit = false;
             this.dtgLTUPulsePUnit.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLTUPulsePUnit.SetIcon = ParameterIcon.DEFAULT;
+            this.dtgLTUPulsePUnit.SetIcon = ParameterIcon.Default;
             this.dtgLTUPulsePUnit.SetPrecision = 5;
             this.dtgLTUPulsePUnit.ShowIcon = true;
             this.dtgLTUPulsePUnit.Size = new System.Drawing.Size(378, 20);
@@ -866,7 +866,7 @@ namespace FEX300PA
             this.dtgLTUMax.RegisterStatusText = false;
             this.dtgLTUMax.RegisterStatusUnit = false;
             this.dtgLTUMax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLTUMax.SetIcon = ParameterIcon.DEFAULT;
+            this.dtgLTUMax.SetIcon = ParameterIcon.Default;
             this.dtgLTUMax.SetPrecision = 5;
             this.dtgLTUMax.ShowIcon = true;
             this.dtgLTUMax.Size = new System.Drawing.Size(227, 20);

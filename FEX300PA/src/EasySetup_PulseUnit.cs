@@ -273,15 +273,15 @@ namespace FEX300PA
                 return ViewResult.Failure;
 
             // Register AppletItem of this View (Private Applet Items)
-            if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease",
-                false, DTGSVItemType.SVITEM_Input) == null)
+            if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease",
+                false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoRelease");
                 blnResult = false & false;
             }
-            if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm",
-                false, DTGSVItemType.SVITEM_Input) == null)
+            if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm",
+                false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
@@ -289,7 +289,7 @@ namespace FEX300PA
             }
 
             //Registration of SVD_TOTALIZERPULSEUNIT
-            if (objSvItems.Register(DataTypeId.UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.SVITEM_Input) == null)
+            if (objSvItems.Register(DataTypeId.UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "SVD_TOTALIZERPULSEUNIT registration failed");
                 blnResult = false & false;
@@ -365,7 +365,7 @@ namespace FEX300PA
                         objAlwaysView.blnDownloadUnits = true;
                         // Only a sequence still running holds the page. Any other non-OK code
                         // falls through and advances, because intActiveFlag is already 1.
-                        if (DownloadTOTALIZER() == GeneralCodes.APPLET_E_FEX_SEQUENCE_RUNNING)
+                        if (DownloadTOTALIZER() == GeneralCodes.Running)
                         {
                             this.Enabled = true;
                             this.Cursor = Cursors.Default;
@@ -557,16 +557,16 @@ namespace FEX300PA
             // Set before the sequence runs, so every result counts as downloaded for this visit.
             intActiveFlag = 1;
             GeneralCodes clsRetVal = GeneralCodes.Failure;
-            // The result is returned unchanged. Only APPLET_E_FEX_SEQUENCE_RUNNING makes the
+            // The result is returned unchanged. Only Running makes the
             // caller keep the page.
             clsRetVal = objAlwaysView.ForceSequence("EASYSETUP_TOTALIZER_UNIT");
             if (clsRetVal != GeneralCodes.OK)
             {
-                if (clsRetVal == GeneralCodes.APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING)
+                if (clsRetVal == GeneralCodes.SequenceisnotNeeded)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (clsRetVal == GeneralCodes.APPLET_E_FEX_SEQUENCE_RUNNING)
+                else if (clsRetVal == GeneralCodes.Running)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }

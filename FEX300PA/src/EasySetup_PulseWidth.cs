@@ -162,10 +162,10 @@ namespace FEX300PA
                 // captions keep their designer text.
                 if (!objSvItems.RegisterFDTItems())
                     return lngResult;
-                if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoRelease", false, DTGSVItemType.enSVTYPE_NON_DTM_PARAM) == null)
+                if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                     return lngResult;
 
-                if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.enSVTYPE_NON_DTM_PARAM) == null)
+                if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                     return lngResult;
 
                 RefreshUI();

@@ -145,8 +145,8 @@ namespace FEX300PA
                     return ViewResult.Failure;
 
                 // Register the private items.
-                if (objSvItems.Register(DataTypeId.bool8, "&&private&&PreparetoRelease", false,
-                        DTGSVItemType.RemoteUIEventItem) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false,
+                        DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // Any failed private registration clears the flag, so one failure is enough to
@@ -155,8 +155,8 @@ namespace FEX300PA
                     flag = flag == true ? false : false;
                 }
 
-                if (objSvItems.Register(DataTypeId.bool8, "&&private&&PreparetoReleaseComm", false,
-                        DTGSVItemType.RemoteUIEventItem) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,
+                        DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                     flag = flag == true ? false : false;

@@ -497,7 +497,7 @@ namespace FEX300PA
         {
             bool blnSuccess = true;
             #region Register with DTGSVItems
-            if (objSvItems.Register(DataTypeId.Bool, "&&private&&PreparetoRelease", false, DTGSVItemType.Private) == null)
+            if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                 // Both branches yield false. One failed registration makes the method return
@@ -505,7 +505,7 @@ namespace FEX300PA
                 blnSuccess = !blnSuccess ? false : false;
             }
 
-            if (objSvItems.Register(DataTypeId.Bool, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Private) == null)
+            if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
                 blnSuccess = !blnSuccess ? false : false;

@@ -190,19 +190,19 @@ namespace FEX300PA
                 // Registration stops at the first item that fails, and later items stay
                 // unregistered. DEVICE_SW_VERSION is not in this list and is registered only after
                 // connecting.
-                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "&&private&&Connect", false, DTGSVItemType.SVD) == null)
+                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "&&private&&Connect", false, DTGSVItemType.Item) == null)
                 {
                     return ViewResult.Failure;
                 }
-                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.SVD) == null)
+                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.Item) == null)
                 {
                     return ViewResult.Failure;
                 }
-                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "VOLUME_FLOW_UNITS", false, DTGSVItemType.SVD) == null)
+                if (this.objSvItems.Register(DataTypeId.VT_UINT32, "VOLUME_FLOW_UNITS", false, DTGSVItemType.Item) == null)
                 {
                     return ViewResult.Failure;
                 }
-                if (this.objSvItems.Register(DataTypeId.VT_STRING, "VOLUME_FLOW_CUSTOM_UNIT_STRING", false, DTGSVItemType.SVD) == null)
+                if (this.objSvItems.Register(DataTypeId.VT_STRING, "VOLUME_FLOW_CUSTOM_UNIT_STRING", false, DTGSVItemType.Item) == null)
                 {
                     return ViewResult.Failure;
                 }
@@ -307,7 +307,7 @@ namespace FEX300PA
         {
             // A failed registration is only logged. Without it, the second range fields keep their
             // current visibility.
-            if (this.objSvItems.Register(DataTypeId.VT_UINT32, "DEVICE_SW_VERSION", true, DTGSVItemType.SVD) == null)
+            if (this.objSvItems.Register(DataTypeId.VT_UINT32, "DEVICE_SW_VERSION", true, DTGSVItemType.Item) == null)
             {
                 DebugTrace.LogError(this.strComponentName, "Failed to Register Device Software version");
             }

@@ -287,7 +287,7 @@ namespace FEX300PA
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private_Fdt&&Locked");
                     blnRetVal = false;
                 }
-                if (objSvItems.Register(DataTypeId.Enum, "DEVICE_SW_VERSION", true) == null)
+                if (objSvItems.Register(DataTypeId.Enumerated, "DEVICE_SW_VERSION", true) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register DEVICE_SW_VERSION");
                     blnRetVal = false;
@@ -295,7 +295,7 @@ namespace FEX300PA
                 string[] arrstrItemNames = { "SENSOR_SIZE", "PRE_AMPLIFIER", "TFE_ELECTRODE_AVAILABLE", "GROUNDING_CHECK", "OUTPUT_READING", "LOGGER_ON_OFF", "DIGITAL_OUTPUT_FUNCTION" };
                 foreach (string strItemName in arrstrItemNames)
                 {
-                    if (objSvItems.Register(DataTypeId.Enum, strItemName) == null)
+                    if (objSvItems.Register(DataTypeId.Enumerated, strItemName) == null)
                     {
                         objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register " + strItemName);
                         blnRetVal = false;

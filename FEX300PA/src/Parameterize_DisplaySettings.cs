@@ -332,28 +332,28 @@ namespace FEX300PA
             // Every registration is attempted even after an earlier one fails, so each failed item
             // gets its own trace entry. A single failure makes the whole result FALSE.
             bool blnResult = true;
-            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_1_DISPLAY_MODE", false, DTGSVItemType.Variable) == null)
+            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_1_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 1 - Display Mode");
                 blnResult &= false;
             }
 
-            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_2_DISPLAY_MODE", false, DTGSVItemType.Variable) == null)
+            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_2_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 2 - Display Mode");
                 blnResult &= false;
             }
-            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_3_DISPLAY_MODE", false, DTGSVItemType.Variable) == null)
+            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_3_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 3 - Display Mode");
                 blnResult &= false;
             }
-            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_4_DISPLAY_MODE", false, DTGSVItemType.Variable) == null)
+            if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_4_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 4 - Display Mode");
                 blnResult &= false;
             }
-            if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.Variable) == null)
+            if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private_Fdt&&Locked");
                 blnResult &= false;

@@ -220,21 +220,21 @@ namespace FEX300PA
                 }
 
                 strItemName = "&&private&&UserLevel";
-                if (objSvItems.Register(DataTypeId.Enum, strItemName) == null)
+                if (objSvItems.Register(DataTypeId.Enumerated, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register the private Applet Item " + strItemName);
                     blnRetVal = blnRetVal && false;
                 }
 
                 strItemName = "DEVICE_SW_VERSION";
-                if (objSvItems.Register(DataTypeId.Enum, strItemName, true) == null)
+                if (objSvItems.Register(DataTypeId.Enumerated, strItemName, true) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register " + strItemName);
                     blnRetVal = blnRetVal && false;
                 }
 
                 strItemName = "TOTALIZER_PULSE_UNIT";
-                if (objSvItems.Register(DataTypeId.Enum, strItemName) == null)
+                if (objSvItems.Register(DataTypeId.Enumerated, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register " + strItemName);
                     blnRetVal = blnRetVal && false;

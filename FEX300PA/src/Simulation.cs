@@ -388,7 +388,7 @@ namespace FEX300PA
                     return ViewResult.Failure;
                 }
                 //Registration of private applet items
-                if (objSvItems.Register(DataTypeId.Int32, "&&private&&Connect", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Int32, "&&private&&Connect", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_CONNECT registration failed");
                     // This always sets the flag to false; registration goes on so that every
@@ -397,37 +397,37 @@ namespace FEX300PA
                 }
 
                 //Registration of Fdt locked item
-                if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_FDT_LOCKED registration failed");
                     blnRet = (blnRet ? false : false);
                 }
 
-                if (objSvItems.Register(DataTypeId.Int32, "&&private&&UserLevel", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Int32, "&&private&&UserLevel", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_USERLEVEL registration failed");
                     blnRet = (blnRet ? false : false);
                 }
 
-                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_PREPARE_TO_RELEASE_COMM registration failed");
                     blnRet = (blnRet ? false : false);
                 }
 
-                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_PREPARE_TO_RELEASE registration failed");
                     blnRet = (blnRet ? false : false);
                 }
 
-                if (objSvItems.Register(DataTypeId.Int32, "DIGITAL_OUTPUT_FUNCTION", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Int32, "DIGITAL_OUTPUT_FUNCTION", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "SVD_DIGITALOUTPUTFUNCTION registration failed");
                     blnRet = (blnRet ? false : false);
                 }
 
-                if (objSvItems.Register(DataTypeId.Int32, "SIMULATION_MODE", false, DTGSVItemType.ReadOnly) == null)
+                if (objSvItems.Register(DataTypeId.Int32, "SIMULATION_MODE", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "SVD_SIMLN_ON_OFF registration failed");
                     blnRet = (blnRet ? false : false);

@@ -14,8 +14,8 @@ namespace DRAVEVIO.DTM500.Library
     {
         OK = 0,
         DTG_S_FALSE = 1,
-        Running = 2, GC_BUSY = 2, OT_CODE_PARAMETER_EXEC = 2, APPLET_E_FEX_SEQUENCE_RUNNING = 2,
-        SequenceisnotNeeded = 3, OT_CODE_UPLOAD_INFO_NEEDED = 3, APPLET_E_FEX_SEQUENCE_ALREADY_RUNNING = 3,
+        Running = 2,
+        SequenceisnotNeeded = 3,
         GC_OBJECT_NAME_DOESNOT_EXIST = 4,
         Failure = unchecked((int)0x80004005)
     }
@@ -38,25 +38,17 @@ namespace DRAVEVIO.DTM500.Library
         Undefined = 0,
         UINT = 1, UINT32 = 1, UNSIGNED32 = 1, UNSIGNED8 = 1, T_UNSIGNED_8 = 1, T_Unsigned32 = 1, T_Unsigned8 = 1,
         Int32 = 1, Integer = 1, VT_UINT32 = 1, eDec32bits_unsigned = 1, lData_Unsigned_Short = 1, DT_BYTE = 1,
-        FLOAT = 2, FLOAT_POINT32 = 2, T_Float = 2,
+        FLOAT_POINT32 = 2,
         STRING = 3, String = 3, StringUTF8 = 3, T_Ascii = 3, T_VisibleString = 3, VISIBLE_STRING = 3,
         VT_STRING = 3, DT_VISIBLE_STRING = 3,
-        BOOLEAN = 4, Bool = 4, Boolean = 4, CS_boolean = 4, DT_BOOLEAN = 4, bool8 = 4, eBoolean = 4,
-        iecBoolean = 4, BIT = 4,
-        AppDT_ENUM = 5, Enum = 5, Enumerated = 5,
+        Boolean = 4,
+        Enumerated = 5,
         OCTETSTRING = 6, PCA = 6,
         DATE = 7
     }
 
     /// <summary>Kind of an applet item; Sequence and Record items carry a sequence's or a record's state.</summary>
-    public enum DTGSVItemType
-    {
-        Item = 0, DEFAULT = 0, DEVICE_DPV1_CLASS_1_ITEM = 0, DTG_READ = 0, EVENT = 0, MMI_PRIVATE = 0, Outgoing = 0,
-        PRIVATE = 0, Private = 0, PrivateItem = 0, Read = 0, ReadOnly = 0, RemoteUIEventItem = 0, SVD = 0,
-        SVITEM_Input = 0, SVI_BOTH = 0, Variable = 0, enSVTYPE_NON_DTM_PARAM = 0,
-        Sequence = 1,
-        Record = 2
-    }
+    public enum DTGSVItemType { Item = 0, Sequence = 1, Record = 2 }
 
     /// <summary>State bits of a change notification (lStateInfo); 0 carries no change.</summary>
     public enum NotificationStateInfo { DEFAULT_VALUE = 0 }
@@ -116,7 +108,7 @@ namespace DRAVEVIO.DTM500.Library
 
     #region Controls
 
-    public enum ParameterIcon { Default = 0, DEFAULT = 0, None, Normal, Ok, OnlineMode, Parameter, Pending, ReadWrite, Status, UserSet, Write, DifferentThanDevice, Invalid, KeyedInProtected }
+    public enum ParameterIcon { Default = 0, None, Normal, Ok, OnlineMode, Parameter, Pending, ReadWrite, Status, UserSet, Write, DifferentThanDevice, Invalid, KeyedInProtected }
     public enum ComboParameterIcon { Default, DifferentThanDevice, Invalid, KeyedInProtected, NotStarted, Parameter, ReadWrite, Standard, UserSet }
     public enum ChkParameterIcon { NotStarted, UserSet, Write }
     public enum DataSource { Database }

@@ -107,7 +107,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             return Register(DataTypeId.UINT, "&&private&&Connect") != null
                 && Register(DataTypeId.UINT, "&&private&&UserLevel") != null
-                && Register(DataTypeId.Bool, "&&private_Fdt&&Locked") != null
+                && Register(DataTypeId.Boolean, "&&private_Fdt&&Locked") != null
                 && Register(DataTypeId.UINT, "&&private&&CountryCode") != null;
         }
 
