@@ -23,14 +23,6 @@ namespace FEX300PA
     /// <summary>
     /// A string value.
     /// </summary>
-    String,
-
-    /// <summary>
-    /// Other names of the four data types, as the views spell them.
-    /// </summary>
-    Integer = UInt, INT = UInt, UINT32 = UInt, Dec32bits_unsigned = UInt, DDS_li_Ctype = UInt,
-    FLOAT = Float, DDS_float = Float,
-    BOOL = Boolean, DDS_li_Boolean = Boolean,
-    STRING = String
+    String
   }
 }

@@ -554,10 +554,10 @@ namespace FEX300PA
                     }//end of switch
                     // The analog output scale gets the flow-unit code itself with the custom unit
                     // text. Both totalizers get the mapped code instead.
-                    FEXHelper.PutItemValue("AI1.OUT_SCALE_UNITS", intVolFlowUnit, DataType.Dec32bits_unsigned);
+                    FEXHelper.PutItemValue("AI1.OUT_SCALE_UNITS", intVolFlowUnit, DataType.UInt);
                     FEXHelper.PutItemValue("AI1.OUT_UNIT_TEXT", strCustomName, DataType.String);
-                    FEXHelper.PutItemValue("TOT1_UNIT_TOT", textindex, DataType.Dec32bits_unsigned);
-                    FEXHelper.PutItemValue("TOT2.UNIT_TOT", textindex, DataType.Dec32bits_unsigned);
+                    FEXHelper.PutItemValue("TOT1_UNIT_TOT", textindex, DataType.UInt);
+                    FEXHelper.PutItemValue("TOT2.UNIT_TOT", textindex, DataType.UInt);
                 }
             }
         }

@@ -658,10 +658,10 @@ namespace FEX300PA
                     objSvItems.GetItemCurrentStringValue("TOTALIZER_PULSE_CUSTOM_UNIT_STRING", ref strTotCustomUnit);
                     // Both AI2 and AI3 get the same numeric unit and the same custom unit text,
                     // and they are written together.
-                    FEXHelper.PutItemValue("AI2.OUT_SCALE_UNITS", intTotVal, DataType.UINT32);
-                    FEXHelper.PutItemValue("AI3.OUT_SCALE_UNITS", intTotVal, DataType.UINT32);
-                    FEXHelper.PutItemValue("AI2.OUT_UNIT_TEXT", strTotCustomUnit, DataType.STRING);
-                    FEXHelper.PutItemValue("AI3.OUT_UNIT_TEXT", strTotCustomUnit, DataType.STRING);
+                    FEXHelper.PutItemValue("AI2.OUT_SCALE_UNITS", intTotVal, DataType.UInt);
+                    FEXHelper.PutItemValue("AI3.OUT_SCALE_UNITS", intTotVal, DataType.UInt);
+                    FEXHelper.PutItemValue("AI2.OUT_UNIT_TEXT", strTotCustomUnit, DataType.String);
+                    FEXHelper.PutItemValue("AI3.OUT_UNIT_TEXT", strTotCustomUnit, DataType.String);
                 }
             }
         }

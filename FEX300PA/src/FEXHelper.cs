@@ -205,15 +205,15 @@ namespace FEX300PA
                     // code, OK.
                     switch (dtType)
                     {
-                        case DataType.BOOL:
+                        case DataType.Boolean:
                             // Conversion uses objCulture, so "1,5" becomes 1.5 as a float under a
                             // culture that uses a comma as the decimal separator.
                             genCodes = objAppletItemManager.fncPutBooleanValue(intHandle, Convert.ToBoolean(value, objCulture));
                             break;
-                        case DataType.FLOAT:
+                        case DataType.Float:
                             genCodes = objAppletItemManager.fncPutFloatValue(intHandle, Convert.ToSingle(value, objCulture));
                             break;
-                        case DataType.Integer:
+                        case DataType.UInt:
                             // Integer values are converted to double because the unsigned writer
                             // takes a double.
                             genCodes = objAppletItemManager.fncPutUIntValue(intHandle, Convert.ToDouble(value, objCulture));

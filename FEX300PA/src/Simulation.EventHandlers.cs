@@ -91,15 +91,15 @@ namespace FEX300PA
         {
             // The invoke id and view name are written before FDT_Operation, which names the
             // request; a failed write is only logged and the later writes still run.
-            GeneralCodes enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_InvokeId", strInvokeID, DataType.STRING);
+            GeneralCodes enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_InvokeId", strInvokeID, DataType.String);
             if (enmReturnCode != GeneralCodes.OK)
                 objDebugger.DTGDebugMessage( this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTINVOKEID FAILED") ;
 
-            enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout", DataType.STRING);
+            enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout", DataType.String);
             if (enmReturnCode != GeneralCodes.OK)
                 objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_ACTIVEXVIEWNAME FAILED");
 
-            enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_Operation", "IFdtActiveX::OpenActiveXControlRequest", DataType.STRING);
+            enmReturnCode = FEXHelper.PutItemValue("&&private_FDT&&FDT_Operation", "IFdtActiveX::OpenActiveXControlRequest", DataType.String);
             if (enmReturnCode != GeneralCodes.OK)
                 objDebugger.DTGDebugMessage(this.Name, Severity.Error, "Updating AppletItems in PRIV_APPLETITEM_FDT_FDTOPERATION FAILED");
         }
@@ -273,9 +273,9 @@ namespace FEX300PA
                         // SIMULATION_MODE depends on DIGITAL_OUTPUT_FUNCTION: a value of 3 writes
                         // 8, any other value writes 6, so 2 gives 6 and 3 gives 8.
                         if (intDigitalOutputFunction != 3)
-                            FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.INT);
+                            FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
                         else
-                            FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.INT);
+                            FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
                         EnableCheckBoxes();
                     }
                     else
@@ -318,14 +318,14 @@ namespace FEX300PA
             dtgLcuAnalogInput1.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("AI1_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("AI1_TARGET_MODE", 0x10, DataType.UInt);
                 // CheckIfAllChecked runs only when a box is ticked; unticking clears the master
                 // box directly instead.
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("AI1_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("AI1_TARGET_MODE", 0x08, DataType.UInt);
                 // Set the guard before clearing the master box, or its handler would run
                 // UncheckCheckBoxes and clear every other selection the moment one item is
                 // unchecked.
@@ -342,12 +342,12 @@ namespace FEX300PA
             dtgLcuAnalogInput2.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("AI2_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("AI2_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("AI2_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("AI2_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -361,12 +361,12 @@ namespace FEX300PA
             dtgLcuAnalogInput3.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("AI3_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("AI3_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("AI3_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("AI3_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -383,13 +383,13 @@ namespace FEX300PA
                 // AI4 also mirrors its state into objAlwaysView.blnAI4Mode, as DI and DO do with
                 // their own flags; the other items keep no shared flag.
                 objAlwaysView.blnAI4Mode = true;
-                FEXHelper.PutItemValue("AI4_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("AI4_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
                 objAlwaysView.blnAI4Mode = false;
-                FEXHelper.PutItemValue("AI4_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("AI4_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -403,12 +403,12 @@ namespace FEX300PA
             dtgLcuTotalizer1.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("TOT1_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("TOT1_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("TOT1_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("TOT1_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -422,12 +422,12 @@ namespace FEX300PA
             dtgLcuTotalizer2.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("TOT2_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("TOT2_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("TOT2_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("TOT2_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -441,12 +441,12 @@ namespace FEX300PA
             dtgLcuAnalogOutput.Enabled = blnChecked;
             if (blnChecked)
             {
-                FEXHelper.PutItemValue("AO_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("AO_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
-                FEXHelper.PutItemValue("AO_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("AO_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -463,13 +463,13 @@ namespace FEX300PA
                 // Kept in step with the checkbox on both paths so objAlwaysView.blnDIMode always
                 // matches it.
                 objAlwaysView.blnDIMode = true;
-                FEXHelper.PutItemValue("DI_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("DI_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
                 objAlwaysView.blnDIMode = false;
-                FEXHelper.PutItemValue("DI_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("DI_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;
@@ -486,13 +486,13 @@ namespace FEX300PA
                 // Kept in step with the checkbox on both paths so objAlwaysView.blnDOMode always
                 // matches it.
                 objAlwaysView.blnDOMode = true;
-                FEXHelper.PutItemValue("DO_TARGET_MODE", 0x10, DataType.INT);
+                FEXHelper.PutItemValue("DO_TARGET_MODE", 0x10, DataType.UInt);
                 CheckIfAllChecked();
             }
             else
             {
                 objAlwaysView.blnDOMode = false;
-                FEXHelper.PutItemValue("DO_TARGET_MODE", 0x08, DataType.INT);
+                FEXHelper.PutItemValue("DO_TARGET_MODE", 0x08, DataType.UInt);
                 blnRecursion = true;
                 dtgChkSimulateAllVals.Checked = false;
                 blnRecursion = false;

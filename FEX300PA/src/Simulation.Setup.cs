@@ -477,7 +477,7 @@ namespace FEX300PA
             }
             else
             {
-                FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.Integer);
+                FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.UInt);
             }
         }
         /// <summary>
@@ -495,9 +495,9 @@ namespace FEX300PA
                 // The mode written depends on the digital output function: 8 for function 3
                 // (logic) and 6 for any other function. UpdateFuncBlocks uses the same values.
                 if (intSelMode == 3) //LOGIC
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.Integer);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
                 else
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.Integer);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
             }
         }
         /// <summary>
@@ -565,7 +565,7 @@ namespace FEX300PA
                     dtgCboLogicDO1.Enabled = true;
                     // The mode is rewritten to match the current output function. For example, a
                     // device at mode 6 with logic output becomes 8.
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.Integer);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
                 }
             }
             else
@@ -576,7 +576,7 @@ namespace FEX300PA
                     dtgLTUMin.Enabled = true;
                     dtgLTUMax.Enabled = true;
                     dtgCboLogicDO1.Enabled = false;
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.Integer);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
                 }
             }
         }

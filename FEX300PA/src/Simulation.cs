@@ -598,7 +598,7 @@ namespace FEX300PA
                     UncheckCheckBoxes();
                     GetBackDefaultValues();
                     //Digital Value should be set to 0
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.DDS_li_Ctype);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.UInt);
 
                     Cleanup();
                 }
@@ -747,7 +747,7 @@ namespace FEX300PA
             blnNoWarningMsg = false;
             dtgCtrlItemHandler1.CommitDataChanges();
             //Digital Value should be set to 0
-            FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.DDS_li_Ctype);
+            FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.UInt);
 
 
             // The write sequence has to match the status format read in SetSupportedStatus,
@@ -764,38 +764,38 @@ namespace FEX300PA
         private static void GetBackDefaultValues()
         {
             //DEFAULT VALUE - 0
-            FEXHelper.PutItemValue("AI1.OUT_value_read", 0, DataType.DDS_float);
-            FEXHelper.PutItemValue("AI2.OUT_value_read", 0, DataType.DDS_float);
-            FEXHelper.PutItemValue("AI3.OUT_value_read", 0, DataType.DDS_float);
-            FEXHelper.PutItemValue("AI4.OUT_value_read", 0, DataType.DDS_float);
-            FEXHelper.PutItemValue("AO.OUT_value_read", 0, DataType.DDS_float);
-            FEXHelper.PutItemValue("DI.OUT_D_value", 0, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("DO1.OUT_D_value", 0, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("TOT1.TOTAL_value_read", 0, DataType.DDS_float);
+            FEXHelper.PutItemValue("AI1.OUT_value_read", 0, DataType.Float);
+            FEXHelper.PutItemValue("AI2.OUT_value_read", 0, DataType.Float);
+            FEXHelper.PutItemValue("AI3.OUT_value_read", 0, DataType.Float);
+            FEXHelper.PutItemValue("AI4.OUT_value_read", 0, DataType.Float);
+            FEXHelper.PutItemValue("AO.OUT_value_read", 0, DataType.Float);
+            FEXHelper.PutItemValue("DI.OUT_D_value", 0, DataType.UInt);
+            FEXHelper.PutItemValue("DO1.OUT_D_value", 0, DataType.UInt);
+            FEXHelper.PutItemValue("TOT1.TOTAL_value_read", 0, DataType.Float);
             // All values are reset to 0, the discrete ones as integer types and the others as
             // floats.
-            FEXHelper.PutItemValue("TOT2.TOTAL_value_read", 0, DataType.DDS_float);
+            FEXHelper.PutItemValue("TOT2.TOTAL_value_read", 0, DataType.Float);
             //Default value 128 - OS status
 
             //Extended status "Cond" or "Expanded"
-            FEXHelper.PutItemValue("AI1.OUT_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI2.OUT_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI3.OUT_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI4.OUT_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AO.OUT_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("DI.OUT_D_status", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("DO1.OUT_D_status", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("TOT1.TOTAL_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("TOT2.TOTAL_status_read", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI1.OUT_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI2.OUT_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI3.OUT_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AI4.OUT_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("AO.OUT_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("TOT1.TOTAL_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("TOT2.TOTAL_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("DI.OUT_D_status_Cond", 128, DataType.DDS_li_Ctype);
-            FEXHelper.PutItemValue("DO1.OUT_D_status_Cond", 128, DataType.DDS_li_Ctype);
+            FEXHelper.PutItemValue("AI1.OUT_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI2.OUT_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI3.OUT_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI4.OUT_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AO.OUT_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("DI.OUT_D_status", 128, DataType.UInt);
+            FEXHelper.PutItemValue("DO1.OUT_D_status", 128, DataType.UInt);
+            FEXHelper.PutItemValue("TOT1.TOTAL_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("TOT2.TOTAL_status_read", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI1.OUT_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI2.OUT_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI3.OUT_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI4.OUT_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AO.OUT_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("TOT1.TOTAL_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("TOT2.TOTAL_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("DI.OUT_D_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("DO1.OUT_D_status_Cond", 128, DataType.UInt);
         }
 
         /// <summary>
@@ -803,19 +803,19 @@ namespace FEX300PA
         /// </summary>
         private void UncheckCheckBoxes()
         {
-            FEXHelper.PutItemValue("AI1_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI2_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI3_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI4_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AO_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("DI_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("DO_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", false, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", false, DataType.DDS_li_Boolean);
+            FEXHelper.PutItemValue("AI1_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("AI2_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("AI3_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("AI4_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("AO_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("DI_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("DO_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", false, DataType.Boolean);
+            FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", false, DataType.Boolean);
             // The simulation mode is reset here only when the master checkbox is off, so
             // unchecking the blocks alone keeps the mode set while simulation stays selected.
             if (!chkSimulationMode.Checked)
-                FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.DDS_li_Ctype);
+                FEXHelper.PutItemValue("SIMULATION_MODE", 0, DataType.UInt);
         }
 
         /// <summary>
@@ -825,20 +825,20 @@ namespace FEX300PA
         {
             int intSimulationMode = 0; ;
             objSvItems.GetItemCurrentUIntValue("DIGITAL_OUTPUT_FUNCTION", ref intSimulationMode);
-            FEXHelper.PutItemValue("AI1_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI2_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI3_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AI4_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("AO_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("DI_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("DO_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", true, DataType.DDS_li_Boolean);
-            FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", true, DataType.DDS_li_Boolean);
+            FEXHelper.PutItemValue("AI1_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("AI2_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("AI3_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("AI4_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("AO_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("DI_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("DO_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
+            FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
             //Digital Value should be set to 8 or 6 depending on the digital output function
             if (intSimulationMode == 3)
-                FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.DDS_li_Ctype);
+                FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
             else
-                FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.DDS_li_Ctype);
+                FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
 
         }
 
