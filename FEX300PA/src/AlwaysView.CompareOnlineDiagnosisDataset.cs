@@ -54,10 +54,9 @@ namespace FEX300PA
                 // is recorded only when the online and offline values differ as doubles and neither is NaN.
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    // This expression yields false whatever bStatusFlag held before. One mismatch
-                    // is therefore enough to make the final result Mismatch, and later matches
+                    // One mismatch is enough to make the final result Mismatch, and later matches
                     // never reset it.
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     // The description names the parameter's label and the group it belongs to
                     // ('Identify' or 'Parameterize'). The name field carries the item key used for
                     // the lookup, so the caller can find the parameter.
@@ -73,7 +72,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DEVICE_TYPE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Device Type' in 'Identify'";
                     StatusInfo[StatusCount].name = "DEVICE_TYPE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -86,7 +85,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DEVICE_SER_NUM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterIdHARTForm' in 'Identify'";
                     StatusInfo[StatusCount].name = "DEVICE_SER_NUM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -97,7 +96,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("PB__BLOCK_OBJECT__Profile_Revision", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for SVD_OPER_PROFILE_REV in 'Identify'";
                     StatusInfo[StatusCount].name = "PB__BLOCK_OBJECT__Profile_Revision";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -108,7 +107,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("HARDWARE_REVISION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterHardwareVersionString' in 'Identify'";
                     StatusInfo[StatusCount].name = "HARDWARE_REVISION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -120,7 +119,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SOFTWARE_REVISION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSWVersion' in 'Identify'";
                     StatusInfo[StatusCount].name = "SOFTWARE_REVISION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -130,7 +129,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("HW_WRITE_PROTECTION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'readOnlySwitchStatus' in 'Identify'";
                     StatusInfo[StatusCount].name = "HW_WRITE_PROTECTION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -140,7 +139,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DEVICE_INSTAL_DATE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'deviceInstallDate' in 'Identify'";
                     StatusInfo[StatusCount].name = "DEVICE_INSTAL_DATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -150,7 +149,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TAG", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'tag' in 'Identify'";
                     StatusInfo[StatusCount].name = "TAG";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -160,7 +159,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DESCRIPTOR", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'descriptor' in 'Identify'";
                     StatusInfo[StatusCount].name = "DESCRIPTOR";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -170,7 +169,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DEVICE_MESSAGE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'deviceMessage' in 'Identify'";
                     StatusInfo[StatusCount].name = "DEVICE_MESSAGE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -181,7 +180,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("MAKER", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManufacturer' in 'Identify'";
                     StatusInfo[StatusCount].name = "MAKER";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -191,7 +190,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("STREET", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuAddressLine1' in 'Identify'";
                     StatusInfo[StatusCount].name = "STREET";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -201,7 +200,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("CITY", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuAddressLine2' in 'Identify'";
                     StatusInfo[StatusCount].name = "CITY";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -211,7 +210,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("PHONE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterManuContactDetails' in 'Identify'";
                     StatusInfo[StatusCount].name = "PHONE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -223,7 +222,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorSAPERPNo' in 'Identify'";
                     StatusInfo[StatusCount].name = "SENSOR_SAP_ERP_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -233,7 +232,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_SAP_ERP_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSAPERPNo' in 'Identify'";
                     StatusInfo[StatusCount].name = "TX_SAP_ERP_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -244,7 +243,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_TYPE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDescription.sensorType' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_TYPE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -255,7 +254,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_SIZE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDescription.boreType' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_SIZE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -265,7 +264,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SPECIAL_SENSOR_SIZE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SpecialSensorBore.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SPECIAL_SENSOR_SIZE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -275,7 +274,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("Q_MAX_DN", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxDNinUserUnit.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "Q_MAX_DN";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -285,7 +284,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("Q_MAX", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxInUserUnit.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "Q_MAX";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -295,7 +294,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_SPAN", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FactorySensorSpanRatio.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_SPAN";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -305,7 +304,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_ZERO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FactorySensorZeroVelocity.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_ZERO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -316,7 +315,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("MAINS_FREQUENCY", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'NominalMainsFreq' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "MAINS_FREQUENCY";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -326,7 +325,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("EXCITATION_FREQUENCY", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ExitationFreq' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "EXCITATION_FREQUENCY";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -336,7 +335,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("COIL_CURRENT", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Current_100_200' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "COIL_CURRENT";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -346,7 +345,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("PRE_AMPLIFIER", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Preamplifier' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "PRE_AMPLIFIER";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -357,7 +356,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SENSOR_ID", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorIdHARTForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_ID";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -370,7 +369,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_SAP_ERP_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorSAPERPNo' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_SAP_ERP_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -380,7 +379,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TERM_BOARD_SW", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'swVersionNumberStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TERM_BOARD_SW";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -390,7 +389,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_FIRST_CAL_DATE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorFirstCalDateStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_FIRST_CAL_DATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -400,7 +399,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_LAST_CAL_DATE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLastCalDateStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_LAST_CAL_DATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -410,7 +409,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_CAL_CERT_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorCalCertNumbe' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_CAL_CERT_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -420,7 +419,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SENSOR_FIRST_CAL_LOCATION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorFirstCalLoc' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_FIRST_CAL_LOCATION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -430,7 +429,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SENSOR_LAST_CAL_LOCATION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLastCalLoc' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_LAST_CAL_LOCATION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -440,7 +439,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SENSOR_CAL_MODUS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorCalibrationMode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_CAL_MODUS";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -450,7 +449,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SENSOR_CAL_STATUS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CalibrationMode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_CAL_STATUS";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -460,7 +459,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("ELECTRODE_MATERIAL", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorElectrodeMaterials' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "ELECTRODE_MATERIAL";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -470,7 +469,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("LINING_MATERIAL", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLiningMaterials' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LINING_MATERIAL";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -480,7 +479,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_RUN_HOURS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorRunHoursStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_RUN_HOURS";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -492,7 +491,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_SPAN", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'TransmitterSpanRatio.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_SPAN";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -502,7 +501,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_ZERO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'TransmitterZeroVelocity.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_ZERO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -516,7 +515,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DEVICE_SER_NUM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterIdHARTForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DEVICE_SER_NUM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -526,7 +525,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_SAP_ERP_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSAPERPNo' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_SAP_ERP_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -538,7 +537,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SOFTWARE_REVISION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterSWVersion' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SOFTWARE_REVISION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -548,7 +547,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_ID", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txHardwareVersion' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_ID";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -558,7 +557,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SOM_FIRMWARE_VERSION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Software revision' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SOM_FIRMWARE_VERSION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -568,7 +567,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("BOOTLOADER_VERSION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'bootloaderSWVStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "BOOTLOADER_VERSION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -578,7 +577,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_RUN_HOURS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txRunHoursStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_RUN_HOURS";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -588,7 +587,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_FIRST_CAL_DATE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txFirstCalDateStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_FIRST_CAL_DATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -598,7 +597,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_LAST_CAL_DATE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'txLastCalDateStringForm' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_LAST_CAL_DATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -608,7 +607,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_CAL_CERT_NO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterCalCertNumber' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_CAL_CERT_NO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -618,7 +617,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("TX_FIRST_CAL_LOCATION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterFirstCalLoc' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_FIRST_CAL_LOCATION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -628,7 +627,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("TX_LAST_CAL_LOCATION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterLastCalLoc' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_LAST_CAL_LOCATION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -641,7 +640,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("Q_MAX_DN", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxDNinUserUnit.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "Q_MAX_DN";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -651,7 +650,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("Q_MAX", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SensorDataQmaxInUserUnit.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "Q_MAX";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -661,7 +660,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_LOCATION_TAG", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorLocationString' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_LOCATION_TAG";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -671,7 +670,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_TAG", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'sensorTag' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_TAG";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -682,7 +681,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("TOTALIZER_PULSE_UNIT", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'totDispUnits.unitsCode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TOTALIZER_PULSE_UNIT";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -692,7 +691,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("FLOW_VELOCITY_UNIT", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FlowVelocityUnits.unitsCode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "FLOW_VELOCITY_UNIT";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -703,7 +702,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("DAMPING", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ResponseTime.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DAMPING";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -713,7 +712,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOW_FLOW_CUTOFF", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserCutOffLevelQmaxRatio.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOW_FLOW_CUTOFF";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -723,7 +722,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOW_FLOW_CUTOFF_HYSTERESIS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserCutOffHysteresisQmaxRatio.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOW_FLOW_CUTOFF_HYSTERESIS";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -734,7 +733,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_LOCATION_TAG", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterLocationString' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_LOCATION_TAG";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -744,7 +743,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("TX_TAG", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'transmitterTag' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "TX_TAG";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -754,7 +753,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("METER_MODE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'MeterMode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "METER_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -764,7 +763,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("FLOW_DIRECTION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'FlowDirection' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "FLOW_DIRECTION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -775,7 +774,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("DIGITAL_OUTPUT_FUNCTION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'do1do2Funct' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DIGITAL_OUTPUT_FUNCTION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -785,7 +784,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("PULSE_MODE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseMode' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "PULSE_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -795,7 +794,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("PULSES_PER_UNIT", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseFactor.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "PULSES_PER_UNIT";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -805,7 +804,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("FULLSCALE_FREQUENCY", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'fScaleFreq.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "FULLSCALE_FREQUENCY";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -815,7 +814,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("PULSE_WIDTH", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'pulseWidth.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "PULSE_WIDTH";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -825,7 +824,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LIMIT_FREQUENCY", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'limitFreq.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LIMIT_FREQUENCY";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -835,7 +834,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_SIGNAL_SOURCE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'lgcSgnlSrc_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_SIGNAL_SOURCE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -845,7 +844,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_ACTION", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'lgcActStte_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_ACTION";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -855,7 +854,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_GENERAL_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_GeneralAlarmBehaviour' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_GENERAL_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -865,7 +864,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_MIN_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_MinAlarmBehaviour' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_MIN_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -875,7 +874,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_MAX_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_MaxAlarmBehaviour' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_MAX_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -885,7 +884,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("LOGIC_EMPTY_PIPE_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'digitalOut_DO2_EmptyPipeBehaviour' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LOGIC_EMPTY_PIPE_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -895,7 +894,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("EMPTY_PIPE_ON_OFF", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'EmptyPipeOnOff' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "EMPTY_PIPE_ON_OFF";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -905,7 +904,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("SENSOR_MEASURE_ON_OFF", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DiagnosticsModes' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SENSOR_MEASURE_ON_OFF";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -915,7 +914,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("REFERENCE", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Reference' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "REFERENCE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -925,7 +924,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SIGNAL_RATIO", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalProportion' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SIGNAL_RATIO";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -935,7 +934,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SIGNAL_MAX", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalMax' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SIGNAL_MAX";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -945,7 +944,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SIGNAL_MIN", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalMin' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SIGNAL_MIN";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -955,7 +954,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("SIGNAL_ERROR", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalError' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "SIGNAL_ERROR";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -965,7 +964,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("NV_RESETS", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     // The description here reads 'SignalDC' while the key is NV_RESETS. The caller
                     // sees both fields as written.
                     StatusInfo[StatusCount].description = "values mismatch for 'SignalDC' in 'Parameterize'";
@@ -978,7 +977,7 @@ namespace FEX300PA
                 fOnlineValue = GetUIntObjectValue("AMPLIFICATION_INTERNAL", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'Amplificationinternal' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "AMPLIFICATION_INTERNAL";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -988,7 +987,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistor' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "COIL_RESISTOR";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -998,7 +997,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_E1_GND", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DV_Ze1g.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "ELEC_IMP_E1_GND";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1008,7 +1007,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_E2_GND", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DV_Ze2g.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "ELEC_IMP_E2_GND";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1019,7 +1018,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_MAX_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ElectrodeResistanceRange.max' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "ELEC_IMP_MAX_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1029,7 +1028,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("ELEC_IMP_MIN_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'ElectrodeResistanceRange.min' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "ELEC_IMP_MIN_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1039,7 +1038,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR_MAX_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistanceRange.Max' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "COIL_RESISTOR_MAX_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1049,7 +1048,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("COIL_RESISTOR_MIN_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'CoilResistanceRange.Min' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "COIL_RESISTOR_MIN_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1059,7 +1058,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("MAX_FLOWRATE_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     // The descriptions for MAX_FLOWRATE_ALARM and MIN_FLOWRATE_ALARM name the
                     // lower and upper level ratios respectively. The name field keeps the key that
                     // was actually compared.
@@ -1072,7 +1071,7 @@ namespace FEX300PA
                 fOnlineValue = GetFloatObjectValue("MIN_FLOWRATE_ALARM", true);
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'UserAlarmFlowRateUpperLevelRatio.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "MIN_FLOWRATE_ALARM";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1085,7 +1084,7 @@ namespace FEX300PA
 
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'output1Freq.value' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "OUTPUT_FREQ";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1097,7 +1096,7 @@ namespace FEX300PA
 
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'output1Logic' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "OUTPUT_LOGIC";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1109,7 +1108,7 @@ namespace FEX300PA
 
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'language' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "LANGUAGE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1121,7 +1120,7 @@ namespace FEX300PA
                 
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'contrast' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "CONTRAST";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1135,7 +1134,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_1_DISPLAY_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1146,7 +1145,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_1_LINE_1";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1157,7 +1156,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_1_LINE_2";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1168,7 +1167,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_3' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_1_LINE_3";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1179,7 +1178,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 1
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_1_bargraph' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_1_BARGRAPH";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1190,7 +1189,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_2_DISPLAY_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1201,7 +1200,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_2_LINE_1";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1212,7 +1211,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_2_LINE_2";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1223,7 +1222,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_3' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_2_LINE_3";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1234,7 +1233,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 2
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_2_bargraph' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_2_BARGRAPH";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1245,7 +1244,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_3' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_3_DISPLAY_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1256,7 +1255,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_3_LINE_1";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1267,7 +1266,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_3_LINE_2";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1278,7 +1277,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_3' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_3_LINE_3";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1289,7 +1288,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 3
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_3_bargraph' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_3_BARGRAPH";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1300,7 +1299,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'displayMode_4' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_4_DISPLAY_MODE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1311,7 +1310,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_4_LINE_1";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1322,7 +1321,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_4_LINE_2";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1333,7 +1332,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View -Main Operator View 4
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_3' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_4_LINE_3";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1344,7 +1343,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Main Operator View 4
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'mainOperatorView_4_bargraph' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "VIEW_4_BARGRAPH";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1356,7 +1355,7 @@ namespace FEX300PA
 
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'autoscrollEnable' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "AUTOSCROLL";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1367,7 +1366,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Decimal Places
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'customDP_1' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DECIMAL_PLACES_FLOWRATE";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1378,7 +1377,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Main Operator View-Decimal Places
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'customDP_2' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DECIMAL_PLACES_VOLUME";
                     StatusInfo[StatusCount].index = StatusCount;
@@ -1391,7 +1390,7 @@ namespace FEX300PA
                 // Transmitter Info- User Interface-Local Display-Display Other Settings
                 if (fOnlineValue != fDeviceValue && !double.IsNaN(fOnlineValue) && !double.IsNaN(fDeviceValue))
                 {
-                    bStatusFlag = (bStatusFlag == true) ? false : false;
+                    bStatusFlag = false;
                     StatusInfo[StatusCount].description = "values mismatch for 'DateFormat' in 'Parameterize'";
                     StatusInfo[StatusCount].name = "DATE_FORMAT";
                     StatusInfo[StatusCount].index = StatusCount;

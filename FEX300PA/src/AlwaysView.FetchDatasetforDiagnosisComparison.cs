@@ -70,7 +70,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("DEVICE_TYPE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -78,7 +78,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("DEVICE_SER_NUM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -86,7 +86,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 // String values also go through ToString, so a null string throws and is not
                 // skipped like an empty one; only an empty string takes the else branch.
@@ -97,7 +97,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SOFTWARE_REVISION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -105,7 +105,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("HW_WRITE_PROTECTION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -113,7 +113,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 // These four values come through GetPCAObjectValue rather than the typed getters,
                 // but they are still appended only when the resulting text is non-empty.
@@ -124,7 +124,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetPCAObjectValue("TAG").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -132,7 +132,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetPCAObjectValue("DESCRIPTOR").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -140,7 +140,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetPCAObjectValue("DEVICE_MESSAGE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -148,7 +148,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // <<< DEV_ID [END]
                 // HART Protocol Parameters
 
@@ -162,7 +162,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("STREET").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -170,7 +170,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("CITY").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -178,7 +178,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("PHONE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -186,7 +186,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // <<< MAKER_ADDRESS [END]
 
                 strTempValue = GetStringObjectValue("SENSOR_SAP_ERP_NO").ToString();
@@ -196,7 +196,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // TX_SAP_ERP_NO is read a second time in the transmitter group as well, so the
                 // name can occur twice in the output.
                 strTempValue = GetStringObjectValue("TX_SAP_ERP_NO").ToString();
@@ -206,7 +206,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 strTempValue = GetUIntObjectValue("SENSOR_TYPE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
@@ -215,7 +215,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SENSOR_SIZE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -223,7 +223,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // If this getter yields a float, ToString formats it with the current thread
                 // culture, so the decimal separator (point or comma) in the text depends on the
                 // machine's regional settings. The same applies to every GetFloatObjectValue read
@@ -235,7 +235,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;             
+                else success = false;             
 
                 // Q_MAX_DN and Q_MAX are read again after the transmitter calibration values; each
                 // read adds its own entry under the same name.
@@ -247,7 +247,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("Q_MAX").ToString();
                
                 if (!String.IsNullOrEmpty(strTempValue))
@@ -256,7 +256,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("SENSOR_SPAN").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -264,7 +264,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("SENSOR_ZERO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -272,7 +272,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("MAINS_FREQUENCY").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -280,7 +280,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("EXCITATION_FREQUENCY").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -288,7 +288,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("COIL_CURRENT").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -296,7 +296,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("PRE_AMPLIFIER").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -304,7 +304,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                               // Sensor identity and calibration values. The block starting here
                               // repeats SENSOR_SAP_ERP_NO, so that name is appended a second time.
@@ -315,7 +315,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // This is the second read of SENSOR_SAP_ERP_NO. It adds a second entry with the
                 // same name, and an empty result clears success once more, which changes nothing
                 // if it was already false.
@@ -326,7 +326,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TERM_BOARD_SW").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -334,7 +334,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SENSOR_FIRST_CAL_DATE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -342,7 +342,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SENSOR_LAST_CAL_DATE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -350,7 +350,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SENSOR_CAL_CERT_NO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -358,7 +358,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SENSOR_FIRST_CAL_LOCATION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -366,7 +366,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SENSOR_LAST_CAL_LOCATION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -374,7 +374,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Calibration mode and status come through the unsigned-integer getter and travel
                 // as their numeric text, not as a display string.
                 strTempValue = GetUIntObjectValue("SENSOR_CAL_MODUS").ToString();
@@ -384,7 +384,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SENSOR_CAL_STATUS").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -392,7 +392,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                                // Material and run-hour values. SENSOR_RUN_HOURS is fetched through
                                // the string getter, so its text is passed on exactly as it is
@@ -404,7 +404,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("LINING_MATERIAL").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -412,7 +412,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SENSOR_RUN_HOURS").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -420,7 +420,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // TX_SPAN and TX_ZERO follow the sensor values in the same order as SENSOR_SPAN
                 // and SENSOR_ZERO above, but under their own names, so both pairs reach the
                 // comparison.
@@ -431,7 +431,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("TX_ZERO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -439,7 +439,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 // DEVICE_SER_NUM, TX_SAP_ERP_NO and SOFTWARE_REVISION were all read in earlier
                 // groups. These second reads append a second entry for each name. They also use
@@ -451,7 +451,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_SAP_ERP_NO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -459,7 +459,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SOFTWARE_REVISION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -467,7 +467,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                                 // Transmitter identity, firmware and calibration values. Each one
                                 // is optional in the output, but each one still counts toward
@@ -479,7 +479,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SOM_FIRMWARE_VERSION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -487,7 +487,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("BOOTLOADER_VERSION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -495,7 +495,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // TX_RUN_HOURS is fetched as a string, like SENSOR_RUN_HOURS, so no numeric
                 // formatting is applied to it here.
                 strTempValue = GetStringObjectValue("TX_RUN_HOURS").ToString();
@@ -505,7 +505,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_FIRST_CAL_DATE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -513,7 +513,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_LAST_CAL_DATE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -521,7 +521,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_CAL_CERT_NO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -529,7 +529,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Transmitter calibration locations use the unsigned-integer getter, just as the
                 // sensor ones do, so both sides are sent in the same text form.
                 strTempValue = GetUIntObjectValue("TX_FIRST_CAL_LOCATION").ToString();
@@ -539,7 +539,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("TX_LAST_CAL_LOCATION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -547,7 +547,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 // Second reads of Q_MAX_DN and Q_MAX. They follow the transmitter calibration
                 // values, so in the output the two copies of each name are far apart, and a value
@@ -560,7 +560,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("Q_MAX").ToString();
                
                 if (!String.IsNullOrEmpty(strTempValue))
@@ -569,7 +569,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                               // Location tags, units, damping and low-flow cutoff values. The tags
                               // are strings, so an empty tag is left out and clears success.
@@ -580,7 +580,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("SENSOR_TAG").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -588,7 +588,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("TOTALIZER_PULSE_UNIT").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -596,7 +596,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("FLOW_VELOCITY_UNIT").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -604,7 +604,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // DAMPING and the low-flow cutoff values are float reads; their text carries the
                 // culture-dependent decimal separator described above.
                 strTempValue = GetFloatObjectValue("DAMPING").ToString();
@@ -614,7 +614,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("LOW_FLOW_CUTOFF").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -622,7 +622,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("LOW_FLOW_CUTOFF_HYSTERESIS").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -630,7 +630,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_LOCATION_TAG").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -638,7 +638,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetStringObjectValue("TX_TAG").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -646,7 +646,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Meter mode and flow direction come before the digital output values so that the
                 // output settings are next to the mode they depend on in the dataset order.
                 strTempValue = GetUIntObjectValue("METER_MODE").ToString();
@@ -656,7 +656,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("FLOW_DIRECTION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -664,7 +664,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Digital output function, then the pulse and frequency settings, then the logic
                 // output settings, all in one run.
                 strTempValue = GetUIntObjectValue("DIGITAL_OUTPUT_FUNCTION").ToString();
@@ -674,7 +674,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("PULSE_MODE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -682,7 +682,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Pulse values are float reads; a value that the getter returns as zero is still
                 // non-empty text ("0") and is appended, not skipped.
                 strTempValue = GetFloatObjectValue("PULSES_PER_UNIT").ToString();
@@ -692,7 +692,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("FULLSCALE_FREQUENCY").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -700,7 +700,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("PULSE_WIDTH").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -708,7 +708,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("LIMIT_FREQUENCY").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -716,7 +716,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Logic output and alarm assignments. These are unsigned-integer reads, so each
                 // one is sent as its numeric text.
                 strTempValue = GetUIntObjectValue("LOGIC_SIGNAL_SOURCE").ToString();
@@ -726,7 +726,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("LOGIC_ACTION").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -734,7 +734,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("LOGIC_GENERAL_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -742,7 +742,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("LOGIC_MIN_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -750,7 +750,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("LOGIC_MAX_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -758,7 +758,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Empty-pipe alarm assignment, followed by the empty-pipe and sensor-measure
                 // switches. Each is its own entry even though they are related.
                 strTempValue = GetUIntObjectValue("LOGIC_EMPTY_PIPE_ALARM").ToString();
@@ -768,7 +768,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("EMPTY_PIPE_ON_OFF").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -776,7 +776,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SENSOR_MEASURE_ON_OFF").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -784,7 +784,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                                // Reference, signal and reset counters. Unsigned-integer reads,
                                // appended as their numeric text, and a zero value still counts as
@@ -796,7 +796,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SIGNAL_RATIO").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -804,7 +804,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SIGNAL_MAX").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -812,7 +812,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SIGNAL_MIN").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -820,7 +820,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("SIGNAL_ERROR").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -828,7 +828,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("NV_RESETS").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -836,7 +836,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("AMPLIFICATION_INTERNAL").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -844,7 +844,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Coil resistance, electrode impedances and the min/max alarm limits for them and
                 // for the flow rate are float reads, so they use the culture-dependent decimal
                 // separator.
@@ -855,7 +855,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("ELEC_IMP_E1_GND").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -863,7 +863,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("ELEC_IMP_E2_GND").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -871,7 +871,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("ELEC_IMP_MAX_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -879,7 +879,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("ELEC_IMP_MIN_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -887,7 +887,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("COIL_RESISTOR_MAX_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -895,7 +895,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("COIL_RESISTOR_MIN_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -903,7 +903,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Flow-rate alarm limits come last in the alarm section; MAX is always appended
                 // before MIN when both are non-empty.
                 strTempValue = GetFloatObjectValue("MAX_FLOWRATE_ALARM").ToString();
@@ -913,7 +913,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetFloatObjectValue("MIN_FLOWRATE_ALARM").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -921,7 +921,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                 // Output frequency and output logic sit between the alarm values and the display
                 // values in the output order.
@@ -932,7 +932,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("OUTPUT_LOGIC").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -940,7 +940,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
 
                                 // Display settings: language and contrast, then four views with
                                 // five values each (display mode, three lines, bargraph), which
@@ -954,7 +954,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("CONTRAST").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -962,7 +962,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // The views are read in a fixed order: view 1 to 4, and inside each view mode,
                 // line 1, line 2, line 3, bargraph. A skipped value moves every later view entry
                 // one slot forward.
@@ -973,7 +973,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_1_LINE_1").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -981,7 +981,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_1_LINE_2").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -989,7 +989,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_1_LINE_3").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -997,7 +997,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_1_BARGRAPH").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1005,7 +1005,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_2_DISPLAY_MODE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1013,7 +1013,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_2_LINE_1").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1021,7 +1021,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_2_LINE_2").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1029,7 +1029,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_2_LINE_3").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1037,7 +1037,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_2_BARGRAPH").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1045,7 +1045,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_3_DISPLAY_MODE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1053,7 +1053,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_3_LINE_1").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1061,7 +1061,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_3_LINE_2").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1069,7 +1069,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_3_LINE_3").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1077,7 +1077,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_3_BARGRAPH").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1085,7 +1085,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_4_DISPLAY_MODE").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1093,7 +1093,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_4_LINE_1").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1101,7 +1101,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_4_LINE_2").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1109,7 +1109,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_4_LINE_3").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1117,7 +1117,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("VIEW_4_BARGRAPH").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1125,7 +1125,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // Autoscroll and the formatting settings are read after all four views, so they
                 // follow the view entries in the array.
                 strTempValue = GetUIntObjectValue("AUTOSCROLL").ToString();
@@ -1135,7 +1135,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 // The decimal places for flow rate and volume are read as unsigned integers and
                 // are sent as their numeric text.
                 strTempValue = GetUIntObjectValue("DECIMAL_PLACES_FLOWRATE").ToString();
@@ -1145,7 +1145,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("DECIMAL_PLACES_VOLUME").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1153,7 +1153,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;
+                else success = false;
                 strTempValue = GetUIntObjectValue("DATE_FORMAT").ToString();
                 if (!String.IsNullOrEmpty(strTempValue))
                 {
@@ -1161,7 +1161,7 @@ namespace FEX300PA
                     Dataset[i_Item].Value = strTempValue;
                     i_Item++;
                 }
-                else success = success ? false : false;                                
+                else success = false;                                
 
                 // True only when all 125 reads produced non-empty text. False still comes with a
                 // filled dataset containing every value that was read; only the empty ones are

@@ -95,7 +95,7 @@ namespace FEX300PA
             this.blnIsDisposed = true;
         }
 
-        private bool UpdateDataSetforSingleDataAccess(string objectName, DataTypeId dataType, int groupName, int index, ref DatasetItem[] dataset, bool shadow)
+        private bool UpdateDataSetforSingleDataAccess(string objectName, DataTypeId dataType, int groupId, int index, ref DatasetItem[] dataset, bool shadow)
         {
             bool retValue = true;
 
@@ -104,9 +104,9 @@ namespace FEX300PA
             // An existing item is registered again when its shadow flag differs, so the value is
             // read from the requested copy.
             if (itm == null)
-                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.Item);
+                itm = objDtgItems.Register(dataType, objectName, shadow, groupId, DTGSVItemType.Item);
             else if (itm.Shadow != shadow)
-                itm = objDtgItems.Register(dataType, objectName, shadow, groupName, DTGSVItemType.Item);
+                itm = objDtgItems.Register(dataType, objectName, shadow, groupId, DTGSVItemType.Item);
 
             if (itm != null)
             {
@@ -336,21 +336,21 @@ namespace FEX300PA
             }
         }
 
-        private void CopyStringsBetweenAppletItems(int sourceString, int targetString, bool bSync, bool bTag)
+        private void CopyStringsBetweenAppletItems(int sourceHandle, int targetHandle, bool bSync, bool bTag)
         {
             try
             {
                 string strData = string.Empty;
                 string strDataS = string.Empty;
                 string strDataT = string.Empty;
-                objAppItmMgr.fncGetAsString(targetString, ref strData, false);
+                objAppItmMgr.fncGetAsString(targetHandle, ref strData, false);
                 if (!string.IsNullOrEmpty(strData))
                 {
                     strDataT = StripASCIIZeros(strData);
                 }
 
                 // If the source reads as empty, strDataS stays empty and is compared as such.
-                objAppItmMgr.fncGetAsString(sourceString, ref strData, false);
+                objAppItmMgr.fncGetAsString(sourceHandle, ref strData, false);
                 if (!string.IsNullOrEmpty(strData))
                 {
                     strDataS = StripASCIIZeros(strData);
@@ -379,7 +379,7 @@ namespace FEX300PA
                             if (!string.IsNullOrEmpty(strDataT))//sometimes the string might exist.It would be rewritten
                             {
 
-                                code = objAppItmMgr.fncPutValueAsString(targetString, strDataS);
+                                code = objAppItmMgr.fncPutValueAsString(targetHandle, strDataS);
                             }
 
                             this.blnCheckEmpty = true;
@@ -388,12 +388,12 @@ namespace FEX300PA
                         }
                         else
                         {
-                            code = objAppItmMgr.fncPutValueAsString(targetString, strDataS);
+                            code = objAppItmMgr.fncPutValueAsString(targetHandle, strDataS);
                         }
                     }
                     else
                     {
-                        code = objAppItmMgr.fncPutValueAsString(targetString, strDataS);
+                        code = objAppItmMgr.fncPutValueAsString(targetHandle, strDataS);
                         if (code != GeneralCodes.OK)
                             DebugTrace.LogError(COMPONENT_NAME, "Not able to write in Descriptor");
                     }

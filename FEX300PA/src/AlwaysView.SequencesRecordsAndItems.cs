@@ -763,15 +763,15 @@ namespace FEX300PA
         /// <param name="value">Object Value</param>
         private void UpdateUIntSVDObject(string objectName, int value)
         {
-            // The handle goes into intValue, and value is the data that is written. Both lookup
-            // and write failures are only logged, and enmRetCode keeps the last result.
-            int intValue = -1;
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            // Both lookup and write failures are only logged, and enmRetCode keeps the last
+            // result.
+            int intObjHandle = -1;
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.PutUIntValue(intValue, value, false);
+                enmRetCode = objAppItmMgr.PutUIntValue(intObjHandle, value, false);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
@@ -787,14 +787,14 @@ namespace FEX300PA
         {
             // The value stays -1 when the handle lookup or the read fails, so callers cannot tell
             // a failure from a stored -1.
-            int intValue = -1;
+            int intObjHandle = -1;
             int value = -1;
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.GetUInt(intValue, ref value, shadow);
+                enmRetCode = objAppItmMgr.GetUInt(intObjHandle, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
@@ -808,15 +808,15 @@ namespace FEX300PA
         /// <returns></returns>
         private float GetFloatObjectValue(string objectName, bool shadow = false)
         {
-            int intValue = -1;
+            int intObjHandle = -1;
             // The value stays -1.0 when the lookup or the read fails.
             float value = -1;
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.GetFloat(intValue, ref value, shadow);
+                enmRetCode = objAppItmMgr.GetFloat(intObjHandle, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
             }
@@ -830,16 +830,16 @@ namespace FEX300PA
         /// <returns></returns>
         private int[] GetOctetObjectValue(string objectName, bool shadow)
         {
-            int intValue = -1;
+            int intObjHandle = -1;
             // A 32-element buffer is passed by ref. On failure the caller gets it unchanged, all
             // zeros.
             int[] value = new int[32];
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.fncGetOctets(intValue, ref value, shadow);
+                enmRetCode = objAppItmMgr.fncGetOctets(intObjHandle, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
@@ -855,16 +855,16 @@ namespace FEX300PA
         /// <returns></returns>
         private string GetStringObjectValue(string objectName, bool shadow = false)
         {
-            int intValue = -1;
+            int intObjHandle = -1;
             // The value stays empty on failure, so an empty result cannot be told apart from a
             // stored empty string.
             string value = string.Empty;
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.fncGetString(intValue, ref value, shadow);
+                enmRetCode = objAppItmMgr.fncGetString(intObjHandle, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
@@ -880,14 +880,14 @@ namespace FEX300PA
         /// <returns></returns>
         private string GetPCAObjectValue(string objectName, bool shadow = false)
         {
-            int intValue = -1;
+            int intObjHandle = -1;
             int[] value = new int[16];
-            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intValue);
+            enmRetCode = objAppItmMgr.GetItemHandle(objectName, out intObjHandle);
             if (enmRetCode != GeneralCodes.OK)
                 objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.fncGetPCA(intValue, ref value, shadow);
+                enmRetCode = objAppItmMgr.fncGetPCA(intObjHandle, ref value, shadow);
                 if (enmRetCode != GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
 
@@ -903,10 +903,10 @@ namespace FEX300PA
         /// <returns></returns>
         private object GetItemValue(string strObjectName, bool shadow, DataType dtType)
         {
-            int intValue = -1;
+            int intObjHandle = -1;
             // This initial code is always overwritten by GetItemHandle on the next line.
             GeneralCodes crRetCode = unchecked((GeneralCodes)(0x80004005L));
-            crRetCode = objAppItmMgr.GetItemHandle(strObjectName, out intValue);
+            crRetCode = objAppItmMgr.GetItemHandle(strObjectName, out intObjHandle);
             // The result is null when the handle lookup fails, when the typed read fails, or when
             // dtType is not Boolean, Float or UInt.
             if (crRetCode == GeneralCodes.OK)
@@ -915,7 +915,7 @@ namespace FEX300PA
                 {
                     case DataType.Boolean:
                         Boolean blnValue = false;
-                        crRetCode = objAppItmMgr.fncGetBoolean(intValue, ref blnValue, shadow);
+                        crRetCode = objAppItmMgr.fncGetBoolean(intObjHandle, ref blnValue, shadow);
                         if (crRetCode == GeneralCodes.OK)
                         {
                             return blnValue;
@@ -923,7 +923,7 @@ namespace FEX300PA
                         break;
                     case DataType.Float:
                         float fValue = 0.0f;
-                        crRetCode = objAppItmMgr.fncGetFloat(intValue, ref fValue, shadow);
+                        crRetCode = objAppItmMgr.fncGetFloat(intObjHandle, ref fValue, shadow);
                         if (crRetCode == GeneralCodes.OK)
                         {
                             return fValue;
@@ -932,11 +932,11 @@ namespace FEX300PA
                     case DataType.UInt:
                         // UInt values are read into a double and returned boxed as double, so
                         // callers must unbox as double and not as an integer type.
-                        double iValue = 0;
-                        crRetCode = objAppItmMgr.fncGetUInt(intValue, ref iValue, shadow);
+                        double dblValue = 0;
+                        crRetCode = objAppItmMgr.fncGetUInt(intObjHandle, ref dblValue, shadow);
                         if (crRetCode == GeneralCodes.OK)
                         {
-                            return iValue;
+                            return dblValue;
                         }
                         break;
                     default:

@@ -570,7 +570,7 @@ namespace FEX300PA
             bool blnStatus = true;
             // Reused for both diagnosis words. It holds the extension value once the second block
             // has run.
-            ulong uintDiagValue = 0;
+            ulong ulDiagValue = 0;
             try
             {
                 //For Status Method [Status Bar Construct Modifed To Support Multiple Errors]
@@ -638,18 +638,18 @@ namespace FEX300PA
                         bytarrDiagbytes[i] = Convert.ToByte(intarrDiagTmp[i]);
                     }
                     //Convert into a 32 Bit Unsigned number here
-                    uintDiagValue = BitConverter.ToUInt32(bytarrDiagbytes, 0);
+                    ulDiagValue = BitConverter.ToUInt32(bytarrDiagbytes, 0);
                     // The bits are decoded only when the 32-bit value differs from the one stored
                     // last time. If it is unchanged, no StatusInfo entries are added from this
                     // word and it cannot turn the status to Error.
-                    if (lDiagValue != (long)uintDiagValue)
+                    if (lDiagValue != (long)ulDiagValue)
                     {
                         // The enum string is fetched only when the value has changed, just before
                         // its bits are decoded.
                         enmStr = objDtgItems.FncEnumFromDdm2String("Diagnosis");
                         // The new value is stored before decoding, so an unchanged value on the
                         // next call skips the loop.
-                        lDiagValue = (long)uintDiagValue;
+                        lDiagValue = (long)ulDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // ulErrValue walks through the masks 1, 2, 4, … 2^31. Bit i is tested
@@ -658,7 +658,7 @@ namespace FEX300PA
                         for (int i = 0; i <= 31; i++)
                         {
                             //Check each bit for status error
-                            if ((uintDiagValue & ulErrValue) != 0)
+                            if ((ulDiagValue & ulErrValue) != 0)
                             {
                                 //Now for Each of them Display the corresponding status error
                                 strInfoName = DTGHelper.FncStringValFromEnmString(ref enmStr, i);
@@ -666,9 +666,7 @@ namespace FEX300PA
                                 // entry and does not change the result to Error.
                                 if (!string.IsNullOrEmpty(strInfoName))
                                 {
-                                    // ANDing with false keeps blnStatus false from the first named
-                                    // alarm onward. Later bits can never set it back to true.
-                                    blnStatus = blnStatus & false;
+                                    blnStatus = false;
                                     StatusInfo[intArrCnt].description ="Alarm detetced in "+ strInfoName;
                                     StatusInfo[intArrCnt].name = strInfoName;
                                     StatusInfo[intArrCnt].index = intArrCnt;
@@ -698,15 +696,15 @@ namespace FEX300PA
                     {
                         bytarrDiagExtbytes[i] = Convert.ToByte(intarrDiagExtTmp[i]);
                     }
-                    uintDiagValue = BitConverter.ToUInt64(bytarrDiagExtbytes, 0);
+                    ulDiagValue = BitConverter.ToUInt64(bytarrDiagExtbytes, 0);
                     // lDiagValue is the same field the DIAGNOSIS block compares against and
                     // updates. At this point it holds whatever that block last stored.
-                    if (lDiagValue != (long)uintDiagValue)
+                    if (lDiagValue != (long)ulDiagValue)
                     {
                         // Extension bits are named from the "DiagnosisSimulation" enum rather than
                         // from "Diagnosis".
                         enmStr = objDtgItems.FncEnumFromDdm2String("DiagnosisSimulation");
-                        lDiagValue = (long)uintDiagValue;
+                        lDiagValue = (long)ulDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // The mask again starts at 1 and doubles each pass. Bit i maps to entry i
@@ -714,7 +712,7 @@ namespace FEX300PA
                         for (int i = 0; i <= 47; i++)
                         {
                             //Check each bit for status error
-                            if ((uintDiagValue & ulErrValue) != 0)
+                            if ((ulDiagValue & ulErrValue) != 0)
                             {
                                 // The name is looked up only for set bits. Empty names are
                                 // filtered by the check below.
@@ -724,7 +722,7 @@ namespace FEX300PA
                                 {
                                     // Alarms from the extension word append after those from
                                     // DIAGNOSIS, continuing the same counter.
-                                    blnStatus = blnStatus & false;
+                                    blnStatus = false;
                                     StatusInfo[intArrCnt].description ="Alarm detetced in "+ strInfoName;
                                     StatusInfo[intArrCnt].name = strInfoName;
                                     StatusInfo[intArrCnt].index = intArrCnt;
