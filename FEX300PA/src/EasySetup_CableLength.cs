@@ -244,10 +244,10 @@ namespace FEX300PA
                 {
                     //Log the error description in trace buffer.
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoRelease" + "");
-                    // This always yields false. A failed private registration does not stop the
+                    // A failed private registration does not stop the
                     // method; the second item is still registered and the UI is still refreshed
                     // before Error is returned.
-                    blnSuccess = false ? false : false;
+                    blnSuccess = false;
                 }
 
                 //Register the Outgoing 'Private' Applet Item PREPARETORELEASE_COMM.
@@ -255,7 +255,7 @@ namespace FEX300PA
                 {
                     //Log the error description in trace buffer.
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoReleaseComm" + "");
-                    blnSuccess = false ? false : false;
+                    blnSuccess = false;
                 }
 
                 //Added to refresh the textbox on startup
@@ -378,8 +378,8 @@ namespace FEX300PA
                     }
 
                     this.objAppManager = objFDTManagerRef.FetchAppletItemmanager();
-                    GeneralCodes ulReturnVal = this.objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_CableLength");
-                    if (ulReturnVal != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
+                    GeneralCodes enmReturnVal = this.objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_CableLength");
+                    if (enmReturnVal != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                         return false;
                     
                     // The invoke ID is stored only after every step has succeeded. CloseActivex
@@ -416,7 +416,7 @@ namespace FEX300PA
             get
             {
                 //Controls if F1 will call the current Context help.
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
         #endregion

@@ -116,17 +116,17 @@ namespace FEX300PA
 					// Either private item set to true closes this control through the invoke ID
 					// that Init saved.
 					case "&&private&&PreparetoRelease":
-						bool blnoOLineCUORelease = false;
-						objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnoOLineCUORelease);
-						if (blnoOLineCUORelease) {
+						bool blnPrepareToRelease = false;
+						objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnPrepareToRelease);
+						if (blnPrepareToRelease) {
 							objSvItems.CloseActivex(strInvokeID);
 						}
 						break;
 					case "&&private&&PreparetoReleaseComm":
 						//This applet item will not be set in case of Online change in the FDT,
-						bool blnoOLineCUORelease1 = false;
-						objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref blnoOLineCUORelease1);
-						if (blnoOLineCUORelease1) {
+						bool blnPrepareToReleaseComm = false;
+						objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref blnPrepareToReleaseComm);
+						if (blnPrepareToReleaseComm) {
 							objSvItems.CloseActivex(strInvokeID);
 						}
 						break;
@@ -161,12 +161,12 @@ namespace FEX300PA
 
 				if ((objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)) {
 					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
-					blnRegItemStatus = false & false;
+					blnRegItemStatus = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null) {
 					objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-					blnRegItemStatus = false & false;
+					blnRegItemStatus = false;
 				}
 				if (this.InvokeRequired) {
 					this.BeginInvoke(new MethodInvoker(RefreshUI));
@@ -278,7 +278,7 @@ namespace FEX300PA
 				//*****************************************************************
 				objAppManager = objFDTManagerRef.FetchAppletItemmanager();
 				// This string must match this type's full name.
-				GeneralCodes retValue = (GeneralCodes)objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_Damping");
+				GeneralCodes retValue = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_Damping");
 				if (retValue != GeneralCodes.OK) {
 					return false;
 				}
@@ -307,7 +307,7 @@ namespace FEX300PA
 		#endregion ActiveX Implementation
 		#region Context Help Implementation
 		int IContextHelp.ContextHelpID {
-			get { return 1051; }
+			get { return (int)HelpIdDefine.HID_EasySetUp; }
 		}
 
 		#endregion Context Help Implementation

@@ -189,16 +189,16 @@ namespace FEX300PA
                     // Setting either private release item to true makes the page close its ActiveX
                     // under the invoke ID saved by Init.
                     case "&&private&&PreparetoRelease":
-                        bool blnPreareRelease = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnPreareRelease);
-                        if (blnPreareRelease)
+                        bool blnPrepareRelease = false;
+                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnPrepareRelease);
+                        if (blnPrepareRelease)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
 
                     case "&&private&&PreparetoReleaseComm":
-                        bool blnPreareReleaseComm = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref blnPreareReleaseComm);
-                        if (blnPreareReleaseComm)
+                        bool blnPrepareReleaseComm = false;
+                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref blnPrepareReleaseComm);
+                        if (blnPrepareReleaseComm)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
 
@@ -225,7 +225,7 @@ namespace FEX300PA
         {
             try
             {
-                bool blnViewCycle = true;
+                bool blnSuccess = true;
                 // objSvItems must exist before the private items below are registered and before
                 // NotifyChanged can resolve handles.
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
@@ -243,7 +243,7 @@ namespace FEX300PA
                                         false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
-                    blnViewCycle = blnViewCycle ? false : false;
+                    blnSuccess = false;
                 }
 
                 // register another private appled item for preparetorelease from communicaiton.
@@ -252,7 +252,7 @@ namespace FEX300PA
                                         false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                    blnViewCycle = blnViewCycle ? false : false;
+                    blnSuccess = false;
                 }
 
                 // ok. check, if we required updating the text before we open up this form.
@@ -263,7 +263,7 @@ namespace FEX300PA
 
                 // A failed private-item registration returns Failure, but the item handler and
                 // culture event stay registered.
-                if (blnViewCycle)
+                if (blnSuccess)
                 {
                     return ViewResult.Success;
                 }
@@ -347,7 +347,7 @@ namespace FEX300PA
                     if (intActiveFlag == 1)
                     {
                         blnMovedToNextScreen = true;
-                        if (objAlwaysView.Do1Val == 3)
+                        if (objAlwaysView.Do1Val == Constants.DO_Function_Logic)
                             NextControlIndex = 10;
                         else
                             NextControlIndex = 9;
@@ -452,8 +452,8 @@ namespace FEX300PA
 
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
 
-                GeneralCodes tmpFunctionResult = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_FScaleFreqency");
-                if (tmpFunctionResult != GeneralCodes.OK)
+                GeneralCodes enmResult = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_FScaleFreqency");
+                if (enmResult != GeneralCodes.OK)
                     return false;
 
                 // Stored only after the form has started. NotifyChanged and PrepareToRelease pass
@@ -609,7 +609,7 @@ namespace FEX300PA
         {
             get
             {
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
 

@@ -146,7 +146,7 @@ namespace FEX300PA
                             objSvItems.GetItemCurrentUIntValue("VOLUME_FLOW_UNITS", ref intNewVolFlowUnits);
                             // An unchanged unit needs no copy prompt. Code 1521 is skipped here
                             // too, and CopyVolumeUnit treats it apart as well.
-                            if ((oldVolFlowUnits == intNewVolFlowUnits) || (intNewVolFlowUnits == 1521))
+                            if ((oldVolFlowUnits == intNewVolFlowUnits) || (intNewVolFlowUnits == Constants.Vol_Flow_Unit_Custom))
                             {
                                 break;
                             }
@@ -204,17 +204,17 @@ namespace FEX300PA
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
-                    blnFlag = (blnFlag && false);
+                    blnFlag = false;
                 }
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                    blnFlag = (blnFlag && false);
+                    blnFlag = false;
                 }
                 if (objSvItems.Register(DataTypeId.eDec32bits_unsigned, "VOLUME_FLOW_UNITS", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "SVD_VOLUMEFLOWUNITS registration failed");
-                    blnFlag = (blnFlag && false);
+                    blnFlag = false;
                 }
                 if (this.InvokeRequired)
                     BeginInvoke(new MethodInvoker(RefreshUI));
@@ -364,7 +364,7 @@ namespace FEX300PA
                 Boolean blnregFlag = false;
                 IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = objStartAlways as IAlwaysView;
-                objIView = this as IView;
+                objIView = this;
                 // The view must be registered before the applet item manager is fetched and the
                 // form is started. A dtm that is not an IFDTManagerCallback ends in the
                 // NullReferenceException handler and returns false.
@@ -375,8 +375,8 @@ namespace FEX300PA
                     return false;
                 }
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
-                GeneralCodes iErr = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_FlowRate");
-                if (iErr != GeneralCodes.OK)
+                GeneralCodes enmResult = objAppManager.fncStartFormbyRef(ref objIView, "FEX300PA.EasySetup_FlowRate");
+                if (enmResult != GeneralCodes.OK)
                     return false;
                 // Stored only after the form starts successfully. CloseActivex needs it later.
                 this.strInvokeID = invokeId;
@@ -406,7 +406,7 @@ namespace FEX300PA
         #region IContextHelp Members
         int IContextHelp.ContextHelpID
         {
-            get { return 1051; }
+            get { return (int)HelpIdDefine.HID_EasySetUp; }
         }
         #endregion
 
@@ -449,9 +449,9 @@ namespace FEX300PA
                 dtgCtrlItemHandler1 = null;
                 blnDisposed = true;
             }
-            catch (NullReferenceException obje)
+            catch (NullReferenceException objEx)
             {
-                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + obje.Message + obje.StackTrace);
+                objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Exception:" + objEx.Message + objEx.StackTrace);
             }
             finally
             {
@@ -497,7 +497,7 @@ namespace FEX300PA
                     // For any code other than 1521, the enum text is a resource ID whose text has
                     // the form "unit/time". Everything from the last '/' is cut, so "m³/h" becomes
                     // "m³". The text must contain a '/', because Remove(-1) throws.
-                    if (intVolFlowUnit != 1521)
+                    if (intVolFlowUnit != Constants.Vol_Flow_Unit_Custom)
                         strUnit = objAlwaysView.LoadResString(strUnit).Remove(objAlwaysView.LoadResString(strUnit).LastIndexOf("/"));
 
                     Int32 textindex = 0;
@@ -549,7 +549,7 @@ namespace FEX300PA
                             textindex=1526;
                             break;
                         default:
-                            textindex = 1528;
+                            textindex = Constants.Tot_Pulse_Unit_Custom;
                             break;
                     }//end of switch
                     // The analog output scale gets the flow-unit code itself with the custom unit
@@ -575,8 +575,8 @@ namespace FEX300PA
             const char vbNullChar = (char)0;
 
             string sSearch;
-            Int32 lEndPos;
-            Int32 lBeginPos = 0;
+            Int32 lTextStart;
+            Int32 lTextEnd = 0;
 
 
             // Convert.ToString with base 16 gives lowercase hex with no prefix, which must match
@@ -584,21 +584,21 @@ namespace FEX300PA
             sSearch = Convert.ToString(lSearch, 16) + vbLf;
 
             // find the enum value
-            lEndPos = sEnm.IndexOf(sSearch, 0);
+            lTextStart = sEnm.IndexOf(sSearch, 0);
 
             // if found, find start and end of string
-            if (lEndPos >= 0)
+            if (lTextStart >= 0)
             {
                 // compute position of begin and end of string
-                lEndPos += sSearch.Length; // Start of string
-                lBeginPos = sEnm.IndexOf(vbNullChar, lEndPos); // End of string
+                lTextStart += sSearch.Length; // Start of string
+                lTextEnd = sEnm.IndexOf(vbNullChar, lTextStart); // End of string
             }
 
-            // lBeginPos stays 0 when the key is missing, so this check also covers the not-found
+            // lTextEnd stays 0 when the key is missing, so this check also covers the not-found
             // case.
-            if (lBeginPos > 0)
+            if (lTextEnd > 0)
             {
-                return sEnm.Substring(lEndPos, lBeginPos - lEndPos);
+                return sEnm.Substring(lTextStart, lTextEnd - lTextStart);
             }
 
             return null;

@@ -192,7 +192,7 @@ namespace FEX300PA
         {
             try
             {
-                bool islist = true;
+                bool blnSuccess = true;
                 objSvItems = new DTGSVItems(clsAppletItemManager,
                                         lViewHandle);
 
@@ -212,19 +212,19 @@ namespace FEX300PA
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // Any failed private registration makes the method report Failure, but the
                     // method still goes on to register the other item and refresh the captions.
-                    islist = islist ? false : false;
+                    blnSuccess = false;
                 }
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                    islist = islist ? false : false;
+                    blnSuccess = false;
                 }
 
                 // BeginInvoke marshals to the UI thread but does not wait, so the captions may be
                 // refreshed after this method has already returned.
                 if (this.InvokeRequired) this.BeginInvoke(new MethodInvoker(RefreshUI));
                 else RefreshUI();
-                if(islist ==true )
+                if(blnSuccess ==true )
                     return ViewResult.Success;
                 else
                     return ViewResult.Failure;
@@ -347,13 +347,13 @@ namespace FEX300PA
                     return false;
                 }
                 
-                objIView = this as IView;
+                objIView = this;
                 objFDTManagerRef = dtm as IFDTManagerCallback;
                 bool blnSuccess = false;
-                IDTMStartAlwaysCallback obj = objFDTManagerRef.FetchStartAlwaysView();
+                IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
                 // RegisterEvent, RefreshUI, the resource getters and help all read objAlwaysView,
                 // so it is fetched before the view is registered and started.
-                objAlwaysView = obj as IAlwaysView;
+                objAlwaysView = objStartAlways as IAlwaysView;
                 //Register the Applet with FDT and obtain the shared AppletItemManager 
 
                 blnSuccess = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
@@ -406,7 +406,7 @@ namespace FEX300PA
 
         int IContextHelp.ContextHelpID
         {
-            get { return 1051; }
+            get { return (int)HelpIdDefine.HID_EasySetUp; }
         }
         #endregion
 

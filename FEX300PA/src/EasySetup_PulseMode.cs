@@ -210,13 +210,13 @@ namespace FEX300PA
                     if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoRelease", false, DTGSVItemType.Item)) == null)
                     {
                         objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoRelease");
-                        blnRetStatus = false && false;
+                        blnRetStatus = false;
                     }
 
                     if ((objSvItems.Register(DataTypeId.lData_Unsigned_Short, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item)) == null)
                     {
                         objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item " + "&&private&&PreparetoReleaseComm");
-                        blnRetStatus = false && false;
+                        blnRetStatus = false;
                     }
 
                 if (this.InvokeRequired)
@@ -332,9 +332,9 @@ namespace FEX300PA
             // The Do1Val test is checked first and wins over PulseMode. The result is always 10, 8
             // or 7, and this page never ends the wizard. This reads objAlwaysView, so Init must
             // have succeeded.
-            if(objAlwaysView.Do1Val == 3)
+            if(objAlwaysView.Do1Val == Constants.DO_Function_Logic)
                 NextControlIndex = 10;
-            else if (objAlwaysView.PulseMode == 1)
+            else if (objAlwaysView.PulseMode == Constants.PulseMode_FullscaleFrequency)
                 NextControlIndex = 8;
             else
                 NextControlIndex = 7;
@@ -426,7 +426,7 @@ namespace FEX300PA
         {
             get
             {
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
 

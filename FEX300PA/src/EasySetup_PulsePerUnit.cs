@@ -305,7 +305,7 @@ namespace FEX300PA
         {
             try
             {
-                bool  objResult = true;                
+                bool  blnResult = true;                
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
                 // When called off the UI thread, the handler hookup and refresh are queued with
@@ -326,19 +326,19 @@ namespace FEX300PA
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoRelease");
                     // A failed private item registration is traced and does not stop the method.
                     // The UI is still refreshed, and only the result becomes Failure.
-                    objResult = objResult && false;
+                    blnResult = false;
                 }
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", 
                     false, DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                    objResult = objResult && false;
+                    blnResult = false;
                 }
                 if (this.InvokeRequired)
                     this.BeginInvoke(new MethodInvoker(RefreshUI));
                 else
                     RefreshUI();
-                if (objResult)
+                if (blnResult)
                 {
                     return ViewResult.Success;
                 }
@@ -427,7 +427,7 @@ namespace FEX300PA
                     blnMovedToNextScreen = true;
                     // The next page depends on the device's output mode: 10 when Do1Val is 3,
                     // otherwise 9.
-                    if (objAlwaysView.Do1Val == 3)
+                    if (objAlwaysView.Do1Val == Constants.DO_Function_Logic)
                         NextControlIndex = 10;   //SAV=Out
                     else
                         NextControlIndex = 9;   // SAV=In;
@@ -522,7 +522,7 @@ namespace FEX300PA
                 bool blnRegisterView = false;
                 IDTMStartAlwaysCallback objStartAlwaysView = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objStartAlwaysView;
-                objIView = (IView)this;
+                objIView = this;
                 // The view must be registered with the host before the applet item manager is
                 // fetched and the form is started.
                 blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
@@ -573,7 +573,7 @@ namespace FEX300PA
             get
             {
                 // This is a fixed context help id for this page.
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
         #endregion

@@ -221,7 +221,7 @@ namespace FEX300PA
 
                             // The copy is offered only on a real change of value, and never when
                             // the new value is 1528.
-                            if (intOldVal != intNewVal && intNewVal != 1528)
+                            if (intOldVal != intNewVal && intNewVal != Constants.Tot_Pulse_Unit_Custom)
                             {
                                 // NotifyChanged can arrive off the UI thread, and
                                 // CopyTotalizerUnit shows a dialog. When queued, this returns
@@ -259,7 +259,7 @@ namespace FEX300PA
             bool blnResult = true;
             objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
             objDlg = Dlg.GetInstance;
-            dtgCtrlItemHandler1.Register(clsAppletItemManager, this as IResource);
+            dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
             #region Critical Events Registration
             // When marshalled, RegisterEvent runs only after this method has returned.
@@ -278,21 +278,21 @@ namespace FEX300PA
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoRelease");
-                blnResult = false & false;
+                blnResult = false;
             }
             if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm",
                 false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal,
                     "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                blnResult = false & false;
+                blnResult = false;
             }
 
             //Registration of SVD_TOTALIZERPULSEUNIT
             if (objSvItems.Register(DataTypeId.UINT32, "TOTALIZER_PULSE_UNIT", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Fatal, "SVD_TOTALIZERPULSEUNIT registration failed");
-                blnResult = false & false;
+                blnResult = false;
             }
             //End
 
@@ -385,7 +385,7 @@ namespace FEX300PA
                     blnMovedToNextScreen = true;
                     // The following page depends on Do1Val: 3 (logic) gives index 10, any other value
                     // gives 6.
-                    if (objAlwaysView.Do1Val == 3)
+                    if (objAlwaysView.Do1Val == Constants.DO_Function_Logic)
                         NextControlIndex = 10;
                     else
                         NextControlIndex = 6;
@@ -471,11 +471,11 @@ namespace FEX300PA
                 objFDTManagerRef = dtm as IFDTManagerCallback;
                 bool blnViewRegistrationResult = false;
                 //Comminicate to the FDTIDTM about its availability
-                IDTMStartAlwaysCallback clsCallBack = objFDTManagerRef.FetchStartAlwaysView();
+                IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
                 // RegisterEvent, RefreshUI, CopyTotalizerUnit and the resource getters dereference
                 // objAlwaysView. It is therefore assigned before the view is registered and
                 // started.
-                objAlwaysView = (IAlwaysView)clsCallBack;
+                objAlwaysView = (IAlwaysView)objStartAlways;
                 objIView = this;
 
                 //Register View to FDTIDTM
@@ -487,10 +487,10 @@ namespace FEX300PA
                 }
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                 //Start this View
-                GeneralCodes clsResult = objAppManager.fncStartFormbyRef(ref objIView,
+                GeneralCodes enmResult = objAppManager.fncStartFormbyRef(ref objIView,
                     "FEX300PA.EasySetup_PulseUnit");
 
-                if (clsResult != GeneralCodes.OK)
+                if (enmResult != GeneralCodes.OK)
                     return false;
                 // Stored only after the form has started. CloseActivex in NotifyChanged and
                 // PrepareToRelease uses it.
@@ -529,7 +529,7 @@ namespace FEX300PA
         int IContextHelp.ContextHelpID
         {
             // Fixed help context for this page.
-            get { return 1051; }
+            get { return (int)HelpIdDefine.HID_EasySetUp; }
         }
         #endregion
         #endregion
@@ -556,17 +556,17 @@ namespace FEX300PA
         {
             // Set before the sequence runs, so every result counts as downloaded for this visit.
             intActiveFlag = 1;
-            GeneralCodes clsRetVal = GeneralCodes.Failure;
+            GeneralCodes enmRetVal = GeneralCodes.Failure;
             // The result is returned unchanged. Only Running makes the
             // caller keep the page.
-            clsRetVal = objAlwaysView.ForceSequence("EASYSETUP_TOTALIZER_UNIT");
-            if (clsRetVal != GeneralCodes.OK)
+            enmRetVal = objAlwaysView.ForceSequence("EASYSETUP_TOTALIZER_UNIT");
+            if (enmRetVal != GeneralCodes.OK)
             {
-                if (clsRetVal == GeneralCodes.SequenceisnotNeeded)
+                if (enmRetVal == GeneralCodes.SequenceisnotNeeded)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (clsRetVal == GeneralCodes.Running)
+                else if (enmRetVal == GeneralCodes.Running)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
@@ -575,7 +575,7 @@ namespace FEX300PA
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Error in Starting Sequence");
                 }
             }
-            return clsRetVal;
+            return enmRetVal;
         }
 
         /// <summary>

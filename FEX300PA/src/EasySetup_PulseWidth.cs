@@ -107,7 +107,7 @@ namespace FEX300PA
                 // A zero state is not treated as a change, so nothing is done for it.
                 if (lStateInfo == 0) return ViewResult.NotImplemented;
                 if (objSvItems == null) return ViewResult.NotImplemented;
-                DTGSVItem objSVItem = (DTGSVItem)objSvItems.GetItemByHandle(lAppletItemHandle);
+                DTGSVItem objSVItem = objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objSVItem == null) return ViewResult.NotImplemented;
 
@@ -145,7 +145,7 @@ namespace FEX300PA
         {
             try
             {
-                ViewResult lngResult = ViewResult.NotImplemented;
+                ViewResult enmResult = ViewResult.NotImplemented;
                 // NotifyChanged ignores every change until this collection exists.
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
                 this.dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
@@ -161,12 +161,12 @@ namespace FEX300PA
                 // If any registration fails, NotImplemented is returned before RefreshUI, and the
                 // captions keep their designer text.
                 if (!objSvItems.RegisterFDTItems())
-                    return lngResult;
+                    return enmResult;
                 if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
-                    return lngResult;
+                    return enmResult;
 
                 if (objSvItems.Register(DataTypeId.T_UNSIGNED_8, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
-                    return lngResult;
+                    return enmResult;
 
                 RefreshUI();
               
@@ -244,13 +244,13 @@ namespace FEX300PA
                 // If dtm is not an IFDTManagerCallback, this is null and the next call throws
                 // NullReferenceException, which is handled by CloseOnError.
                 objFDTManagerRef = dtm as IFDTManagerCallback;
-                bool trueFalseValue = false;
+                bool blnRegisterView = false;
 
-                IDTMStartAlwaysCallback objAlwaysViewTemp = objFDTManagerRef.FetchStartAlwaysView();
-                objAlwaysView = (IAlwaysView)objAlwaysViewTemp;
+                IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
+                objAlwaysView = (IAlwaysView)objStartAlways;
                 objIView = this;
-                trueFalseValue = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
-                if (!trueFalseValue)
+                blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
+                if (!blnRegisterView)
                 {
                     DebugTrace.LogError(strComponentName, "Returning since not registered.");
                     return false;
@@ -258,8 +258,8 @@ namespace FEX300PA
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                 // The form is started under this type's full name,
                 // "FEX300PA.EasySetup_PulseWidth".
-                GeneralCodes lngResult = objAppManager.fncStartFormbyRef(ref objIView, System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName.ToString());
-                if (lngResult != GeneralCodes.OK)
+                GeneralCodes enmResult = objAppManager.fncStartFormbyRef(ref objIView, System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName);
+                if (enmResult != GeneralCodes.OK)
                     return false;
                 // The invoke id is stored only after every step has succeeded. CloseActivex later
                 // uses it.
@@ -304,7 +304,7 @@ namespace FEX300PA
         {
             get
             {
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
 

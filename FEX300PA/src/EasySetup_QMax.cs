@@ -98,9 +98,9 @@ namespace FEX300PA
                     // Both private items close the control only when their current value is true;
                     // a false value leaves it open.
                     case "&&private&&PreparetoRelease":
-                        bool blnReleseCommand = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnReleseCommand);
-                        if (blnReleseCommand)
+                        bool blnReleaseCommand = false;
+                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnReleaseCommand);
+                        if (blnReleaseCommand)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
                     case "&&private&&PreparetoReleaseComm":
@@ -131,7 +131,7 @@ namespace FEX300PA
 
                 // Passing this control as IResource lets the online controls resolve their texts
                 // and images through the resource methods below.
-                dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
                 // The event subscription and the caption refresh below go through BeginInvoke when
                 // called off the UI thread, so they are queued and may run after this method has
                 // already returned.
@@ -152,14 +152,14 @@ namespace FEX300PA
                     // Any failed private registration clears the flag, so one failure is enough to
                     // return Failure, while the remaining registration and the UI refresh
                     // still run.
-                    flag = flag == true ? false : false;
+                    flag = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,
                         DTGSVItemType.Item) == null)
                 {
                     objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                    flag = flag == true ? false : false;
+                    flag = false;
                 }
 
 
@@ -278,8 +278,8 @@ namespace FEX300PA
 
                 // objAlwaysView is set before the view is registered and launched, since
                 // RefreshUI, RegisterEvent and the resource lookups read it.
-                IDTMStartAlwaysCallback temp = objFDTManagerRef.FetchStartAlwaysView();
-                objAlwaysView = (IAlwaysView)temp;
+                IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
+                objAlwaysView = (IAlwaysView)objStartAlways;
 
                 // Pass ctlView interface of the activeX control to the FDTManager.
                 objIView = this;
@@ -334,7 +334,7 @@ namespace FEX300PA
         {
             get
             {
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
 
@@ -411,7 +411,7 @@ namespace FEX300PA
                 // unregistering the controls throws.
                 if (objSvItems != null)
                 {
-                    objSvItems.AppletItemManager.fncUnRegisterView((IView)this); 
+                    objSvItems.AppletItemManager.fncUnRegisterView(this); 
                     objSvItems.Dispose();
                     objSvItems = null;
                 }

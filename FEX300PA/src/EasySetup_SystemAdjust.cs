@@ -187,16 +187,16 @@ namespace FEX300PA
                     // If either release flag turns true, the ActiveX instance for the stored
                     // invoke ID is closed.
                     case "&&private&&PreparetoRelease":
-                        bool bol = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref bol);
-                        if(bol)
+                        bool blnPrepareToRelease = false;
+                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease", ref blnPrepareToRelease);
+                        if(blnPrepareToRelease)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
 
                     case "&&private&&PreparetoReleaseComm":
-                        bool bol1 = false;
-                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref bol1);
-                        if (bol1)
+                        bool blnPrepareToReleaseComm = false;
+                        objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoReleaseComm", ref blnPrepareToReleaseComm);
+                        if (blnPrepareToReleaseComm)
                             objSvItems.CloseActivex(strInvokeID);
                         break;
                     default: break;
@@ -377,10 +377,8 @@ namespace FEX300PA
         bool IDtmActiveXControl.PrepareToRelease()
         {
             //method for executing cleanup  while closing form
-            #region DTM500_N13_CR82
             if (objSvItems != null)
                 objSvItems.CloseActivex(strInvokeID);
-            #endregion
 
             // Cleanup must come after CloseActivex, because it disposes objSvItems and sets it to
             // null.
@@ -396,7 +394,7 @@ namespace FEX300PA
             get
             {
                 // This view always uses a fixed help context.
-                return 1051;
+                return (int)HelpIdDefine.HID_EasySetUp;
             }
         }
 
@@ -500,15 +498,15 @@ namespace FEX300PA
             if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoRelease");
-                // Both branches yield false. One failed registration makes the method return
+                // One failed registration makes the method return
                 // DTG_S_FALSE, and the second registration is still attempted.
-                blnSuccess = !blnSuccess ? false : false;
+                blnSuccess = false;
             }
 
             if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
             {
                 objDebugHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private&&PreparetoReleaseComm");
-                blnSuccess = !blnSuccess ? false : false;
+                blnSuccess = false;
             }
 
             // This resets the bar, which starts at the designer value of 264, before any progress
