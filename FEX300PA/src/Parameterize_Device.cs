@@ -36,12 +36,12 @@ namespace FEX300PA
 
         ViewResult IView.Destroy()
         {
-            return 0;
+            return ViewResult.Success;
         }
 
         ViewResult IView.Hide()
         {
-            return 0;
+            return ViewResult.Success;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -99,37 +99,37 @@ namespace FEX300PA
                     }
                     case "DEVICE_SW_VERSION":
                     {
-                        int num3 = 0;
-                        this.objSvItems.GetItemCurrentUIntValue("DEVICE_SW_VERSION", ref num3);
+                        int intSwVersion = 0;
+                        this.objSvItems.GetItemCurrentUIntValue("DEVICE_SW_VERSION", ref intSwVersion);
                         if (this.InvokeRequired)
                         {
                             MethodInvoker invoker2 = delegate
                             {
-                                this.UpdateforFEX500(num3);
+                                this.UpdateforFEX500(intSwVersion);
                             };
                             base.BeginInvoke(invoker2);
                         }
                         else
                         {
-                            this.UpdateforFEX500(num3);
+                            this.UpdateforFEX500(intSwVersion);
                         }
                         break;
                     }
                     case "TOTALIZER_PULSE_UNIT":
                     {
-                        int num = 0;
-                        this.objSvItems.GetItemCurrentUIntValue("TOTALIZER_PULSE_UNIT", ref num);
+                        int intPulseUnit = 0;
+                        this.objSvItems.GetItemCurrentUIntValue("TOTALIZER_PULSE_UNIT", ref intPulseUnit);
                         if (this.InvokeRequired)
                         {
                             MethodInvoker invoker3 = delegate
                             {
-                                this.EnableDisableCustomTot(num);
+                                this.EnableDisableCustomTot(intPulseUnit);
                             };
                             base.BeginInvoke(invoker3);
                         }
                         else
                         {
-                            this.EnableDisableCustomTot(num);
+                            this.EnableDisableCustomTot(intPulseUnit);
                         }
                         break;
                     }
@@ -222,7 +222,7 @@ namespace FEX300PA
 
         ViewResult IView.Show()
         {
-            return 0;
+            return ViewResult.Success;
         }
 
         /// <summary>

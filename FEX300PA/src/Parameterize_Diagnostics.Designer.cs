@@ -66,7 +66,7 @@ namespace FEX300PA {
     
     private void objAlwaysView_UpdateAdjustSetValues(object sender, UpdateAdjustSetValuesArgs e) {
         int intGroundingCheckHandle = -1;
-        GeneralCodes fncRegViewErrorCode = unchecked((GeneralCodes)(-2147467259));
+        GeneralCodes fncRegViewErrorCode = GeneralCodes.Failure;
         switch (e.currSequenceName) {
         case "SEQStartGroundingCheck":
             fncRegViewErrorCode = this.objAppletItemManager.fncRegisterViewAtAppletItem("GROUND_CHECK_PROGRESS", true, intViewHandle, ref intGroundingCheckHandle, 0, 10);

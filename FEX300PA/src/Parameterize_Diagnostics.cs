@@ -383,22 +383,22 @@ namespace FEX300PA
         {
             // For each of 12 points the item name is the curve name plus the index 1 to 12, for
             // example LOGGER_CONDUCTIVITY1 to LOGGER_CONDUCTIVITY12.
-            string variable = string.Empty;
-            int headerhanle = -1;
+            string strItemName = string.Empty;
+            int intItemHandle = -1;
             int datapoints = -1;
             for (int i = 1; i < 13; i++)
             {
-                variable = strCurveName + i.ToString();
+                strItemName = strCurveName + i.ToString();
 
                 DRAVEVIO.DTM500.Library.GeneralCodes error = DRAVEVIO.DTM500.Library.GeneralCodes.Failure;
 
-                error = objAppletItemManager.GetItemHandle(variable, out headerhanle);
+                error = objAppletItemManager.GetItemHandle(strItemName, out intItemHandle);
 
                 if (error != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                     objDTGDebuggerHelper.DTGDebugMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.Error, "Failed to get the Item Handle for " + strCurveName);
                 else
                 {
-                    error = objAppletItemManager.GetUInt(headerhanle, ref datapoints, false);
+                    error = objAppletItemManager.GetUInt(intItemHandle, ref datapoints, false);
 
                     if (error != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                         objDTGDebuggerHelper.DTGDebugMessage(strComponentName, DRAVEVIO.DTM500.Library.Severity.Error, "Failed to update the value for " + strCurveName);

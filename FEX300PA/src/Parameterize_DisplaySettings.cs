@@ -335,28 +335,28 @@ namespace FEX300PA
             if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_1_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 1 - Display Mode");
-                blnResult &= false;
+                blnResult = false;
             }
 
             if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_2_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 2 - Display Mode");
-                blnResult &= false;
+                blnResult = false;
             }
             if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_3_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 3 - Display Mode");
-                blnResult &= false;
+                blnResult = false;
             }
             if (objSvItems.Register(DataTypeId.Enumerated, "VIEW_4_DISPLAY_MODE", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register Operator Page 4 - Display Mode");
-                blnResult &= false;
+                blnResult = false;
             }
             if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.Item) == null)
             {
                 objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Error, "Failed to register the private Applet Item &&private_Fdt&&Locked");
-                blnResult &= false;
+                blnResult = false;
             }
             return blnResult == true ? GeneralCodes.OK : GeneralCodes.Failure;
         }

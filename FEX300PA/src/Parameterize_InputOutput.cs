@@ -557,7 +557,7 @@ namespace FEX300PA
                 dtgLTUEmptyPipe.Enabled = true;
                 // objAlwaysView must already be set at this point, or reading FEXDeviceType
                 // throws.
-                if (objAlwaysView.FEXDeviceType == 4)
+                if (objAlwaysView.FEXDeviceType == DTMConstants.DeviceType_FEX500PA)
                 {
                     dtgLTUCoating.Enabled = true;
                     dtgLTUGasBubble.Enabled = true;
@@ -649,11 +649,11 @@ namespace FEX300PA
 
         private void ExecuteGasBubbleBusinessRule()
         {
-            int iGasBbleEvent = 0;
-            objSvItems.GetItemCurrentUIntValue("GAS_BUBBLE_ON_OFF", ref iGasBbleEvent);
+            int iGasBubbleEvent = 0;
+            objSvItems.GetItemCurrentUIntValue("GAS_BUBBLE_ON_OFF", ref iGasBubbleEvent);
             // Only the value 1 enables the field; 0 and any other value disable it. The same rule
             // applies to the coating, conductivity and sensor temperature rules below.
-            if (iGasBbleEvent == 1)
+            if (iGasBubbleEvent == 1)
             {
                 dtgLTUGasBubble.Enabled = true;
             }

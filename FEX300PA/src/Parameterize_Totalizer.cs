@@ -28,18 +28,18 @@ namespace FEX300PA
         Boolean blnUserlevel;
         Boolean blnFdtLocked;
         IRegUnregister objRegUnReg;
-        GeneralCodes enmRetCode = unchecked((GeneralCodes)0x80004005);
+        GeneralCodes enmRetCode = GeneralCodes.Failure;
         int intViewHandle;
         int intlAppletItemHandle;
         /// <summary>
         /// This holds the text of dtgTxtPreSet1 captured when batching stops, and it is written
         /// back after re-registration.
         /// </summary>
-        string intTotalCounter = "0";
+        string strTotalCounter = "0";
         /// <summary>
         /// This holds the text of dtgTxtPreSet3 captured when batching stops.
         /// </summary>
-        string intbatch = "0";
+        string strBatchCounter = "0";
 
         #endregion
 
@@ -216,35 +216,35 @@ namespace FEX300PA
                 if (objSvItems.Register(DataTypeId.Boolean, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register the private Applet Item " + strItemName);
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 strItemName = "&&private&&UserLevel";
                 if (objSvItems.Register(DataTypeId.Enumerated, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register the private Applet Item " + strItemName);
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 strItemName = "DEVICE_SW_VERSION";
                 if (objSvItems.Register(DataTypeId.Enumerated, strItemName, true) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register " + strItemName);
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 strItemName = "TOTALIZER_PULSE_UNIT";
                 if (objSvItems.Register(DataTypeId.Enumerated, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register " + strItemName);
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 strItemName = "TOTALIZER_PULSE_CUSTOM_UNIT_STRING";
                 if (objSvItems.Register(DataTypeId.StringUTF8, strItemName) == null)
                 {
                     objDTGDebuggerHelper.DTGTraceMessage(strComponentName, Severity.Info, "Failed to register " + strItemName);
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 if (blnRetVal)
@@ -604,8 +604,8 @@ namespace FEX300PA
                 // These two values are taken before dtgTxtPreSet1 is unregistered and registered
                 // again, and they are written back afterwards. This keeps the batch total and
                 // batch counter shown at the moment of stopping.
-                intTotalCounter = dtgTxtPreSet1.Text;
-                intbatch = dtgTxtPreSet3.Text;
+                strTotalCounter = dtgTxtPreSet1.Text;
+                strBatchCounter = dtgTxtPreSet3.Text;
                 ((IRegUnregister)dtgTxtPreSet1).UnRegister();
                 dtgTxtPreSet1.CycleTimeText = 0;
                 ((IRegUnregister)dtgTxtPreSet1).Register(objAppManager, objResource);
@@ -614,9 +614,9 @@ namespace FEX300PA
                 dtgTxtPreSet2.Enabled = true;        
                 btnStartStopBatching.Text = strStart;      
                 strSeq = "SIMPLESTOPTOTAL";
-                dtgTxtPreSet1.Text = intTotalCounter;
+                dtgTxtPreSet1.Text = strTotalCounter;
                 dtgTxtPreSet3.SetIcon = ParameterIcon.Ok;
-                dtgTxtPreSet3.Text = intbatch;
+                dtgTxtPreSet3.Text = strBatchCounter;
             }                        
 
             // strSeq stays empty when the button text matched neither label, and then nothing is

@@ -122,11 +122,11 @@ namespace FEX300PA
 
         private void dtgHeaderBar1_HelpButtonClick(object sender, EventArgs e)
         {
-            string tempString;
+            string strHelpFileName;
             try
             {
-                tempString = objSvItems.FetchHelpFileName();
-                objHelp.ShowHelp(this, Convert.ToInt32(objAlwaysView.GetCountryCode), tempString);
+                strHelpFileName = objSvItems.FetchHelpFileName();
+                objHelp.ShowHelp(this, Convert.ToInt32(objAlwaysView.GetCountryCode), strHelpFileName);
             }
             catch (NullReferenceException objError)
             {
@@ -272,10 +272,10 @@ namespace FEX300PA
                         objSvItems.GetItemCurrentUIntValue("DIGITAL_OUTPUT_FUNCTION",ref intDigitalOutputFunction);
                         // SIMULATION_MODE depends on DIGITAL_OUTPUT_FUNCTION: a value of 3 writes
                         // 8, any other value writes 6, so 2 gives 6 and 3 gives 8.
-                        if (intDigitalOutputFunction != 3)
-                            FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
+                        if (intDigitalOutputFunction != DTMConstants.FUNCTION_DO)
+                            FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.FREQ_DO1, DataType.UInt);
                         else
-                            FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
+                            FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.LOGIC_DO1, DataType.UInt);
                         EnableCheckBoxes();
                     }
                     else
@@ -506,7 +506,7 @@ namespace FEX300PA
         {
             get
             {
-                return 1114;
+                return (int)HelpIdDefine.HID_Simulation;
             }
         }
         #endregion

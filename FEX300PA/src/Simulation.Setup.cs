@@ -76,7 +76,7 @@ namespace FEX300PA
             // When the digital output function is 3, only the logic combo can be edited and the
             // frequency, min and max fields are locked. Any other function gives the reverse.
             // UpdateFuncBlocks uses the same split.
-            if (intSelMode == 3) //LOGIC
+            if (intSelMode == DTMConstants.FUNCTION_DO) //LOGIC
             {
                 dtgLTUFrqDO1.Enabled = false;
                 dtgLTUMin.Enabled = false;
@@ -137,36 +137,36 @@ namespace FEX300PA
                 // from the user.
                 blnNoWarningMsg = true;
                 chkSimulationMode.Checked = true;
-                double inctrlValue;
+                double dblTargetMode;
                 // AI1
-                FEXHelper.GetItemUIntValue("AI1_TARGET_MODE", true, out inctrlValue);
+                FEXHelper.GetItemUIntValue("AI1_TARGET_MODE", true, out dblTargetMode);
                 // The per-block enable flag is only set when the block's target mode reads exactly
                 // 16. Any other value leaves the flag as it was, so it is never cleared here.
-                if (inctrlValue == 16)
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("AI1_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // AI2
-                FEXHelper.GetItemUIntValue("AI2_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("AI2_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("AI2_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // AI3
-                FEXHelper.GetItemUIntValue("AI3_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("AI3_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("AI3_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // AI4
-                FEXHelper.GetItemUIntValue("AI4_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("AI4_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("AI4_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // TOTAL1
-                FEXHelper.GetItemUIntValue("TOT1_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("TOT1_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     // The totalizer flags use a different item name pattern
                     // (TOT*_SIMULATE_Simulation_Enabled) from the other blocks. Keep the names
@@ -174,26 +174,26 @@ namespace FEX300PA
                     FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // TOTAL2
-                FEXHelper.GetItemUIntValue("TOT2_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("TOT2_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // AO
-                FEXHelper.GetItemUIntValue("AO_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("AO_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("AO_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // DO
-                FEXHelper.GetItemUIntValue("DO_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("DO_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("DO_Simulation_Enabled", true, DataType.Boolean);
                 }
                 // DI
-                FEXHelper.GetItemUIntValue("DI_TARGET_MODE", true, out inctrlValue);
-                if (inctrlValue == 16)
+                FEXHelper.GetItemUIntValue("DI_TARGET_MODE", true, out dblTargetMode);
+                if (dblTargetMode == Constants.MODE_MANUAL)
                 {
                     FEXHelper.PutItemValue("DI_Simulation_Enabled", true, DataType.Boolean);
                 }
@@ -261,26 +261,26 @@ namespace FEX300PA
         {
             // The two digital combos are narrower (90) than the status combos (300). The logic
             // combo sits in between at 180.
-            dtgLcuDigiInput.ComboWidth = 90;
-            dtgLcuDigiOutput.ComboWidth = 90;
+            dtgLcuDigiInput.ComboWidth = DTMConstants.COMBO_WIDTH_CONFGN;
+            dtgLcuDigiOutput.ComboWidth = DTMConstants.COMBO_WIDTH_CONFGN;
 
-            dtgLtuAnalogInput1.TextWidth = 90;
-            dtgLtuAnalogInput2.TextWidth = 90;
-            dtgLtuAnalogInput3.TextWidth = 90;
-            dtgLtuAnalogInput4.TextWidth = 90;
-            dtgLtuAODensityAdjust.TextWidth = 90;
-            dtgLtuTot1QFlowrate.TextWidth = 90;
-            dtgLtuTot2QFlowrate.TextWidth = 90;
+            dtgLtuAnalogInput1.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuAnalogInput2.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuAnalogInput3.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuAnalogInput4.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuAODensityAdjust.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuTot1QFlowrate.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
+            dtgLtuTot2QFlowrate.TextWidth = DTMConstants.TEXT_WIDTH_SIMLN;
 
-            dtgLcuAnalogInput1.ComboWidth = 300;
-            dtgLcuAnalogInput2.ComboWidth = 300;
-            dtgLcuAnalogInput3.ComboWidth = 300;
-            dtgLcuAnalogInput4.ComboWidth = 300;
-            dtgLcuTotalizer1.ComboWidth = 300;
-            dtgLcuTotalizer2.ComboWidth = 300;
-            dtgLcuAnalogOutput.ComboWidth = 300;
-            dtgLcuDigitalInput.ComboWidth = 300;
-            dtgLcuDigitalOutput.ComboWidth = 300;
+            dtgLcuAnalogInput1.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuAnalogInput2.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuAnalogInput3.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuAnalogInput4.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuTotalizer1.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuTotalizer2.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuAnalogOutput.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuDigitalInput.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
+            dtgLcuDigitalOutput.ComboWidth = DTMConstants.COMBO_WIDTH_SIMLN;
 
             //Logic
             dtgCboLogicDO1.ComboWidth = 180;
@@ -494,10 +494,10 @@ namespace FEX300PA
                 dtgChkSimulateAllVals.Checked = true;
                 // The mode written depends on the digital output function: 8 for function 3
                 // (logic) and 6 for any other function. UpdateFuncBlocks uses the same values.
-                if (intSelMode == 3) //LOGIC
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
+                if (intSelMode == DTMConstants.FUNCTION_DO) //LOGIC
+                    FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.LOGIC_DO1, DataType.UInt);
                 else
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.FREQ_DO1, DataType.UInt);
             }
         }
         /// <summary>
@@ -555,7 +555,7 @@ namespace FEX300PA
 
             // When SIMULATION_MODE is 0, nothing here changes. The controls keep their state and
             // the mode stays 0, so simulation is not turned on implicitly.
-            if (intSelMode == 3)//LOGIC
+            if (intSelMode == DTMConstants.FUNCTION_DO)//LOGIC
             {
                 if (wOutMode != 0)
                 {
@@ -565,7 +565,7 @@ namespace FEX300PA
                     dtgCboLogicDO1.Enabled = true;
                     // The mode is rewritten to match the current output function. For example, a
                     // device at mode 6 with logic output becomes 8.
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.LOGIC_DO1, DataType.UInt);
                 }
             }
             else
@@ -576,7 +576,7 @@ namespace FEX300PA
                     dtgLTUMin.Enabled = true;
                     dtgLTUMax.Enabled = true;
                     dtgCboLogicDO1.Enabled = false;
-                    FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
+                    FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.FREQ_DO1, DataType.UInt);
                 }
             }
         }
@@ -650,7 +650,7 @@ namespace FEX300PA
 
                 // enmErrorCode holds only the last Register result, so a failure in an earlier
                 // step is not seen by this check.
-                if ((int)enmErrorCode != 0)
+                if (enmErrorCode != GeneralCodes.OK)
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "Error in SetExpandedStatus");
             }
 

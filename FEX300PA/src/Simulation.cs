@@ -391,46 +391,46 @@ namespace FEX300PA
                 if (objSvItems.Register(DataTypeId.Int32, "&&private&&Connect", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_CONNECT registration failed");
-                    // This always sets the flag to false; registration goes on so that every
+                    // Registration goes on so that every
                     // failure is traced, and the method returns NOT OK at the end.
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 //Registration of Fdt locked item
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private_Fdt&&Locked", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_FDT_LOCKED registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Int32, "&&private&&UserLevel", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_USERLEVEL registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_PREPARE_TO_RELEASE_COMM registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "PRIV_APPLETITEM_PREPARE_TO_RELEASE registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Int32, "DIGITAL_OUTPUT_FUNCTION", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "SVD_DIGITALOUTPUTFUNCTION registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 if (objSvItems.Register(DataTypeId.Int32, "SIMULATION_MODE", false, DTGSVItemType.Item) == null)
                 {
                     objDebugger.DTGTraceMessage(COMPONENT_NAME, DTGDebuggerHelper.Severity.SvFail, "SVD_SIMLN_ON_OFF registration failed");
-                    blnRet = (blnRet ? false : false);
+                    blnRet = false;
                 }
 
                 // BeginInvoke and then EndInvoke block until the GUI is set up on the UI thread,
@@ -778,24 +778,24 @@ namespace FEX300PA
             //Default value 128 - OS status
 
             //Extended status "Cond" or "Expanded"
-            FEXHelper.PutItemValue("AI1.OUT_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI2.OUT_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI3.OUT_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI4.OUT_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AO.OUT_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("DI.OUT_D_status", 128, DataType.UInt);
-            FEXHelper.PutItemValue("DO1.OUT_D_status", 128, DataType.UInt);
-            FEXHelper.PutItemValue("TOT1.TOTAL_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("TOT2.TOTAL_status_read", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI1.OUT_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI2.OUT_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI3.OUT_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AI4.OUT_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("AO.OUT_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("TOT1.TOTAL_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("TOT2.TOTAL_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("DI.OUT_D_status_Cond", 128, DataType.UInt);
-            FEXHelper.PutItemValue("DO1.OUT_D_status_Cond", 128, DataType.UInt);
+            FEXHelper.PutItemValue("AI1.OUT_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI2.OUT_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI3.OUT_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI4.OUT_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AO.OUT_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("DI.OUT_D_status", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("DO1.OUT_D_status", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("TOT1.TOTAL_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("TOT2.TOTAL_status_read", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI1.OUT_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI2.OUT_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI3.OUT_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AI4.OUT_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("AO.OUT_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("TOT1.TOTAL_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("TOT2.TOTAL_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("DI.OUT_D_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
+            FEXHelper.PutItemValue("DO1.OUT_D_status_Cond", DTMConstants.DEFAULT_STATUS, DataType.UInt);
         }
 
         /// <summary>
@@ -823,8 +823,8 @@ namespace FEX300PA
         /// </summary>
         private void CheckAllCheckBoxes()
         {
-            int intSimulationMode = 0; ;
-            objSvItems.GetItemCurrentUIntValue("DIGITAL_OUTPUT_FUNCTION", ref intSimulationMode);
+            int intDigitalOutputFunction = 0;
+            objSvItems.GetItemCurrentUIntValue("DIGITAL_OUTPUT_FUNCTION", ref intDigitalOutputFunction);
             FEXHelper.PutItemValue("AI1_Simulation_Enabled", true, DataType.Boolean);
             FEXHelper.PutItemValue("AI2_Simulation_Enabled", true, DataType.Boolean);
             FEXHelper.PutItemValue("AI3_Simulation_Enabled", true, DataType.Boolean);
@@ -835,10 +835,10 @@ namespace FEX300PA
             FEXHelper.PutItemValue("TOT1_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
             FEXHelper.PutItemValue("TOT2_SIMULATE_Simulation_Enabled", true, DataType.Boolean);
             //Digital Value should be set to 8 or 6 depending on the digital output function
-            if (intSimulationMode == 3)
-                FEXHelper.PutItemValue("SIMULATION_MODE", 8, DataType.UInt);
+            if (intDigitalOutputFunction == DTMConstants.FUNCTION_DO)
+                FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.LOGIC_DO1, DataType.UInt);
             else
-                FEXHelper.PutItemValue("SIMULATION_MODE", 6, DataType.UInt);
+                FEXHelper.PutItemValue("SIMULATION_MODE", DTMConstants.FREQ_DO1, DataType.UInt);
 
         }
 

@@ -35,8 +35,7 @@ namespace FEX300PA
             // such as "@id" that would match on it.
             if (node.HasChildNodes)
             {
-                XmlNode node1 = node.SelectSingleNode(strNodeNamePath);
-                return node1;
+                return node.SelectSingleNode(strNodeNamePath);
             }
             return null;
 
