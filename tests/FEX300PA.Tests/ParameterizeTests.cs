@@ -26,9 +26,9 @@ namespace FEX300PA.Tests
         private Control Open(double dblSwVersion, string strPage, params object[] arrobjDevice)
         {
             objDtm = DtmHost.Start(dblSwVersion);
-            for (int intValue = 0; intValue < arrobjDevice.Length; intValue += 2)
+            for (int intIndex = 0; intIndex < arrobjDevice.Length; intIndex += 2)
             {
-                objDtm.objDevice.Write((string)arrobjDevice[intValue], arrobjDevice[intValue + 1]);
+                objDtm.objDevice.Write((string)arrobjDevice[intIndex], arrobjDevice[intIndex + 1]);
             }
             objView = (Parameterize)objDtm.OpenView("FEX300PA.Parameterize");
             frmFrame.Controls.Add(objView);
