@@ -36,7 +36,7 @@ namespace DRAVEVIO.DTM500.Library
     public enum DataTypeId
     {
         Undefined = 0,
-        UINT = 1, UINT32 = 1, UNSIGNED32 = 1, UNSIGNED8 = 1, T_UNSIGNED_8 = 1, T_Unsigned32 = 1, T_Unsigned8 = 1,
+        UINT = 1, UINT32 = 1, UNSIGNED8 = 1, T_UNSIGNED_8 = 1, T_Unsigned32 = 1, T_Unsigned8 = 1,
         Int32 = 1, Integer = 1, VT_UINT32 = 1, eDec32bits_unsigned = 1, lData_Unsigned_Short = 1, DT_BYTE = 1,
         FLOAT_POINT32 = 2,
         STRING = 3, String = 3, StringUTF8 = 3, T_Ascii = 3, T_VisibleString = 3, VISIBLE_STRING = 3,
