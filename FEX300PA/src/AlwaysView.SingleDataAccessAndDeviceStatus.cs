@@ -581,7 +581,7 @@ namespace FEX300PA
                 int intArrCnt = 0;
 
                 // The connect-sequence flag is cleared while the status check runs. It is set back
-                // to true on normal completion and in both catch blocks.
+                // to true before each return and in both catch blocks.
                 blnStartConnectSeq = false;
 
                 ConnectState enmConnectState = ConnectState.Disconnected;
