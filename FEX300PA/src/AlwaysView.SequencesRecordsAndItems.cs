@@ -96,9 +96,8 @@ namespace FEX300PA
                 if (!retValue)
                     objDTGDebuggerHelper.DTGTraceMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequenceName);
 
-                // The forced path returns OK even when the request reported false. The failure
-                // shows only in the trace.
-                RetCode = GeneralCodes.OK;
+                // The forced path returns OK only when the request reported true.
+                RetCode = retValue ? GeneralCodes.OK : GeneralCodes.Failure;
             }
             else
             {

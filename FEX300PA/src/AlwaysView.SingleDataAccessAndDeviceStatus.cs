@@ -639,16 +639,13 @@ namespace FEX300PA
                     }
                     //Convert into a 32 Bit Unsigned number here
                     ulDiagValue = BitConverter.ToUInt32(bytarrDiagbytes, 0);
-                    // The bits are decoded only when the 32-bit value differs from the one stored
-                    // last time. If it is unchanged, no StatusInfo entries are added from this
-                    // word and it cannot turn the status to Error.
-                    if (lDiagValue != (long)ulDiagValue)
+                    // The bits are decoded on every call that finds one set, so an alarm that
+                    // stays active is reported by each status query.
+                    if (ulDiagValue != 0)
                     {
-                        // The enum string is fetched only when the value has changed, just before
-                        // its bits are decoded.
+                        // The enum string is fetched only when a bit is set, just before the bits
+                        // are decoded.
                         enmStr = objDtgItems.FncEnumFromDdm2String("Diagnosis");
-                        // The new value is stored before decoding, so an unchanged value on the
-                        // next call skips the loop.
                         lDiagValue = (long)ulDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
@@ -697,9 +694,8 @@ namespace FEX300PA
                         bytarrDiagExtbytes[i] = Convert.ToByte(intarrDiagExtTmp[i]);
                     }
                     ulDiagValue = BitConverter.ToUInt64(bytarrDiagExtbytes, 0);
-                    // lDiagValue is the same field the DIAGNOSIS block compares against and
-                    // updates. At this point it holds whatever that block last stored.
-                    if (lDiagValue != (long)ulDiagValue)
+                    // Decoded whenever a bit is set, whatever the DIAGNOSIS word held.
+                    if (ulDiagValue != 0)
                     {
                         // Extension bits are named from the "DiagnosisSimulation" enum rather than
                         // from "Diagnosis".

@@ -93,6 +93,15 @@ namespace FEX300PA.Tests
             Assert.True(objDtm.StartAlways.GetOnlineDeviceStatus(ref enmStatus, ref arrStatus));
             Assert.Equal(DeviceStatusFlag.Error, enmStatus);
             Assert.Equal(new[] { "Motor temperature too high", "Empty pipe", "Diagnosis extension bit 40" }, Names(arrStatus));
+
+            // Both words holding the same value are both decoded, and again by the next query.
+            objDtm.objDevice.Write("DIAGNOSIS_EXTENSION", new[] { 4, 0, 0, 0, 0, 0 });
+            for (int intQuery = 0; intQuery < 2; intQuery++)
+            {
+                Assert.True(objDtm.StartAlways.GetOnlineDeviceStatus(ref enmStatus, ref arrStatus));
+                Assert.Equal(DeviceStatusFlag.Error, enmStatus);
+                Assert.Equal(new[] { "Motor temperature too high", "Min. flow rate alarm" }, Names(arrStatus));
+            }
         }
 
         [Fact]
