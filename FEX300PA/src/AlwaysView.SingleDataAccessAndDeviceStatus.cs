@@ -646,7 +646,6 @@ namespace FEX300PA
                         // The enum string is fetched only when a bit is set, just before the bits
                         // are decoded.
                         enmStr = objDtgItems.FncEnumFromDdm2String("Diagnosis");
-                        lDiagValue = (long)ulDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // ulErrValue walks through the masks 1, 2, 4, … 2^31. Bit i is tested
@@ -700,7 +699,6 @@ namespace FEX300PA
                         // Extension bits are named from the "DiagnosisSimulation" enum rather than
                         // from "Diagnosis".
                         enmStr = objDtgItems.FncEnumFromDdm2String("DiagnosisSimulation");
-                        lDiagValue = (long)ulDiagValue;
                         //Always reset ulErrValue before doing a bit wise comparison
                         ulErrValue = 1;
                         // The mask again starts at 1 and doubles each pass. Bit i maps to entry i

@@ -898,7 +898,6 @@ namespace FEX300PA
         private string enmStr = string.Empty;
         private string strRecordName = string.Empty;
         private bool blnCanAbortSequence = true;
-        private long lDiagValue = 0;
         private ulong ulErrValue = 0;
 
         #region  PRIVATE_VARIABLES
